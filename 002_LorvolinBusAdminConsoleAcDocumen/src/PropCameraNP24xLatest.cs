@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using Lorvolin.Bus.AdminConsole.AcCommon;
+
+namespace Lorvolin.Bus.AdminConsole.AcDocument
+{
+    /// <summary>
+    /// NPシリーズ制御禁止制限なし用カメラ共有属性クラス
+    /// 主に管理者PCから新規登録時に使用
+    /// </summary>
+    public class PropCameraNP24xLatest : PropCameraNP24x
+    {
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public PropCameraNP24xLatest(int c)
+        {
+        }
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public PropCameraNP24xLatest()
+        {
+        }
+
+        /// <summary>
+        /// カメラ機能パラメータ
+        /// </summary>
+        protected override void CreatePropertyOptions()
+        {
+            // The inherited options are built first. Then one more setting is added to them.
+            base.CreatePropertyOptions();
+
+            // 無効/有効
+            List<int> invalidValid = new List<int>();
+            // Invalid comes first here, matching the Invalid/Valid order used elsewhere.
+            invalidValid.Add((int)SystemAdmin.eSaBoolean.Invalid);
+            invalidValid.Add((int)SystemAdmin.eSaBoolean.Valid);
+
+            // The key is ModelNo, which is fixed at 1 by the base class. The check skips the Add
+            // if the key already exists for that model.
+            if (!this.m_OptionsByModel[(SystemAdmin.ModelCamera)this.ModelNo].ContainsKey(PropCamera.w.NetworkIPEasyValidTime))
+            {
+                this.m_OptionsByModel[(SystemAdmin.ModelCamera)this.ModelNo].Add(PropCamera.w.NetworkIPEasyValidTime, new ReadOnlyCollection<int>(invalidValid));
+            }
+        }
+    }
+}

@@ -1,0 +1,1017 @@
+namespace Lorvolin.Bus.AdminConsole.AcDocument
+{
+   using Microsoft.VisualC;
+   using System;
+   using System.Data;
+   using System.Diagnostics;
+   using System.Net;
+   using System.Net.Sockets;
+   using System.Runtime.CompilerServices;
+   using System.Runtime.InteropServices;
+   using System.Text;
+   using System.Windows.Forms;
+
+   public partial class SaRecStdAfx3
+   {
+      /// <summary>
+      /// Left null until first read, then filled through ether_rec.
+      /// </summary>
+      public static __s_eth_rec_inf[] m_ether_rec = null;
+
+      public static __s_eth_rec_inf[] ether_rec
+      {
+         get
+         {
+            // Fills all 258 slots on first access so callers never see null entries. Assigning
+            // through the setter replaces this array and skips the filling.
+            if (SaRecStdAfx3.m_ether_rec == ((__s_eth_rec_inf[]) null))
+            {
+               SaRecStdAfx3.m_ether_rec = new __s_eth_rec_inf[258];
+               int num2 = SaRecStdAfx3.m_ether_rec.Length;
+               for (int index = 0; index < num2; index++)
+               {
+                  SaRecStdAfx3.m_ether_rec[index] = new __s_eth_rec_inf();
+               }
+            }
+            return SaRecStdAfx3.m_ether_rec;
+         }
+         set
+         {
+            SaRecStdAfx3.m_ether_rec = value;
+         }
+      }
+
+      public static string HttpHdrImage
+      {
+         get
+         {
+            return "image/gif, image/x-xbitmap, image/jpeg, image/pjpeg, application/x-shockwave-flash, application/vnd.ms-excel, application/vnd.ms-powerpoint, application/msword, */*\r\n";
+         }
+      }
+
+      public static string HttpHdrMozil
+      {
+         get
+         {
+            return "Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.1; SV1; .NET CLR 1.1.4322; .NET CLR 2.0.50727)";
+         }
+      }
+
+      public SaRecStdAfx3()
+      {
+      }
+
+      public static void ssCharCopy(ref string pt, string ss, int max)
+      {
+         int length = 0;
+         if (ss.Length < max)
+         {
+            length = ss.Length;
+         }
+         pt = ss.Substring(0, length);
+      }
+
+      /// <summary>
+      /// Copies ss into a native buffer as UTF-16 (little-endian) and returns the number of text
+      /// bytes written, without the terminator.
+      /// </summary>
+      public unsafe static int ssCharCopy(sbyte* pt, string ss, int max)
+      {
+         UnicodeEncoding encoding = new UnicodeEncoding();
+         int byteCount = encoding.GetByteCount(ss);
+         // One byte is held back from max, yet two terminator bytes are written after the copied
+         // bytes. A truncated copy can also stop halfway through a UTF-16 code unit when max-1 is
+         // odd.
+         int num2 = max - 1;
+         if (byteCount > num2)
+         {
+            byteCount = num2;
+         }
+         byte[] bytes = encoding.GetBytes(ss);
+         int index = 0;
+         for (; index < byteCount; index++)
+         {
+            pt[index] = (sbyte)bytes[index];
+         }
+         // The copy loop leaves index equal to byteCount, so the terminator lands right after the
+         // last copied byte.
+         pt[index] = 0;
+         // UTF-16 text needs two zero bytes to terminate; both land after the copied bytes, so the
+         // buffer must hold at least max+1 bytes when the string fills the limit.
+         pt[index + 1] = 0;
+         IDisposable disposable = encoding as IDisposable;
+         if (disposable != null)
+         {
+            disposable.Dispose();
+         }
+         return byteCount;
+      }
+
+      /// <summary>
+      /// ASCIIEncoding turns every character above 0x7F into '?', so non-ASCII text does not
+      /// survive this copy.
+      /// </summary>
+      public unsafe static int ssByteCopy(sbyte* pt, string ss, int max)
+      {
+         ASCIIEncoding encoding = new ASCIIEncoding();
+         int byteCount = encoding.GetByteCount(ss);
+         // Unlike the UTF-16 and UTF-8 copies, nothing is held back here, so a full copy writes
+         // the terminator at pt[max] and the buffer must hold max+1 bytes.
+         if (byteCount > max)
+         {
+            byteCount = max;
+         }
+         byte[] bytes = encoding.GetBytes(ss);
+         int index = 0;
+         for (; index < byteCount; index++)
+         {
+            pt[index] = (sbyte)bytes[index];
+         }
+         pt[index] = 0;
+         IDisposable disposable = encoding as IDisposable;
+         if (disposable != null)
+         {
+            disposable.Dispose();
+         }
+         return byteCount;
+      }
+
+      public unsafe static int ssUTF8Copy(sbyte* pt, string ss, int max)
+      {
+         UTF8Encoding encoding = new UTF8Encoding();
+         int byteCount = encoding.GetByteCount(ss);
+         int num2 = max - 1;
+         // The cut is by byte count, so a multi-byte UTF-8 character can be split at the limit.
+         if (byteCount > num2)
+         {
+            byteCount = num2;
+         }
+         byte[] bytes = encoding.GetBytes(ss);
+         int index = 0;
+         for (; index < byteCount; index++)
+         {
+            pt[index] = (sbyte)bytes[index];
+         }
+         pt[index] = 0;
+         // Two zero bytes are written here as well, so the buffer needs room for byteCount+2
+         // bytes.
+         pt[index + 1] = 0;
+         return byteCount;
+      }
+
+      /// <summary>
+      /// Returns "" if ss holds any character that is neither a digit nor listed in er. Otherwise
+      /// the listed characters are stripped and only the digits stay, e.g. "12-34" with er "-"
+      /// gives "1234".
+      /// </summary>
+      public static string get_val(string ss, string er)
+      {
+         if (ss == null)
+         {
+            return "";
+         }
+         int index = ss.Length;
+         for (int startIndex = 0; startIndex < index; startIndex++)
+         {
+            char ch = ss[startIndex];
+            if ((ch < '0') || (ch > '9'))
+            {
+               if (er.IndexOf(ch) < 0)
+               {
+                  return "";
+               }
+            }
+         }
+         int num5 = 0;
+         while (num5 < ss.Length)
+         {
+            if ((ss[num5] < '0') || (ss[num5] > '9'))
+            {
+               ss = ss.Remove(num5, 1);
+            }
+            else
+            {
+               num5++;
+            }
+         }
+         return ss;
+      }
+
+      /// <summary>
+      /// Returns the x-th run of digits, counting from 1, e.g. "10.2.33" with x=3 gives "33".
+      /// Returns "" when there are fewer runs or when x&lt;=0.
+      /// </summary>
+      public static string get_val(string ss, int x)
+      {
+         string str = "";
+         if (ss == null)
+         {
+            return "";
+         }
+         // The trailing "/" ends the last run, so a number at the very end of ss is still counted.
+         ss = ss.Insert(ss.Length, "/");
+         int num2 = 0;
+         int num3 = ss.Length;
+         for (int startIndex = 0; startIndex < num3; startIndex++)
+         {
+            if ((ss[startIndex] >= '0') && (ss[startIndex] <= '9'))
+            {
+               str = str.Insert(str.Length, ss.Substring(startIndex, 1));
+            }
+            else if (str.Length != 0)
+            {
+               num2++;
+               if (x == num2)
+               {
+                  return str;
+               }
+               str = "";
+            }
+            else
+            {
+               str = "";
+            }
+         }
+         return "";
+      }
+
+      public static string get_val(string ss)
+      {
+         if (ss == null)
+         {
+            return "";
+         }
+         int startIndex = 0;
+         while (startIndex < ss.Length)
+         {
+            if ((ss[startIndex] < '0') || (ss[startIndex] > '9'))
+            {
+               ss = ss.Remove(startIndex, 1);
+            }
+            else
+            {
+               startIndex++;
+            }
+         }
+         return ss;
+      }
+
+      /// <summary>
+      /// Returns the text between the first quote after s1 and the last quote before the CRLF that
+      /// ends that line. For key "a=" in "a=\"x\"y\"\r\n" it gives x"y.
+      /// </summary>
+      public static string get_Item_ss(string ss, string s1)
+      {
+         if (ss == null)
+         {
+            return null;
+         }
+         if (s1 == null)
+         {
+            return null;
+         }
+         int index = ss.IndexOf(s1, 0);
+         if (index < 0)
+         {
+            return null;
+         }
+         index = ss.IndexOf("\"", index);
+         if (index < 0)
+         {
+            return null;
+         }
+         // Only a CRLF ends the line. A value on a line that ends in a bare LF, or on the last
+         // line with no line break, gives null.
+         int num2 = ss.IndexOf("\r\n", index + 1);
+         if (num2 < 0)
+         {
+            return null;
+         }
+         int num3 = num2;
+         int num4 = index + 1;
+         if (num2 > num4)
+         {
+            while (ss[num3] != '"')
+            {
+               num3--;
+               if (num3 <= num4)
+               {
+                  break;
+               }
+            }
+         }
+         // A line with only one quote walks back to just after the opening quote and gives an
+         // empty string, not null.
+         if (num3 < (index + 1))
+         {
+            return null;
+         }
+         return ss.Substring(index + 1, (num3 - index) - 1);
+      }
+
+      public static string get_Item_ss2(string ss, string s1)
+      {
+         if (ss == null)
+         {
+            return null;
+         }
+         if (s1 == null)
+         {
+            return null;
+         }
+         int index = ss.IndexOf(s1, 0);
+         if (index < 0)
+         {
+            return null;
+         }
+         index = s1.Length + index;
+         // The last line must still end in LF, or the result is null.
+         int num2 = ss.IndexOf("\n", index);
+         if (num2 < 0)
+         {
+            return null;
+         }
+         int num3 = num2 - 1;
+         if (ss[num3] == '\r')
+         {
+            num2 = num3;
+         }
+         return ss.Substring(index, num2 - index);
+      }
+
+      /// <summary>
+      /// Replaces the value after s1 on its line in the same way get_Item_ss2 reads it, keeping the
+      /// line ending. It returns null when the key or the LF is missing, so a caller must not write
+      /// null back over the original text.
+      /// </summary>
+      public static string set_Item_ss2(string ss, string s1, string val)
+      {
+         if (ss == null)
+         {
+            return null;
+         }
+         if (s1 == null)
+         {
+            return null;
+         }
+         int index = ss.IndexOf(s1, 0);
+         if (index < 0)
+         {
+            return null;
+         }
+         index = s1.Length + index;
+         int num2 = ss.IndexOf("\n", index);
+         if (num2 < 0)
+         {
+            return null;
+         }
+         if (ss[num2 - 1] == '\r')
+         {
+            num2--;
+         }
+         ss = ss.Remove(index, num2 - index);
+         return ss.Insert(index, val);
+      }
+
+      /// <summary>
+      /// Splits ss into tokens on any character in pa or CR/LF and returns the ct-th token,
+      /// counting from 1. Gives "" when there are fewer tokens.
+      /// </summary>
+      public static string get_Item_ss3(string ss, int ct, string pa)
+      {
+         if (ss == null)
+         {
+            return null;
+         }
+         if (pa == null)
+         {
+            return null;
+         }
+         pa = pa + "\r\n";
+         // The added LF ends the last token, so a token at the very end of ss is still found.
+         ss = ss + "\n";
+         int num3 = 0;
+         bool flag = false;
+         int num4 = 0;
+         for (int startIndex = 0; startIndex < ss.Length; startIndex++)
+         {
+            int num5 = 0;
+            while ((num5 < pa.Length) && (ss[startIndex] != pa[num5]))
+            {
+               num5++;
+            }
+            if (num5 >= pa.Length)
+            {
+               if (!flag)
+               {
+                  num3 = startIndex;
+                  num4++;
+                  flag = true;
+               }
+            }
+            else if (flag)
+            {
+               if (num4 == ct)
+               {
+                  return ss.Substring(num3, startIndex - num3);
+               }
+               flag = false;
+            }
+         }
+         return "";
+      }
+
+      /// <summary>
+      /// The returned string keeps the LF added below, so it is one character longer than ss plus
+      /// the length change from val.
+      /// </summary>
+      public static string set_Item_ss3(string ss, int ct, string pa, string val)
+      {
+         if (ss == null)
+         {
+            return null;
+         }
+         if (pa == null)
+         {
+            return null;
+         }
+         string str = pa + "\r\n";
+         string str2 = ss + "\n";
+         int startIndex = 0;
+         bool flag = false;
+         int num2 = 0;
+         for (int index = 0; index < str2.Length; index++)
+         {
+            int num3 = 0;
+            while ((num3 < str.Length) && (str2[index] != str[num3]))
+            {
+               num3++;
+            }
+            if (num3 >= str.Length)
+            {
+               if (!flag)
+               {
+                  startIndex = index;
+                  num2++;
+                  flag = true;
+               }
+            }
+            else if (flag)
+            {
+               if (num2 == ct)
+               {
+                  return str2.Remove(startIndex, index - startIndex).Insert(startIndex, val);
+               }
+               flag = false;
+            }
+         }
+         return "";
+      }
+
+      [return: MarshalAs(UnmanagedType.U1)]
+      public static bool ssNULL(string ss)
+      {
+         if (ss == null)
+         {
+            return true;
+         }
+         return (ss.Length == 0);
+      }
+
+      public static string GetTempParam()
+      {
+         DateTime now = DateTime.Now;
+         DateTime time = new DateTime();
+         // Counts the milliseconds since 1 January 00:00 of the current local year, moved to 1970,
+         // while keeping today's sub-second part. The largest value, about 3.2e10, overflows the
+         // int cast from around late January on, so the result is not unique; it is meant only as
+         // a changing value.
+         time = now.AddYears(1970 - now.Year);
+         time = time.AddMonths(1 - time.Month);
+         time = time.AddDays((double) (1 - time.Day));
+         time = time.AddHours((double) -time.Hour);
+         time = time.AddMinutes((double) -time.Minute);
+         time = time.AddSeconds((double) -time.Second);
+         return Convert.ToString((int) ((now.Ticks - time.Ticks) / 10000L), null);
+      }
+
+      public static string getUID(string ss)
+      {
+         int length = ss.Length;
+         // When "UID=" is missing, IndexOf gives -1 and the scan starts at index 3. A UID that
+         // runs to the end of ss gives null, because only a non-digit ends it.
+         int startIndex = ss.IndexOf("UID=", 0) + 4;
+         int index = startIndex;
+         while (index < length)
+         {
+            if ((ss[index] < '0') || (ss[index] > '9'))
+            {
+               return ss.Substring(startIndex, index - startIndex);
+            }
+            index++;
+         }
+         return null;
+      }
+
+      /// <summary>
+      /// Reverses the four bytes in place, e.g. 0x11223344 becomes 0x44332211. This changes the
+      /// byte order both ways.
+      /// </summary>
+      public unsafe static void DW_bigend(uint* dt)
+      {
+         byte num3 = *((byte*) dt);
+         *((byte*) dt) = *(((byte*) dt) + 3);
+         *(((byte*) dt) + 3) = num3;
+         byte num2 = *(((byte*) dt) + 1);
+         *(((byte*) dt) + 1) = *(((byte*) dt) + 2);
+         *(((byte*) dt) + 2) = num2;
+      }
+
+      public unsafe static void W_bigend(ushort* dt)
+      {
+         byte num2 = *((byte*) dt);
+         *((byte*) dt) = *(((byte*) dt) + 1);
+         *(((byte*) dt) + 1) = num2;
+      }
+
+      /// <summary>
+      /// True for null, empty, or spaces only. Tabs and other whitespace count as content.
+      /// </summary>
+      [return: MarshalAs(UnmanagedType.U1)]
+      public static bool CheckStringNull(string ss)
+      {
+         if (ss == null)
+         {
+            return true;
+         }
+         int length = ss.Length;
+         if (length == 0)
+         {
+            return true;
+         }
+         int index = 0;
+         if (0 < length)
+         {
+            while (ss[index] == ' ')
+            {
+               index++;
+               if (index >= length)
+               {
+                  break;
+               }
+            }
+         }
+         if (index != length)
+         {
+            return false;
+         }
+         return true;
+      }
+
+      /// <summary>
+      /// Parses up to 8 hex digits. A first digit above '7' on 8 digits is rejected, so the result
+      /// always fits a positive int and -1 can mark an error. An empty string gives 0.
+      /// </summary>
+      public static int __ss_hex(string ss)
+      {
+         int length = ss.Length;
+         if (length > 8)
+         {
+            return -1;
+         }
+         if ((8 == length) && (ss[0] > '7'))
+         {
+            return -1;
+         }
+         int num3 = 0;
+         // Shift for the first digit, e.g. length 3 gives 8, so "1A2" is 0x100+0xA0+0x2.
+         int num4 = (length * 4) - 4;
+         for (int index = 0; index < length; index++)
+         {
+            char ch = ss[index];
+            if (((ch < '0') || (ch > '9')) && ((ch < 'A') || (ch > 'F')) && ((ch < 'a') || (ch > 'f')))
+            {
+               return -1;
+            }
+            num3 = (Uri.FromHex(ch) << num4) + num3;
+            num4 -= 4;
+         }
+         return num3;
+      }
+
+      public static int __ss_hex_check(string ss)
+      {
+         int length = ss.Length;
+         if (length > 8)
+         {
+            return -1;
+         }
+         if ((8 == length) && (ss[0] > '7'))
+         {
+            return -1;
+         }
+         int num3 = 0;
+         int num4 = (length * 4) - 4;
+         for (int index = 0; index < length; index++)
+         {
+            char ch = ss[index];
+            if (((ch < '0') || (ch > '9')) && ((ch < 'A') || (ch > 'F')) && ((ch < 'a') || (ch > 'f')))
+            {
+               return -1;
+            }
+            num3 = (Uri.FromHex(ch) << num4) + num3;
+            num4 -= 4;
+         }
+         return num3;
+      }
+
+      /// <summary>
+      /// Pads to two digits, e.g. 7 gives "07". Negative values give "0-5", and values above 99
+      /// come out unpadded as well.
+      /// </summary>
+      public static string __z_box2(int x)
+      {
+         string str;
+         if (x > 9)
+         {
+            int num = x / 10;
+            str = Convert.ToString(num, null) + Convert.ToString((int) (x - (num * 10)), null);
+         }
+         else
+         {
+            str = "0" + Convert.ToString(x, null);
+         }
+         return str;
+      }
+
+      /// <summary>
+      /// Zero gives an empty string, not "0".
+      /// </summary>
+      public static string _zr_box(int x)
+      {
+         string str;
+         if (x != 0)
+         {
+            str = string.Concat(new object[] { Convert.ToString(x, null) }) + "";
+         }
+         else
+         {
+            str = string.Concat(new object[] { "" }) + "";
+         }
+         return str;
+      }
+
+      public static string getIPAddress()
+      {
+         string str = GetHost(Dns.GetHostName());
+         return str;
+      }
+
+      /// <summary>
+      /// Returns the first IPv4 address of host. Addresses containing ':' are IPv6 and are skipped.
+      /// Every failure gives "", so callers cannot tell a lookup error from a host with no IPv4
+      /// address.
+      /// </summary>
+      public static string GetHost(string host)
+      {
+         if ((host == null) || (host == ""))
+         {
+            return "";
+         }
+         try
+         {
+            IPHostEntry hostEntry = Dns.GetHostEntry(host);
+            for (int index = 0; index < hostEntry.AddressList.Length; index++)
+            {
+               string str2 = hostEntry.AddressList[index].ToString();
+               if (str2.IndexOf(":") < 0)
+               {
+                  return str2;
+               }
+            }
+            return "";
+         }
+         catch (SocketException exception)
+         {
+            object[] args = new object[] { "SocketException caught!!!" };
+            Debug.WriteLine(string.Format(null, "{0}", args));
+            args = new object[] { exception.Source };
+            Debug.WriteLine(string.Format(null, "Source : {0}", args));
+            args = new object[] { exception.Message };
+            Debug.WriteLine(string.Format(null, "Message : {0}", args));
+            return "";
+         }
+         catch (ArgumentNullException exception2)
+         {
+            object[] objArray2 = new object[] { "ArgumentNullException caught!!!" };
+            Debug.WriteLine(string.Format(null, "{0}", objArray2));
+            objArray2 = new object[] { exception2.Source };
+            Debug.WriteLine(string.Format(null, "Source : {0}", objArray2));
+            objArray2 = new object[] { ((ArgumentException) exception2).Message };
+            Debug.WriteLine(string.Format(null, "Message : {0}", objArray2));
+            return "";
+         }
+         catch (Exception exception3)
+         {
+            object[] objArray3 = new object[] { "Exception caught!!!" };
+            Debug.WriteLine(string.Format(null, "{0}", objArray3));
+            objArray3 = new object[] { exception3.Source };
+            Debug.WriteLine(string.Format(null, "Source : {0}", objArray3));
+            objArray3 = new object[] { exception3.Message };
+            Debug.WriteLine(string.Format(null, "Message : {0}", objArray3));
+            return "";
+         }
+      }
+
+      public unsafe static int convertStringtoUTF8(sbyte* pDES, int nDES, string ss)
+      {
+         if (ss == null)
+         {
+            return -1;
+         }
+         UTF8Encoding encoding = new UTF8Encoding();
+         byte[] bytes = encoding.GetBytes(ss);
+         int length = bytes.Length;
+         // Text that does not fit gives -1 and leaves the buffer untouched. Text that fits is
+         // copied and the rest of nDES is zero-filled. No terminator is forced when length equals
+         // nDES.
+         if (length > nDES)
+         {
+            return -1;
+         }
+         for (int index = 0; index < nDES; index++)
+         {
+            if (index < length)
+            {
+               pDES[index] = (sbyte) bytes[index];
+            }
+            else
+            {
+               pDES[index] = 0;
+            }
+         }
+         return length;
+      }
+
+      public unsafe static int convertStringtoSJIS(sbyte* pDES, int nDES, string ss)
+      {
+         // ASCIIEncoding is used here despite the name, so characters above 0x7F come out as '?'.
+         ASCIIEncoding encoding = new ASCIIEncoding();
+         byte[] bytes = encoding.GetBytes(ss);
+         int length = bytes.Length;
+         if (length > nDES)
+         {
+            return -1;
+         }
+         for (int index = 0; index < nDES; index++)
+         {
+            if (index < length)
+            {
+               pDES[index] = (sbyte) bytes[index];
+            }
+            else
+            {
+               pDES[index] = 0;
+            }
+         }
+         return length;
+      }
+
+      public unsafe static int convertStringtoSJIS_OK(sbyte* pDES, int nDES, string ss)
+      {
+         Encoding encoding = Encoding.GetEncoding("shift_jis");
+         byte[] bytes = encoding.GetBytes(ss);
+         int byteCount = encoding.GetByteCount(ss);
+         // >= keeps at least one zero byte after the text, unlike the other converters.
+         if (byteCount >= nDES)
+         {
+            return -1;
+         }
+         for (int index = 0; index < nDES; index++)
+         {
+            if (index < byteCount)
+            {
+               pDES[index] = (sbyte) bytes[index];
+            }
+            else
+            {
+               pDES[index] = 0;
+            }
+         }
+         return byteCount;
+      }
+
+      public unsafe static string convertUTF8toString(sbyte* pSRC, int nSRC)
+      {
+         char[] chars;
+         string str = "";
+         byte[] bytes = new byte[nSRC];
+         for (int index = 0; index < nSRC; index++)
+         {
+            bytes[index] = (byte) pSRC[index];
+         }
+         Decoder decoder = Encoding.UTF8.GetDecoder();
+         // The whole buffer is decoded first and the string is cut at the first NUL afterwards.
+         // Bytes after the terminator still have to decode, and invalid ones turn into replacement
+         // characters that are then dropped.
+         chars = new char[decoder.GetCharCount(bytes, 0, bytes.Length)];
+         decoder.GetChars(bytes, 0, bytes.Length, chars, 0);
+         str = new string(chars);
+         int startIndex = 0;
+         while ((startIndex < str.Length) && (str[startIndex] != '\0'))
+         {
+            startIndex++;
+         }
+         return str.Remove(startIndex, str.Length - startIndex);
+      }
+
+      public static string convertADDRtoString(uint addr)
+      {
+         if (addr == 0)
+         {
+            return "";
+         }
+         string str = Convert.ToString((int) (addr & 0xff), null);
+         return (((str + "." + Convert.ToString((int) ((addr >> 8) & 0xff), null)) + "." + Convert.ToString((int) ((addr >> 0x10) & 0xff), null)) + "." + Convert.ToString((int) (addr >> 0x18), null));
+      }
+
+      [return: MarshalAs(UnmanagedType.U1)]
+      public unsafe static bool convertStringtoADDR(string ss, uint* addr)
+      {
+         // Empty input counts as success with address 0, which matches convertADDRtoString turning
+         // 0 into "".
+         if ((ss == null) || (ss.Length == 0))
+         {
+            (*((int*) addr)) = 0;
+            return true;
+         }
+         (*((int*) addr)) = 0;
+         int startIndex = ss.IndexOf(".", 0);
+         int index = ss.IndexOf(".", startIndex + 1);
+         int num3 = ss.IndexOf(".", index + 1);
+         int length = ss.Length;
+         // Only the first three dots are used, so "1.2.3.4.5" leaves "4.5" as the fourth part, and
+         // CheckStringNum decides whether that passes.
+         if (((startIndex < 0) || (index < 0)) || ((num3 < 0) || (length < 0)))
+         {
+            return false;
+         }
+         string s = ss.Substring(0, startIndex);
+         string str2 = ss.Substring(startIndex + 1, (index - startIndex) - 1);
+         string str3 = ss.Substring(index + 1, (num3 - index) - 1);
+         string str4 = ss.Substring(num3 + 1, (length - num3) - 1);
+         if (!CheckStringNum(s))
+         {
+            return false;
+         }
+         if (!CheckStringNum(str2))
+         {
+            return false;
+         }
+         if (!CheckStringNum(str3))
+         {
+            return false;
+         }
+         if (!CheckStringNum(str4))
+         {
+            return false;
+         }
+         uint num4 = Convert.ToUInt32(s, null);
+         uint num5 = Convert.ToUInt32(str2, null);
+         uint num6 = Convert.ToUInt32(str3, null);
+         uint num7 = Convert.ToUInt32(str4, null);
+         if ((((num4 > 0xff) || (num5 > 0xff)) || (num6 > 0xff)) || (num7 > 0xff))
+         {
+            return false;
+         }
+         (*((int*) addr)) = (int) ((((((num7 * 0x100) + num6) * 0x100) + num5) * 0x100) + num4);
+         return true;
+      }
+
+      /// <summary>
+      /// Same as convertADDRtoString, but the first octet sits in the high byte, e.g. 0xC0A80001
+      /// gives 192.168.0.1.
+      /// </summary>
+      public static string convertADDRtoString2(uint addr)
+      {
+         if (addr == 0)
+         {
+            return "";
+         }
+         string str = Convert.ToString((int) (addr >> 0x18), null);
+         return (((str + "." + Convert.ToString((int) ((addr >> 0x10) & 0xff), null)) + "." + Convert.ToString((int) ((addr >> 8) & 0xff), null)) + "." + Convert.ToString((int) (addr & 0xff), null));
+      }
+
+      [return: MarshalAs(UnmanagedType.U1)]
+      public unsafe static bool convertStringtoADDR2(string ss, uint* addr)
+      {
+         if ((ss == null) || (ss.Length == 0))
+         {
+            (*((int*) addr)) = 0;
+            return true;
+         }
+         (*((int*) addr)) = 0;
+         int startIndex = ss.IndexOf(".", 0);
+         int index = ss.IndexOf(".", startIndex + 1);
+         int num3 = ss.IndexOf(".", index + 1);
+         int length = ss.Length;
+         if (((startIndex < 0) || (index < 0)) || ((num3 < 0) || (length < 0)))
+         {
+            return false;
+         }
+         string str = ss.Substring(0, startIndex);
+         string s = ss.Substring(startIndex + 1, (index - startIndex) - 1);
+         string str3 = ss.Substring(index + 1, (num3 - index) - 1);
+         string str4 = ss.Substring(num3 + 1, (length - num3) - 1);
+         if (!CheckStringNum(str))
+         {
+            return false;
+         }
+         if (!CheckStringNum(s))
+         {
+            return false;
+         }
+         if (!CheckStringNum(str3))
+         {
+            return false;
+         }
+         if (!CheckStringNum(str4))
+         {
+            return false;
+         }
+         uint num4 = Convert.ToUInt32(str, null);
+         uint num5 = Convert.ToUInt32(s, null);
+         uint num6 = Convert.ToUInt32(str3, null);
+         uint num7 = Convert.ToUInt32(str4, null);
+         if ((((num4 > 0xff) || (num5 > 0xff)) || (num6 > 0xff)) || (num7 > 0xff))
+         {
+            return false;
+         }
+         (*((int*) addr)) = (int) ((((((num4 * 0x100) + num5) * 0x100) + num6) * 0x100) + num7);
+         return true;
+      }
+
+      public static void ssFileWrite(string ss)
+      {
+         ssFileWrite(-1, ss);
+      }
+
+      public static int get_RATEMANUALREC_xxx_MJPEG_n(int val)
+      {
+         return 0;
+      }
+
+      public static int get_EMERGENCYRECRAT_MJPEG_n(int val)
+      {
+         return 0;
+      }
+
+      /// <summary>
+      /// Drops everything before the first digit, e.g. "Ver2.10" gives "2.10". A string with no
+      /// digit is left as it is.
+      /// </summary>
+      public static string DispConvCamVer(string ver)
+      {
+         int length = ver.Length;
+         int num2 = 0;
+         do
+         {
+            int index = ver.IndexOf(Convert.ToString(num2, null), 0);
+            if ((index >= 0) && (index < length))
+            {
+               length = index;
+            }
+            num2++;
+         }
+         while (num2 < 10);
+         if (length > 0)
+         {
+            ver = ver.Remove(0, length);
+         }
+         return ver;
+      }
+
+      /// <summary>
+      /// Order matters: "ND300A" must be tested before "ND3", because it also contains "ND3". Any
+      /// unknown type is logged and gives -1.
+      /// </summary>
+      public static int get_ModelNo_2(string ss_rec_type)
+      {
+         if (ss_rec_type.IndexOf("ND2", 0) >= 0)
+         {
+            return 2;
+         }
+         if (ss_rec_type.IndexOf("ND300A", 0) >= 0)
+         {
+            return 1;
+         }
+         if (ss_rec_type.IndexOf("ND3", 0) >= 0)
+         {
+            return 0;
+         }
+         string ss = "ss_rec_type の中身が不明 = [" + ss_rec_type + "]";
+         ssFileWrite(-1, ss);
+         return -1;
+      }
+   }
+}

@@ -1,0 +1,1054 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Resources;
+using System.Windows.Forms;
+using Lorvolin.Bus.AdminConsole.AcCommon;
+
+namespace Lorvolin.Bus.AdminConsole.AcForms
+{
+    /// <summary>
+    /// Base window that keeps a checkable device list in step with a select-all checkbox and a
+    /// checked-count label, and marks per-device start results in the list. Item ImageIndex 1 marks
+    /// a success and 2 an error-terminated device. The flags, the Start menu and the target
+    /// collection all test for index 2, so these values must stay in step with the image list.
+    /// </summary>
+    public class CmnMainFormWithDeviceList : CmnMainForm
+    {
+        protected enum WordId
+        {
+            Dummy = 0,
+            PopupMenuTargetAll = 30000000,          // メニュー表示（全てのデバイス）
+            PopupMenuTargetError = 30000001,        // メニュー表示（エラーでないデバイス）
+            PopupMenuTargetCheckBox = 30000002,     // メニュー表示（チェックボックスを選択されたデバイス）
+            LblAllSelectAllUnselect = 30000100,     // リストビューのチェックボックス全選択／全解除チェックボックス
+            LblSelectedCount = 30000101,            // リストビューのチェックボックス選択結果
+            ButtonAdd = 30000102,                   // 追加ボタン
+            ButtonEdit = 30000103,                  // 編集ボタン
+            ButtonDelete = 30000104,                // 削除ボタン
+            ButtonOpen = 30000105,                  // オープンボタン
+            ButtonSave = 30000106,                  // セーブボタン
+            ButtonStart = 30000107,                 // 開始ボタン
+            ButtonClose = 30000108,                 // 閉じるボタン
+            ProgressTitleLoadingSetupFile = 30001005,   // ファイルロードのプログレスのタイトル
+            ProgressMessageLoadingSetupFile = 30001006, // ファイルロードのプログレスのメッセージ
+        }
+
+        protected enum TargetDevice
+        {
+            All,                                // 全てのデバイス
+            Error,                              // 開始処理がエラーで終了したデバイス、または、開始処理対象外になっているデバイス
+            CheckedCheckBox                     // 開始処理対象にチェックボックスが入っているデバイス
+        }
+
+        /// <summary>
+        /// Positions in a parameter array handed to a thread. Max is the element count, so new
+        /// entries go before it.
+        /// </summary>
+        protected enum ThreadOpenNetworkInformationParam
+        {
+            FileType = 0,                       // PtcWareDevList.xml のパス
+            NameFolderOrFile,                   // IndivAdjust.ini、商品、機能を保存するフォルダー名
+            /// <summary>
+            /// Max must stay last so that it equals the number of entries above it.
+            /// </summary>
+            Max                                 // 上記項目の個数
+        };
+
+        protected ListView lstVwDevices;
+        protected CheckBox chkBxSelAll;
+        protected Label lblSelDeviceCnt;
+        protected ItemCheckedEventHandler eventListViewItemChecked;
+        protected EventHandler eventChkBxSelAllCheckedChanged;
+        protected Button btnAdd;
+        protected Button btnEdt;
+        protected Button btnDel;
+        protected Button btnOpenDeviceInfoFile;
+        protected Button btnSaveDeviceInfoFile;
+        protected Button btnStart;
+        protected Button btnClose;
+
+        protected delegate void CallbackPopupMenuOnStart(TargetDevice typ);
+        protected CallbackPopupMenuOnStart callBackPopupMenuOnStartDeviceApproach;
+
+        /// <summary>
+        /// Set from the Start popup item's Tag just before the callback runs, so the callback can
+        /// also read TargetDeviceType.
+        /// </summary>
+        private TargetDevice targetDeviceType;
+        private TargetDeviceInfo[] targetDeviceInfos;
+
+        private ImageList popupMenuImageList;
+        /// <summary>
+        /// True when at least one list item shows ImageIndex 2. It enables the "error" entry of the
+        /// Start menu.
+        /// </summary>
+        private bool flagExistErrorTerminatedDevices;
+        /// <summary>
+        /// Set by MouseDown when Clicks is 2 and cleared after the double-click toggle. While it is
+        /// set, ItemCheck inverts the change the list itself requests.
+        /// </summary>
+        private bool _doubleClicked; // ダブルクリックフラグ
+
+        #region 列ソート用
+        private delegate void DelegateApplyResultToDeviceList2(Lorvolin.Bus.AdminConsole.AcCommon.DeviceInfoBasic deviceInfo, int nColNoResult, Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin.DelegateIsSuccess isSuccess);
+        protected delegate void DelegateApplyResultToDeviceList3(Lorvolin.Bus.AdminConsole.AcCommon.DeviceInfoBasic deviceInfo, string serialNo, Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin.DelegateIsSuccess isSuccess);
+
+        // クリックした列番号(0始まり)を保持する
+        private int _sortColumnDeviceList = 0;
+
+        private delegate bool DelegateCheckErrorTerminatedDevices();
+        private delegate TargetDeviceInfo[] DelegateGetTargetDeviceInfoCollection(TargetDevice typ);
+        private delegate void DelegateShowSelectedDeviceCount(int checkedDeviceCount);
+        #endregion
+
+        #region プロパティー
+
+        protected TargetDevice TargetDeviceType
+        {
+            get { return this.targetDeviceType; }
+        }
+
+        protected TargetDeviceInfo[] TargetDeviceInfos
+        {
+            get { return this.targetDeviceInfos; }
+            set { this.targetDeviceInfos = value; }
+        }
+
+        protected bool ExistErrorTerminatedDevices
+        {
+            get { return this.flagExistErrorTerminatedDevices; }
+            set { this.flagExistErrorTerminatedDevices = value; }
+        }
+
+        #endregion
+
+        #region 列ソート用
+
+        // 列ソートキー
+        public enum SortKeyDeviceList
+        {
+            DeviceState = 0,
+            ColumnText  = 1
+        }
+        // 列ソート対象とキー
+        private SortKeyDeviceList _sortKeyDeviceList = SortKeyDeviceList.ColumnText;
+        // 列ソート順序
+        private SortOrder _sortOrderDeviceList = SortOrder.Ascending;
+        #endregion
+
+        public CmnMainFormWithDeviceList()
+            : base()
+        {
+            // リストビュー　
+            this.lstVwDevices = new ListView();
+            this.lstVwDevices.CheckBoxes = true;
+            this.lstVwDevices.FullRowSelect = true;
+            this.lstVwDevices.HeaderStyle = ColumnHeaderStyle.Clickable;
+            this.lstVwDevices.HideSelection = false;
+            this.lstVwDevices.Location = new System.Drawing.Point(1, 1);
+            this.lstVwDevices.Name = "lstVwDevices";
+            this.lstVwDevices.Size = new System.Drawing.Size(643, 269);
+            this.lstVwDevices.TabIndex = 0;
+            this.lstVwDevices.UseCompatibleStateImageBehavior = false;
+            this.lstVwDevices.View = View.Details;
+            this.lstVwDevices.MouseDoubleClick += new MouseEventHandler(lstVwDevices_MouseDoubleClick);
+            this.lstVwDevices.SelectedIndexChanged += new EventHandler(lstVwDevices_SelectedIndexChanged);
+            this.eventListViewItemChecked = new System.Windows.Forms.ItemCheckedEventHandler(this.lstVwDevices_ItemChecked);
+            this.lstVwDevices.ItemCheck += new ItemCheckEventHandler(lstVwDevices_ItemCheck);
+            this.lstVwDevices.ItemChecked += this.eventListViewItemChecked;
+            this.lstVwDevices.MouseDown += new MouseEventHandler(lstVwDevices_MouseDown);
+            this.lstVwDevices.ColumnClick += new ColumnClickEventHandler(this.lstViewDevices_ColumnClick);
+
+            // The column header sort icons use indexes 0 (none), 3 (ascending) and 4 (descending)
+            // from this list.
+            this.lstVwDevices.SmallImageList = CreateCommonImageList();  // ソートで昇・降の表示をするアイコンを使うため
+
+            // チェックボックス　全選択／全解除
+            this.chkBxSelAll = new CheckBox();
+            this.chkBxSelAll.Location = new System.Drawing.Point(9, 274);
+            this.chkBxSelAll.Name = "chkBxSelAll";
+            this.chkBxSelAll.Size = new System.Drawing.Size(400, 18);
+            this.chkBxSelAll.TabIndex = 7;
+            // Stays disabled until a device is added or a file is opened. The delete handler
+            // disables it again when the list is empty.
+            this.chkBxSelAll.Enabled = false;
+            this.chkBxSelAll.Text = GetWord((int)WordId.LblAllSelectAllUnselect);
+            this.chkBxSelAll.UseVisualStyleBackColor = true;
+            this.eventChkBxSelAllCheckedChanged = new EventHandler(chkBxSelAll_CheckedChanged);
+            // The handler instance is kept in a field so it can be detached while this box is set
+            // from code, which stops it from re-checking every item.
+            this.chkBxSelAll.CheckedChanged += this.eventChkBxSelAllCheckedChanged;
+
+            // ラベル　チェックボックスの選択数
+            this.lblSelDeviceCnt = new Label();
+            this.lblSelDeviceCnt.BackColor = Color.FromArgb(197, 214, 238);
+            this.lblSelDeviceCnt.ForeColor = SystemColors.ControlText;
+            this.lblSelDeviceCnt.Location = new System.Drawing.Point(492, 257);
+            this.lblSelDeviceCnt.Name = "lblSelDeviceCnt";
+            this.lblSelDeviceCnt.Padding = new Padding(10, 0, 0, 0);
+            this.lblSelDeviceCnt.Size = new System.Drawing.Size(154, 18);
+            this.lblSelDeviceCnt.TabIndex = 6;
+            string multiLineText = CmnForm.GetWord((int)WordId.LblSelectedCount);
+            // The localized text is a format string with {0} for the count. An empty text leaves
+            // the label blank at start.
+            if (false == string.IsNullOrEmpty(multiLineText))
+            {
+                this.lblSelDeviceCnt.Text = string.Format(multiLineText, 0);
+            }
+            this.lblSelDeviceCnt.TextAlign = ContentAlignment.MiddleRight;
+
+            // ボタン
+            this.btnAdd = new Button();
+            this.btnAdd.BackColor = SystemColors.ButtonFace;
+            this.btnAdd.Location = new Point(665, 12);
+            this.btnAdd.Name = "btnAdd";
+            this.btnAdd.Size = new Size(80, 23);
+            this.btnAdd.TabIndex = 1;
+            this.btnAdd.Text = CmnForm.GetWord((int)WordId.ButtonAdd);
+            this.btnAdd.UseVisualStyleBackColor = true;
+            this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
+
+            this.btnEdt = new Button();
+            this.btnEdt.BackColor = SystemColors.ButtonFace;
+            this.btnEdt.Location = new Point(665, 49);
+            this.btnEdt.Name = "btnEdt";
+            this.btnEdt.Size = new Size(80, 23);
+            this.btnEdt.TabIndex = 2;
+            this.btnEdt.Text = CmnForm.GetWord((int)WordId.ButtonEdit);
+            this.btnEdt.UseVisualStyleBackColor = true;
+            this.btnEdt.Click += new System.EventHandler(this.btnEdt_Click);
+
+            this.btnDel = new Button();
+            this.btnDel.BackColor = SystemColors.ButtonFace;
+            this.btnDel.Location = new Point(665, 86);
+            this.btnDel.Name = "btnDel";
+            this.btnDel.Size = new Size(80, 23);
+            this.btnDel.TabIndex = 3;
+            this.btnDel.Text = CmnForm.GetWord((int)WordId.ButtonDelete);
+            this.btnDel.UseVisualStyleBackColor = true;
+            this.btnDel.Click += new System.EventHandler(this.btnDel_Click);
+
+            this.btnOpenDeviceInfoFile = new Button();
+            this.btnOpenDeviceInfoFile.BackColor = SystemColors.ButtonFace;
+            this.btnOpenDeviceInfoFile.Location = new Point(651, 209);
+            this.btnOpenDeviceInfoFile.Name = "btnOpen";
+            this.btnOpenDeviceInfoFile.Size = new Size(80, 23);
+            this.btnOpenDeviceInfoFile.TabIndex = 4;
+            this.btnOpenDeviceInfoFile.Text = CmnForm.GetWord((int)WordId.ButtonOpen);
+            this.btnOpenDeviceInfoFile.UseVisualStyleBackColor = true;
+            this.btnOpenDeviceInfoFile.Click += new System.EventHandler(this.btnOpenDeviceInfoFile_Click);
+
+            this.btnSaveDeviceInfoFile = new Button();
+            this.btnSaveDeviceInfoFile.BackColor = SystemColors.ButtonFace;
+            this.btnSaveDeviceInfoFile.Location = new Point(651, 246);
+            this.btnSaveDeviceInfoFile.Name = "btnSave";
+            this.btnSaveDeviceInfoFile.Size = new Size(80, 23);
+            this.btnSaveDeviceInfoFile.TabIndex = 5;
+            this.btnSaveDeviceInfoFile.Text = CmnForm.GetWord((int)WordId.ButtonSave);
+            this.btnSaveDeviceInfoFile.UseVisualStyleBackColor = true;
+            this.btnSaveDeviceInfoFile.Click += new System.EventHandler(this.btnSaveDeviceInfoFile_Click);
+
+            this.btnStart = new Button();
+            this.btnStart.BackColor = SystemColors.ButtonFace;
+            this.btnStart.DialogResult = DialogResult.OK;
+            this.btnStart.Location = new Point(8, 7);
+            this.btnStart.Name = "btnStart";
+            this.btnStart.Size = new Size(80, 23);
+            this.btnStart.TabIndex = 0;
+            this.btnStart.Text = CmnForm.GetWord((int)WordId.ButtonStart);
+            this.btnStart.UseVisualStyleBackColor = true;
+            this.btnStart.Click += new System.EventHandler(this.btnStart_Click);
+
+            this.btnClose = new Button();
+            this.btnClose.BackColor = SystemColors.ButtonFace;
+            this.btnClose.BackgroundImageLayout = ImageLayout.Stretch;
+            this.btnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnClose.Location = new Point(94, 7);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new Size(80, 23);
+            this.btnClose.TabIndex = 1;
+            this.btnClose.Text = CmnForm.GetWord((int)WordId.ButtonClose);
+            this.btnClose.UseVisualStyleBackColor = true;
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+
+            this.popupMenuImageList = new System.Windows.Forms.ImageList();
+            this.popupMenuImageList.Images.Add(Lorvolin.Bus.AdminConsole.AcForms.Resources.ALL, System.Drawing.Color.Magenta); // すべてのデバイス
+            this.popupMenuImageList.Images.Add(Lorvolin.Bus.AdminConsole.AcForms.Resources.StateNG, System.Drawing.Color.Magenta); // エラーでないデバイス
+            this.popupMenuImageList.Images.Add(Lorvolin.Bus.AdminConsole.AcForms.Resources.Options, System.Drawing.Color.Magenta); // チェックボックスを選択されたデバイス
+        }
+        #region 各処理にて start ~ stop まで開始終了するのに適した処理
+
+        #region デバイスをダブルクリックしてチェックボックスをON・OFF出来るように
+        /// <summary>
+        /// Toggles the first selected item. The _doubleClicked flag is cleared last, so ItemCheck
+        /// inverts the requested change only during the double-click sequence.
+        /// </summary>
+        protected virtual void lstVwDevices_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            try
+            {
+                ListView lv = (ListView)sender;
+                if (lv.SelectedItems.Count >= 1)
+                {
+                    // Any exception here is swallowed so that the flag reset below still runs.
+                    lv.SelectedItems[0].Checked = (lv.SelectedItems[0].Checked ? false : true);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            _doubleClicked = false;
+        }
+
+        protected virtual void lstVwDevices_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // 必要に応じて、派生クラスにて、実装する
+        }
+        #endregion
+
+        #region チェックボックスが変更されたときの処理
+        #region チェックボックスを数える
+        /// <summary>
+        /// Counts checked items by scanning the list, so the cost grows with the item count. Null
+        /// items are skipped.
+        /// </summary>
+        private int GetCheckedItemCount()
+        {
+            int nCheckedItemCount = 0;
+            foreach (ListViewItem lvItem in this.lstVwDevices.Items)
+            {
+                if (lvItem != null && lvItem.Checked == true)
+                {
+                    nCheckedItemCount++;
+                }
+            }
+            return nCheckedItemCount;
+        }
+        #endregion
+
+        #region 全選択／全解除
+        /// <summary>
+        /// Applies the select-all state to every item. The Indeterminate state is treated as
+        /// unchecked, so clicking from a partial selection clears all items.
+        /// </summary>
+        protected void chkBxSelAll_CheckedChanged(object sender, EventArgs e)
+        {
+            bool flag = false;
+            // 全て選択されているかどうか
+            if (this.chkBxSelAll.CheckState == CheckState.Checked)
+            {
+                flag = true;
+            }
+            else if(this.chkBxSelAll.CheckState == CheckState.Unchecked)
+            {
+                flag = false;
+            }
+            else
+            {
+                // TriState 許さず
+                flag = false;
+            }
+
+            // The per-item handler is detached so that it does not recount and rewrite this
+            // checkbox's state once per item. The count is shown once after the loop instead.
+            this.lstVwDevices.ItemChecked -= this.eventListViewItemChecked;
+            foreach (ListViewItem lvItem in this.lstVwDevices.Items)
+            {
+                // Items painted LightSteelBlue can never be checked, whatever the select-all
+                // state.
+                if (lvItem.BackColor == System.Drawing.Color.LightSteelBlue)
+                {
+                    lvItem.Checked = false;
+                } else {
+                    lvItem.Checked = flag;
+                }                
+            }
+            this.lstVwDevices.ItemChecked += this.eventListViewItemChecked;
+
+            ShowSelectedDeviceCount(GetCheckedItemCount());
+        }
+        #endregion
+
+        /// <summary>
+        /// Runs before a check change is committed. A double click, or a click with Ctrl or Shift
+        /// held, has its new value inverted, which cancels the list's own toggle for that gesture.
+        /// </summary>
+        private void lstVwDevices_ItemCheck(object sender, ItemCheckEventArgs e)
+        {
+            if (e == null) { throw new ArgumentNullException("e"); }
+
+            // ダブルクリックしたかどうか
+            if (true == _doubleClicked)
+            {
+                if (e.NewValue == CheckState.Checked)
+                {
+                    e.NewValue = CheckState.Unchecked;
+                }
+                else
+                {
+                    e.NewValue = CheckState.Checked;
+                }
+                return;
+            }
+
+            // Ctrl キー
+            if (Keys.Control == (Control.ModifierKeys & Keys.Control))
+            {
+                if (e.NewValue == CheckState.Checked)
+                {
+                    e.NewValue = CheckState.Unchecked;
+                }
+                else
+                {
+                    e.NewValue = CheckState.Checked;
+                }
+                return;
+            }
+
+            // Shift キー
+            if (Keys.Shift == (Control.ModifierKeys & Keys.Shift))
+            {
+                if (e.NewValue == CheckState.Checked)
+                {
+                    e.NewValue = CheckState.Unchecked;
+                }
+                else
+                {
+                    e.NewValue = CheckState.Checked;
+                }
+                return;
+            }
+        }
+
+        #region リストビューを新しい行を加えて、そのチェックされているか
+        protected void lstVwDevices_ItemChecked(object sender, ItemCheckedEventArgs e)
+        {
+            if (e == null) { throw new ArgumentNullException("e"); }
+
+            // A LightSteelBlue item is forced back to unchecked. That raises this event again, and
+            // the second pass hits the same return.
+            if (e.Item.BackColor == System.Drawing.Color.LightSteelBlue)
+            {
+                e.Item.Checked = false;
+                return;
+            }
+
+            int nChkdItemCount = GetCheckedItemCount();
+            // Detached so that setting the state here does not run the select-all handler, which
+            // would overwrite every item.
+            this.chkBxSelAll.CheckedChanged -= this.eventChkBxSelAllCheckedChanged;
+            // Example: 0 of 5 checked gives Unchecked, 5 of 5 gives Checked, and 3 of 5 gives
+            // Indeterminate with Checked still true.
+            if (nChkdItemCount == 0)
+            {
+                this.chkBxSelAll.Checked = false;
+                this.chkBxSelAll.CheckState = CheckState.Unchecked;
+            }
+            else
+            {
+                this.chkBxSelAll.Checked = true; 
+                if (nChkdItemCount == this.lstVwDevices.Items.Count)
+                {
+                    this.chkBxSelAll.CheckState = CheckState.Checked;
+                }
+                else
+                {
+                    this.chkBxSelAll.CheckState = CheckState.Indeterminate;
+                }
+            }
+            this.chkBxSelAll.CheckedChanged += this.eventChkBxSelAllCheckedChanged;
+            ShowSelectedDeviceCount(nChkdItemCount);
+        }
+        #endregion
+        #endregion
+
+        #region 追加／編集／削除／プロパティー／DeviceInfo Open／DeviceInfo Save／開始／停止／終了
+        /// <summary>
+        /// Base step after derived classes add an item: it enables select-all, syncs its state with
+        /// the checked count and marks the settings as modified.
+        /// </summary>
+        protected virtual void btnAdd_Click(object sender, System.EventArgs e)
+        {
+            int nChkdItemCount = GetCheckedItemCount();
+            this.chkBxSelAll.Enabled = true;
+            this.chkBxSelAll.CheckedChanged -= this.eventChkBxSelAllCheckedChanged;
+            // With 0 items and 0 checked this branch still reports Checked.
+            if (nChkdItemCount == lstVwDevices.Items.Count)
+            {
+                this.chkBxSelAll.Checked = true;
+                this.chkBxSelAll.CheckState = CheckState.Checked;
+            }
+            else
+            {
+                this.chkBxSelAll.Checked = true;
+                this.chkBxSelAll.CheckState = CheckState.Indeterminate;
+            }
+            this.chkBxSelAll.CheckedChanged += this.eventChkBxSelAllCheckedChanged;
+            ShowSelectedDeviceCount(nChkdItemCount);
+
+            SettingModifyFlag = true;
+        }
+
+        protected virtual void btnEdt_Click(object sender, System.EventArgs e)
+        {
+            ExistErrorTerminatedDevices = CheckErrorTerminatedDevices();            
+        }
+                        
+        /// <summary>
+        /// Recomputes the error flag from the items that remain. An empty list disables select-all
+        /// and shows a count of 0.
+        /// </summary>
+        protected virtual void btnDel_Click(object sender, System.EventArgs e)
+        {
+            this.flagExistErrorTerminatedDevices = false;
+            int nChkdItemCount = GetCheckedItemCount();
+
+            this.chkBxSelAll.CheckedChanged -= this.eventChkBxSelAllCheckedChanged;
+            if (0 < lstVwDevices.Items.Count)
+            {
+                foreach (ListViewItem lvItem in this.lstVwDevices.Items)
+                {
+                    if (2 == lvItem.ImageIndex)
+                    {
+                        this.flagExistErrorTerminatedDevices = true;
+                        break;
+                    }
+                }
+
+                if (0 == nChkdItemCount)
+                {
+                    this.chkBxSelAll.CheckState = CheckState.Unchecked;
+                }
+                else
+                {
+                    if (nChkdItemCount == lstVwDevices.Items.Count)
+                    {
+                        this.chkBxSelAll.CheckState = CheckState.Checked;
+                    }
+                    else
+                    {
+                        this.chkBxSelAll.CheckState = CheckState.Indeterminate;
+                    }
+                }
+            }
+            else
+            {
+                this.chkBxSelAll.Enabled = false;
+                this.chkBxSelAll.CheckState = CheckState.Unchecked;
+            }
+            this.chkBxSelAll.CheckedChanged += this.eventChkBxSelAllCheckedChanged;
+            ShowSelectedDeviceCount(nChkdItemCount);
+
+        }
+
+        /// <summary>
+        /// Marshals itself to the UI thread, so a loader thread may call it once the file is
+        /// loaded.
+        /// </summary>
+        protected virtual void btnOpenDeviceInfoFile_Click(object sender, System.EventArgs e)
+        {
+            if (this.InvokeRequired)
+            {
+                var d = new DelegatebtnOpenDeviceInfoFile_Click(this.btnOpenDeviceInfoFile_Click);
+                Invoke(d, new object[] { sender, e });
+                return;
+            }                 
+            // The handler stays attached, so checking select-all here also checks every item that
+            // is not LightSteelBlue before the count is read.
+            this.chkBxSelAll.Checked = true;
+            this.chkBxSelAll.CheckState = CheckState.Checked;
+
+            // チェックボックスの選択数を表示する
+            int nChkdItemCount = GetCheckedItemCount();
+            ShowSelectedDeviceCount(nChkdItemCount);
+            
+            // エラー終了デバイスの有無をクリアする
+            this.flagExistErrorTerminatedDevices = false;
+            this.chkBxSelAll.Enabled = true;
+        }
+
+        protected virtual void btnSaveDeviceInfoFile_Click(object sender, System.EventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Offers only the checked-items and error-items targets. The All target has no menu entry
+        /// here.
+        /// </summary>
+        protected virtual void btnStart_Click(object sender, System.EventArgs e)
+        {
+            ToolStripMenuItem mItem = null;
+            ContextMenuStrip cms = new ContextMenuStrip();
+
+            // 選択されているデバイス
+            mItem = new ToolStripMenuItem(CmnForm.GetWord((int)WordId.PopupMenuTargetCheckBox), this.popupMenuImageList.Images[2], this.OnSelectedPopupMenuOnStartButton);
+            mItem.Tag = TargetDevice.CheckedCheckBox; // チェックボックスがチェックされている。
+            int nChkdItemCount = GetCheckedItemCount();
+            // Disabled when nothing is checked, so the callback never receives CheckedCheckBox
+            // with an empty selection from this menu.
+            if (0 >= nChkdItemCount)
+            {
+                mItem.Enabled = false;
+            }
+            cms.Items.Add(mItem);
+
+            // エラーでないデバイス
+            mItem = new ToolStripMenuItem(CmnForm.GetWord((int)WordId.PopupMenuTargetError), this.popupMenuImageList.Images[1], this.OnSelectedPopupMenuOnStartButton);
+            mItem.Tag = TargetDevice.Error;  // エラーでないデバイスまたは処理対象外
+            // Uses the cached flag, not a rescan, so the flag must be kept current by the delete
+            // and result handlers.
+            mItem.Enabled = this.ExistErrorTerminatedDevices;
+            cms.Items.Add(mItem);
+
+            cms.Show(this, this.PointToClient(this.btnStart.PointToScreen(this.btnStart.Location)));
+        }
+
+        protected virtual void btnClose_Click(object sender, System.EventArgs e)
+        {
+            Close();
+        }
+        #endregion
+        #endregion
+
+        #region スタート処理が終わったあとに、結果をデバイス一覧上に反映させる
+        /// <summary>
+        /// Writes one device's start result into the given result column. Rows are found by the
+        /// IPv4 address as an int. Unknown addresses and a null deviceInfo are ignored.
+        /// </summary>
+        protected void ApplyResultToDeviceList(DeviceInfoBasic deviceInfo, int nColNoResult, AcCommon.SystemAdmin.DelegateIsSuccess isSuccess)
+        {
+            // クロススレッド違反処置
+            if (this.InvokeRequired)
+            {
+                var d = new DelegateApplyResultToDeviceList2(this.ApplyResultToDeviceList);
+                object[] args = { deviceInfo, nColNoResult, isSuccess };
+                Invoke(d, args);
+                return;
+            }
+
+            if (null == deviceInfo) { return; }
+            if (false == m_IPv4ListItemHash.ContainsKey(ConvertIp.ToInt(deviceInfo.IpAddress))) { return; }
+            ListViewItem lvItem = m_IPv4ListItemHash[ConvertIp.ToInt(deviceInfo.IpAddress)];
+            // isSuccess decides from the result code. A failure also raises the error-terminated
+            // flag, which only the delete and open handlers clear.
+            if (isSuccess(deviceInfo.Result))
+            {
+                lvItem.ForeColor = this.m_OkTextColor;
+                lvItem.ImageIndex = 1;
+            }
+            else
+            {
+                this.flagExistErrorTerminatedDevices = true; // エラー終了デバイスあり
+                lvItem.ForeColor = System.Drawing.Color.Red;
+                lvItem.ImageIndex = 2;
+            }
+            string strResult = ChangeErrorText(deviceInfo.Result);
+            lvItem.SubItems[nColNoResult].Text = strResult;
+
+            if (null != lvItem.Tag)
+            {
+                // The type is compared exactly, so a Tag whose type derives from these two is not
+                // updated.
+                if (typeof(AcCommon.DeviceInfoBasic) == lvItem.Tag.GetType() ||
+                    typeof(AcCommon.TargetDeviceInfo) == lvItem.Tag.GetType())
+                {
+                    AcCommon.DeviceInfoBasic tagDvcInfoBasic = (AcCommon.DeviceInfoBasic)lvItem.Tag;
+                    tagDvcInfoBasic.Result = deviceInfo.Result;
+                    tagDvcInfoBasic.DevType = deviceInfo.DevType;
+                    tagDvcInfoBasic.ModelNo = deviceInfo.ModelNo;
+                    tagDvcInfoBasic.MacAddr = deviceInfo.MacAddr;
+                    tagDvcInfoBasic.Version = deviceInfo.Version;
+                    tagDvcInfoBasic.SerialNo = deviceInfo.SerialNo;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Uses fixed column positions that match CreateListViewByDevInfo: 2 model, 3 MAC, 4
+        /// version, 5 serial, 10 result.
+        /// </summary>
+        protected virtual void ApplyResultToDeviceList(DeviceInfoBasic deviceInfo, string serialNo, AcCommon.SystemAdmin.DelegateIsSuccess isSuccess)
+        {
+            // クロススレッド違反処置
+            if (this.InvokeRequired)
+            {
+                var d = new DelegateApplyResultToDeviceList3(this.ApplyResultToDeviceList);
+                object[] args = { deviceInfo, serialNo, isSuccess };
+                Invoke(d, args);
+                return;
+            }           
+
+            // deviceInfo is not null-checked here, unlike the other overload.
+            if (false == m_IPv4ListItemHash.ContainsKey(ConvertIp.ToInt(deviceInfo.IpAddress))) { return; }
+            ListViewItem lvItem = m_IPv4ListItemHash[ConvertIp.ToInt(deviceInfo.IpAddress)];
+            if (isSuccess(deviceInfo.Result))
+            {
+                lvItem.ForeColor = this.m_OkTextColor;
+                lvItem.ImageIndex = 1;
+            }
+            else
+            {
+                this.flagExistErrorTerminatedDevices = true; // エラー終了デバイスあり
+                lvItem.ForeColor = System.Drawing.Color.Red;
+                lvItem.ImageIndex = 2;
+            }
+            lvItem.SubItems[3].Text = ConvertMAC.ToString(deviceInfo.MacAddr, "-");
+            lvItem.SubItems[4].Text = deviceInfo.Version;
+            lvItem.SubItems[2].Text = deviceInfo.ModelName;
+            lvItem.SubItems[5].Text = serialNo;
+
+            string strResult = ChangeErrorText(deviceInfo.Result);
+            lvItem.SubItems[10].Text = strResult;
+
+            if (null != lvItem.Tag)
+            {
+                if (typeof(AcCommon.DeviceInfoBasic) == lvItem.Tag.GetType())
+                {
+                    AcCommon.DeviceInfoBasic tagDvcInfoBasic = (AcCommon.DeviceInfoBasic)lvItem.Tag;
+                    tagDvcInfoBasic.Result = deviceInfo.Result;
+                    tagDvcInfoBasic.DevType = deviceInfo.DevType;
+                    tagDvcInfoBasic.ModelName = deviceInfo.ModelName;
+                    tagDvcInfoBasic.ModelNo = deviceInfo.ModelNo;
+                    tagDvcInfoBasic.MacAddr = deviceInfo.MacAddr;
+                    tagDvcInfoBasic.Version = deviceInfo.Version;
+                    tagDvcInfoBasic.SerialNo = deviceInfo.SerialNo;
+                }
+                else if (typeof(AcCommon.TargetDeviceInfo) == lvItem.Tag.GetType())
+                {
+                    AcCommon.TargetDeviceInfo tagDvcInfoBasic = (AcCommon.TargetDeviceInfo)lvItem.Tag;
+                    tagDvcInfoBasic.Result = deviceInfo.Result;
+                    tagDvcInfoBasic.DevType = deviceInfo.DevType;
+                    tagDvcInfoBasic.ModelName = deviceInfo.ModelName;
+                    tagDvcInfoBasic.ModelNo = deviceInfo.ModelNo;
+                    tagDvcInfoBasic.MacAddr = deviceInfo.MacAddr;
+                    tagDvcInfoBasic.Version = deviceInfo.Version;
+                    tagDvcInfoBasic.SerialNo = serialNo;
+                }
+            }
+        }
+        #endregion
+
+        #region 各デバイスの情報を各デバイスClassの情報から取出し
+        /// <summary>
+        /// Returns null when the list is empty. Returns an empty array when items exist but none
+        /// match. All returns every row. Each Tag must be a TargetDeviceInfo, or the cast throws.
+        /// </summary>
+        protected TargetDeviceInfo[] GetTargetDeviceInfoCollection(TargetDevice typ)
+        {
+            // クロススレッド違反処置
+            if (this.InvokeRequired)
+            {
+                var d = new DelegateGetTargetDeviceInfoCollection(this.GetTargetDeviceInfoCollection);
+                // Invoke blocks until the UI thread returns the array, so worker threads may call
+                // this directly.
+                return (TargetDeviceInfo[])Invoke(d, new object[] { typ });
+            }
+
+            // デバイスの個数
+            int nCntDevice = this.lstVwDevices.Items.Count;
+            if (0 >= nCntDevice)
+            {
+                return null;
+            }
+
+            // デバイス収集用
+            List<TargetDeviceInfo> lstTargetDeviceInfoCollection = new List<TargetDeviceInfo>();
+
+            TargetDeviceInfo tgtDeviceInfo = null;
+            for (int nIdx = 0; nIdx < nCntDevice; nIdx++)
+            {
+                if (TargetDevice.CheckedCheckBox == typ)
+                {
+                    if (false == this.lstVwDevices.Items[nIdx].Checked)
+                    {
+                        continue;
+                    }
+                }
+                else if (TargetDevice.Error == typ)
+                {
+                    // Error selects only rows showing the error icon (ImageIndex 2).
+                    if (2 != this.lstVwDevices.Items[nIdx].ImageIndex) { continue; }
+                }
+
+                tgtDeviceInfo = (TargetDeviceInfo)this.lstVwDevices.Items[nIdx].Tag;
+                lstTargetDeviceInfoCollection.Add(tgtDeviceInfo);
+            }
+
+            return lstTargetDeviceInfoCollection.ToArray();
+        }
+        #endregion
+
+        #region デバイスInfoをListViewに変換
+        /// <summary>
+        /// Column order here defines the fixed indexes used by ApplyResultToDeviceList: 0 number, 1
+        /// IP, 2 model, 3 MAC, 4 version, 5 serial, 6 user, 7 HTTP, 8 FTP, 9 Telnet, 10 result.
+        /// </summary>
+        protected virtual ListViewItem CreateListViewByDevInfo(int nIdx, AcCommon.DeviceInfoBasic devInfo)
+        {
+            // Pads the number to width 3, so 7 becomes "  7".
+            ListViewItem lsvItem = new ListViewItem(string.Format(null, "{0,3:D}", nIdx));
+
+            // New rows start checked.
+            lsvItem.Checked = true;
+            lsvItem.SubItems.Add(ConvertIp.ToString(devInfo.IpAddress.GetAddressBytes()));
+            lsvItem.SubItems.Add(devInfo.ModelName);
+            lsvItem.SubItems.Add(ConvertMAC.ToString(devInfo.MacAddr, "-"));
+            lsvItem.SubItems.Add(devInfo.Version);
+            lsvItem.SubItems.Add(devInfo.SerialNo);
+            lsvItem.SubItems.Add(devInfo.UserName);
+            lsvItem.SubItems.Add(Convert.ToString(devInfo.HttpPort));
+            lsvItem.SubItems.Add(Convert.ToString(devInfo.FtpPort));
+            lsvItem.SubItems.Add(Convert.ToString(devInfo.TelnetPort));
+            // The result column starts empty and is filled once Start finishes.
+            lsvItem.SubItems.Add(string.Empty);
+
+            // The Tag holds a new TargetDeviceInfo built from devInfo. Target collection and
+            // result updates read that object, not devInfo.
+            lsvItem.Tag = new AcCommon.TargetDeviceInfo(devInfo);
+
+            return lsvItem;
+        }
+        #endregion
+
+        #region エラー終了デバイスの有無確認
+        /// <summary>
+        /// Rescans the items rather than trusting the cached flag.
+        /// </summary>
+        protected bool CheckErrorTerminatedDevices()
+        {
+            // クロススレッド違反処置
+            if (this.InvokeRequired)
+            {
+                var d = new DelegateCheckErrorTerminatedDevices(this.CheckErrorTerminatedDevices);
+                return (bool)Invoke(d);
+            }
+
+            bool haveErr = false;
+            // エラー終了デバイスの有無確認
+            foreach (ListViewItem lvItem in this.lstVwDevices.Items)
+            {
+                if (2 == lvItem.ImageIndex)
+                {
+                    haveErr = true;
+                    break;
+                }
+            }
+            return haveErr;
+        }
+        #endregion
+
+        #region チェックされたデバイスの数を表示する
+        protected void ShowSelectedDeviceCount(int checkedDeviceCount)
+        {
+            // クロススレッド違反処置
+            if (this.InvokeRequired)
+            {
+                var d = new DelegateShowSelectedDeviceCount(this.ShowSelectedDeviceCount);
+                Invoke(d, new object[] { checkedDeviceCount });
+                return;
+            }
+
+            // Unlike the constructor, this does not guard against an empty format text.
+            this.lblSelDeviceCnt.Text = string.Format(null, CmnForm.GetWord((int)WordId.LblSelectedCount), checkedDeviceCount);
+        }
+        #endregion
+
+        #region メニューを選択したとき（StartButton）
+        private void OnSelectedPopupMenuOnStartButton(object sender, EventArgs e)
+        {
+            ToolStripMenuItem mItem = (ToolStripMenuItem)sender;
+            this.targetDeviceType = (TargetDevice)mItem.Tag;
+
+            // The target type is stored before the callback, so the callback may read
+            // TargetDeviceType. With no callback set, only the type is recorded.
+            if (this.callBackPopupMenuOnStartDeviceApproach != null)
+            {
+                this.callBackPopupMenuOnStartDeviceApproach((TargetDevice)mItem.Tag);
+            }
+        }
+        #endregion
+
+        #region マウス操作時
+        private void lstVwDevices_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (e == null) { throw new ArgumentNullException("e"); }
+
+            // Clicks is 2 on the second press of a double click. That press arrives before the
+            // ItemCheck it causes, so the flag is already set when ItemCheck runs.
+            if (2 == e.Clicks)
+            {
+                this._doubleClicked = true;
+            }
+            else
+            {
+                this._doubleClicked = false;
+            }
+        }
+        #endregion
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+
+            this.ClientSize = new System.Drawing.Size(292, 266);
+            this.Font = new Font("Arial", 8);
+            this.Name = "CmnMainFormWithDeviceList";
+
+            this.ResumeLayout(false);
+
+        }
+
+        #region 列ソート用
+        /// <summary>
+        /// Column 0 cycles through four states on repeated clicks: ascending text, descending text,
+        /// ascending state, descending state, then back to ascending text.
+        /// </summary>
+        private void lstViewDevices_ColumnClick(object sender, ColumnClickEventArgs e)
+        {
+            // ソート状態のアイコンをクリア
+            for (int i = 0, nCntCol = lstVwDevices.Columns.Count; i < nCntCol; i++)
+            {
+                // Clears the sort icons on every header before the clicked one gets its arrow.
+                lstVwDevices.Columns[i].ImageIndex = 0;
+            }
+
+            if (this._sortColumnDeviceList != e.Column)
+            {
+                // クリックした列が違っていたら昇順。
+                this._sortOrderDeviceList = SortOrder.Ascending;                
+                this._sortKeyDeviceList = SortKeyDeviceList.ColumnText;
+            }
+            else // クリックした列が同じだったら
+            {
+                if (0 == e.Column)  // 一番目の列ならこだわり
+                {
+                    if (SortOrder.Ascending == this._sortOrderDeviceList)
+                    {
+                        this._sortOrderDeviceList = SortOrder.Descending;
+                    }
+                    else if (SortOrder.Descending == this._sortOrderDeviceList || SortOrder.None == this._sortOrderDeviceList)
+                    {
+                        this._sortOrderDeviceList = SortOrder.Ascending;
+                        if (SortKeyDeviceList.DeviceState == this._sortKeyDeviceList)
+                        {
+                            this._sortKeyDeviceList = SortKeyDeviceList.ColumnText;
+                        }
+                        else
+                        {
+                            this._sortKeyDeviceList = SortKeyDeviceList.DeviceState;
+                        }
+                    }
+                }
+                else
+                {
+                    if (SortOrder.Ascending == this._sortOrderDeviceList)
+                    {
+                        this._sortOrderDeviceList = SortOrder.Descending;
+                    }
+                    else if (SortOrder.Descending == this._sortOrderDeviceList || SortOrder.None == this._sortOrderDeviceList)
+                    {
+                        this._sortOrderDeviceList = SortOrder.Ascending;
+                    }
+                    this._sortKeyDeviceList = SortKeyDeviceList.ColumnText;
+                }
+            }
+
+            int nImgIdx = 0;
+            if (SortOrder.Ascending == this._sortOrderDeviceList)
+            {
+                nImgIdx = 3;    // 上向き三角
+            }
+            else
+            {
+                nImgIdx = 4;    // 下向き三角
+            }
+
+            this._sortColumnDeviceList = e.Column;
+            // Assigning a new comparer makes the ListView sort again at once.
+            this.lstVwDevices.ListViewItemSorter = new ListViewItemComparer(e.Column, this._sortOrderDeviceList, this._sortKeyDeviceList);
+            this.lstVwDevices.Columns[e.Column].ImageIndex = nImgIdx;
+        }
+
+        /// <summary>
+        /// Starts with column 0 ascending by the current key. This is skipped when a derived form
+        /// has added no columns.
+        /// </summary>
+        protected override void Form_Load(object sender, EventArgs e)
+        {
+            base.Form_Load(sender, e);
+            if (1 <= this.lstVwDevices.Columns.Count)
+            {
+                // ソート状態のアイコンをクリア
+                for (int i = 0, nCntCol = lstVwDevices.Columns.Count; i < nCntCol; i++)
+                {
+                    lstVwDevices.Columns[i].ImageIndex = 0;
+                }
+
+                this.lstVwDevices.Columns[0].Tag = (SortOrder)SortOrder.Ascending;
+                this.lstVwDevices.ListViewItemSorter = new ListViewItemComparer(0, (SortOrder)this.lstVwDevices.Columns[0].Tag, this._sortKeyDeviceList);
+                this.lstVwDevices.Columns[0].ImageIndex = 3;
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// Resolves the default extension from a word id, then shows the dialog.
+        /// </summary>
+        public DialogResult ShowFileSelectDialog(bool saveFlag, int filterWordId,  int defaultFileExtWordId, ref string pathFileName)
+        {
+            return (ShowFileSelectDialog(saveFlag, filterWordId, CmnForm.GetWord(defaultFileExtWordId), ref pathFileName));
+        }
+
+        private delegate void DelegatebtnOpenDeviceInfoFile_Click(object sender, EventArgs e);
+        /// <summary>
+        /// Opens on the Desktop. pathFileName changes only when the result is OK. Cancel or any
+        /// exception returns Cancel and leaves it unchanged.
+        /// </summary>
+        public DialogResult ShowFileSelectDialog(bool saveFlag, int filterWordId, string defaultFileExt, ref string pathFileName)
+        {
+            DialogResult rslt;
+            try
+            {
+                if (true == saveFlag)
+                {
+                    SaveFileDialog saveFileDlg = new SaveFileDialog();
+                    saveFileDlg.Filter = CmnForm.GetWord(filterWordId);
+                    saveFileDlg.FilterIndex = 1;
+                    saveFileDlg.DefaultExt = defaultFileExt;
+                    saveFileDlg.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
+                    if (DialogResult.Cancel == saveFileDlg.ShowDialog())
+                    {
+                        saveFileDlg.Dispose();
+                        return (DialogResult.Cancel);
+                    }
+                    pathFileName = saveFileDlg.FileName;
+                    saveFileDlg.Dispose();
+                }
+                else
+                {
+                    OpenFileDialog oepnFileDlg = new OpenFileDialog();
+                    oepnFileDlg.Filter = CmnForm.GetWord(filterWordId);
+                    oepnFileDlg.FilterIndex = 1;
+                    oepnFileDlg.DefaultExt = defaultFileExt;
+                    oepnFileDlg.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
+                    if (DialogResult.Cancel == oepnFileDlg.ShowDialog())
+                    {
+                        oepnFileDlg.Dispose();
+                        return (DialogResult.Cancel);
+                    }
+                    pathFileName = oepnFileDlg.FileName;
+                    oepnFileDlg.Dispose();
+                }
+                rslt = DialogResult.OK;
+            }
+            catch (Exception)
+            {
+                rslt = DialogResult.Cancel;
+            }
+
+            return (rslt);
+        }
+    }
+}
