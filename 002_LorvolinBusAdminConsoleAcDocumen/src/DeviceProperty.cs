@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using Lorvolin.Bus.AdminConsole.AcCommon.NetworkDevicesManager;
-using Lorvolin.Bus.AdminConsole.AcCommon.FormCommunicator;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 

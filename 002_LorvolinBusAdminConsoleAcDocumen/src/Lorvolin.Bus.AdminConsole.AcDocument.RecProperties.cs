@@ -1,5 +1,4 @@
 using System.Collections;
-using AcCommon;
 
 namespace Lorvolin.Bus.AdminConsole.AcDocument
 {

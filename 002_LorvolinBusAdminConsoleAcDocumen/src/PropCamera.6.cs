@@ -567,7 +567,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
       this.SetValue(6, (object) new InfoIpAddr());
       DateTime now = DateTime.Now;
       this.SetValue(10, (object) now);
-      if (SharedInstance.Language == WordingCtrl.LanguageType.EN)
+      if (SharedInstance.Language == WordingCtrl.LanguageType.English)
         this.SetValue(11, (object) SADeviceProperty.eDefaultValue.eTimeZoneOTHERS);
       else
         this.SetValue(11, (object) SADeviceProperty.eDefaultValue.eTimeZoneOTHERS);

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 
 using Lorvolin.Bus.AdminConsole.AcCommon;
+using SystemAdmin = Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 
 namespace Lorvolin.Bus.AdminConsole.AcDocument
 {

@@ -5,7 +5,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
     /// <summary>
     /// <para>プロパティ返却クラス</para>
     /// </summary> 
-    public class RecProperties
+    public partial class RecProperties
     {
         /// <summary>
         /// プロパティ格納配列(ON/OFF用)

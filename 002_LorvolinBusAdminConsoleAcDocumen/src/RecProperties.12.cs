@@ -10,7 +10,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
     /// so outside code refers to it as RecProperties.RecModelCompress or
     /// RecProperties.RecModelCompressNv2.
     /// </summary>
-    public class RecProperties
+    public partial class RecProperties
     {
         /// <summary>
         /// This is the older scheme. Every member has an explicit value, so reordering, inserting

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Lorvolin.Bus.AdminConsole.AcCommon.AcProtocol;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using System.Windows.Forms;
 

@@ -2,7 +2,6 @@
 
 using System.Collections;
 using Lorvolin.Bus.AdminConsole;
-using Lorvolin.Bus.AdminConsole.CameraData;
 
 #endregion
 

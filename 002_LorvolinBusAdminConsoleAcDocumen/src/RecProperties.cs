@@ -147,16 +147,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         protected Hashtable tblStrRecRate;      // 録画レートのメーカー＆敷設単位分、文字列生成用
 
         protected Hashtable m_fGetOption;		// 操作関数ポインタ用のハッシュテーブル  選択肢のハッシュテーブル
-        protected int[] m_optOnOff;				// 選択肢のインデックスへの変換用：OFF/ON
-        protected int[] m_optTimeZone;			// 選択肢のインデックスへの変換用：時間帯の選択肢
         protected int[] m_optDateYear;			// 選択肢のインデックスへの変換用：年
-        protected int[] m_optDateMonth;			// 選択肢のインデックスへの変換用：月
-        protected int[] m_optDateDay;			// 選択肢のインデックスへの変換用：日
         protected int[] m_optTimeHour23;		// 選択肢のインデックスへの変換用：時間(0～23)
-        protected int[] m_optTimeHour24;		// 選択肢のインデックスへの変換用：時間(1～24)
-        protected int[] m_optTimeMin;			// 選択肢のインデックスへの変換用：分
-        protected int[] m_optLebel;				// 選択肢のインデックスへの変換用：レベル
-        protected int[] m_optCamPart;			// 選択肢のインデックスへの変換用：カメラ分割
         protected int[] m_optDiskEnd;			// 選択肢のインデックスへの変換用：終了容量
         protected int[] m_optDiskRest;			// 選択肢のインデックスへの変換用：残量警告
         protected Hashtable m_fChkOption;		// 操作関数ポインタ用のハッシュテーブル  選択肢の有効チェック

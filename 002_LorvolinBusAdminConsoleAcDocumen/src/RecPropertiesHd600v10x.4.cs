@@ -1,5 +1,4 @@
 using System.Collections;
-using Lorvolin.Bus.AdminConsole.Common;
 
 namespace Lorvolin.Bus.AdminConsole.AcDocument
 {

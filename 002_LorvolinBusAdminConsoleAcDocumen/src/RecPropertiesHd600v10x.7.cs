@@ -1,13 +1,6 @@
 using System;
 using System.Drawing;
 
-using AcSystem;
-using AcCommon;
-using AcCommon.Log;
-using AcDocument.AcCommon;
-using AcDocument.AcRec600;
-using AcCommon.Operation.Security;
-using Pelvitia.Bus.Console.Common;
 
 namespace Lorvolin.Bus.AdminConsole.AcDocument
 {

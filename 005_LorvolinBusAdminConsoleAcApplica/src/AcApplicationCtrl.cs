@@ -358,6 +358,82 @@ namespace Lorvolin.Bus.AdminConsole.AcApplicationCtrl
         }
 
         /// <summary>
+        /// Analyze the KMS server reply and write each result into the request table.
+        /// The reply holds, for each request, a line "mpr_id_[SerialNumber]=[MPR ID]" followed by
+        /// "result_code=[code]" and, when the code is 0, "regist_key=[key]".
+        /// </summary>
+        /// <param name="strRes">reply text of the KMS server</param>
+        /// <param name="requestData">request table made by CreateRequestDataTable</param>
+        /// <returns>success, the first non-zero result code under ErrClsKmsApplication, or
+        /// ErrKMSServerResponseData when the reply cannot be read</returns>
+        protected int AnalyzeKmsRes(string strRes, ref Dictionary<string, List<RequestInfo>> requestData)
+        {
+            int errFormat = MakeDllRetCode((int)eErrClasses.ErrKMSServerResponseData, (int)eErrDetails.ErrInvalidResponseFormat);
+            if (string.IsNullOrEmpty(strRes) || null == requestData)
+            {
+                return errFormat;
+            }
+
+            RequestInfo current = null;
+            int resultCode = (int)eResult.Ok;
+            bool answered = false;
+            foreach (string line in strRes.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                if (line.StartsWith(MPR_ID_SERIALNUMBER, StringComparison.Ordinal))
+                {
+                    int nPos = line.IndexOf('=');
+                    if (nPos < 0)
+                    {
+                        return errFormat;
+                    }
+                    string serialNumber = line.Substring(MPR_ID_SERIALNUMBER.Length, nPos - MPR_ID_SERIALNUMBER.Length);
+                    current = null;
+                    foreach (List<RequestInfo> requestInfoList in requestData.Values)
+                    {
+                        current = requestInfoList.Find(r => r.SerialNumber == serialNumber) ?? current;
+                    }
+                    if (null == current)
+                    {
+                        return errFormat;
+                    }
+                }
+                else if (line.StartsWith(RESULT_CODE, StringComparison.Ordinal))
+                {
+                    int code;
+                    if (null == current || !int.TryParse(line.Substring(RESULT_CODE.Length), out code))
+                    {
+                        return errFormat;
+                    }
+                    current.Result = code;
+                    current.State = (int)(code == (int)eResult.Ok ? DeviceDataInfo.eState.eSendOK : DeviceDataInfo.eState.eSendNG);
+                    if (code != (int)eResult.Ok && resultCode == (int)eResult.Ok)
+                    {
+                        resultCode = code;
+                    }
+                    answered = true;
+                }
+                else if (line.StartsWith(REG_KEY, StringComparison.Ordinal))
+                {
+                    if (null == current)
+                    {
+                        return errFormat;
+                    }
+                    current.RegistrationKey = line.Substring(REG_KEY.Length);
+                }
+            }
+
+            if (!answered)
+            {
+                return errFormat;
+            }
+            if (resultCode != (int)eResult.Ok)
+            {
+                return MakeDllRetCode((int)eErrClasses.ErrClsKmsApplication, resultCode);
+            }
+            return MakeDllRetCode((int)eErrClasses.ErrClsSuccess, (int)eErrDetails.ErrNone);
+        }
+
+        /// <summary>
         /// Generate AC internally managed table to send to KMS server from number information
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

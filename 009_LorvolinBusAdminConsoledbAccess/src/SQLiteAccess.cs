@@ -165,8 +165,6 @@ namespace Lorvolin.Bus.AdminConsole.dbAccess
 
             System.IO.StreamReader objReader;
             objReader = new System.IO.StreamReader(_strFileName);
-            // Lines are joined with no separator, so a trailing "--" comment on a line also
-            // comments out the start of the next line.
             string strExec = string.Empty;
 
             // innerDBOpen sets m_iInner, so the Exec calls below run on the shared connection
@@ -180,14 +178,13 @@ namespace Lorvolin.Bus.AdminConsole.dbAccess
             {
                 string strBuf = objReader.ReadLine();
 
-                strExec += strBuf;
+                strExec += strBuf + "\n";
 
                 iCnt += 1;
 
-                // A statement is sent once the buffer holds a ';' after position 0. A ';' in
-                // column 0 is never matched, and text after the ';' on the same line goes out in
-                // the same command. Example: lines "CREATE TABLE a(x" and "INT);" are sent as
-                // "CREATE TABLE a(xINT);".
+                // A statement is sent once the buffer holds a ';' after position 0. A ';' as the
+                // buffer's first character is never matched, and text after the ';' on the same
+                // line goes out in the same command.
                 if (strExec.IndexOf(";") > 0)
                 {
                     iRet = Exec(strExec);

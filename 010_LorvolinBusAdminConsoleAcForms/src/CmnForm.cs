@@ -583,6 +583,23 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             }
         }
 
+        /// <summary>
+        /// SetToolTip で登録したコントロールのToolTip表示を取り消す
+        /// </summary>
+        protected void DeleteToolTip(Control ctrl)
+        {
+            if (m_tooltipDic == null)
+            {
+                return;
+            }
+            m_tooltipDic.Remove(ctrl);
+            if (m_ShowingToolTipCtrl == ctrl)
+            {
+                m_toolTip.Hide(this);
+                m_ShowingToolTipCtrl = null;
+            }
+        }
+
         private void OnMouseMove(object sender, MouseEventArgs e)
         {
             if (m_tooltipDic == null)

@@ -167,6 +167,10 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         }
 
         protected Dictionary<int, ListViewItem> m_IPv4ListItemHash = null;
+        /// <summary>
+        /// MACアドレス（ConvertMAC.ToString）から機器一覧の行を引く表. 派生クラスが作成する.
+        /// </summary>
+        protected Dictionary<string, ListViewItem> m_MacListItemHash = null;
         protected Color m_OkTextColor;
         private bool m_SettingModifyFlag = false;
         protected bool SettingModifyFlag

@@ -30,6 +30,8 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             ButtonSave = 30000106,                  // セーブボタン
             ButtonStart = 30000107,                 // 開始ボタン
             ButtonClose = 30000108,                 // 閉じるボタン
+            ButtonSearch = 30000109,                // 検索ボタン
+            BarBar = 110000002,                     // 不明な項目の表示（--）
             ProgressTitleLoadingSetupFile = 30001005,   // ファイルロードのプログレスのタイトル
             ProgressMessageLoadingSetupFile = 30001006, // ファイルロードのプログレスのメッセージ
         }
@@ -38,7 +40,11 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         {
             All,                                // 全てのデバイス
             Error,                              // 開始処理がエラーで終了したデバイス、または、開始処理対象外になっているデバイス
-            CheckedCheckBox                     // 開始処理対象にチェックボックスが入っているデバイス
+            CheckedCheckBox,                    // 開始処理対象にチェックボックスが入っているデバイス
+            EnabledDevice,                      // 選択不可（LightSteelBlue）でないデバイス
+
+            AllDevice = All,
+            eTARGET_ALL_DEVICE_INFO_VERSION_CONFIRMED = CheckedCheckBox
         }
 
         /// <summary>
@@ -67,6 +73,13 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         protected Button btnSaveDeviceInfoFile;
         protected Button btnStart;
         protected Button btnClose;
+        protected Button btnSearch;
+        protected Button btnOption;
+
+        /// <summary>
+        /// True shows the HTTP / HTTPS mark in the IP address column (ShowIconIPAddrColumn).
+        /// </summary>
+        private bool m_bShowHttpIcon;
 
         protected delegate void CallbackPopupMenuOnStart(TargetDevice typ);
         protected CallbackPopupMenuOnStart callBackPopupMenuOnStartDeviceApproach;
@@ -119,6 +132,15 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         {
             get { return this.flagExistErrorTerminatedDevices; }
             set { this.flagExistErrorTerminatedDevices = value; }
+        }
+
+        /// <summary>
+        /// IPアドレス列にHTTP/HTTPSのマークを表示するか
+        /// </summary>
+        protected bool IsShowHttpIcon
+        {
+            get { return this.m_bShowHttpIcon; }
+            set { this.m_bShowHttpIcon = value; }
         }
 
         #endregion
@@ -271,6 +293,25 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             this.btnClose.Text = CmnForm.GetWord((int)WordId.ButtonClose);
             this.btnClose.UseVisualStyleBackColor = true;
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+
+            this.btnSearch = new Button();
+            this.btnSearch.BackColor = SystemColors.ButtonFace;
+            this.btnSearch.Location = new Point(665, 160);
+            this.btnSearch.Name = "btnSearch";
+            this.btnSearch.Size = new Size(80, 23);
+            this.btnSearch.TabIndex = 0;
+            this.btnSearch.Text = CmnForm.GetWord((int)WordId.ButtonSearch);
+            this.btnSearch.UseVisualStyleBackColor = true;
+            this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
+
+            // An image button; the derived form sets its image.
+            this.btnOption = new Button();
+            this.btnOption.BackColor = SystemColors.ButtonFace;
+            this.btnOption.Location = new Point(665, 197);
+            this.btnOption.Name = "btnOption";
+            this.btnOption.Size = new Size(80, 23);
+            this.btnOption.UseVisualStyleBackColor = true;
+            this.btnOption.Click += new System.EventHandler(this.btnOption_Click);
 
             this.popupMenuImageList = new System.Windows.Forms.ImageList();
             this.popupMenuImageList.Images.Add(Lorvolin.Bus.AdminConsole.AcForms.Resources.ALL, System.Drawing.Color.Magenta); // すべてのデバイス
@@ -431,6 +472,23 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             if (e.Item.BackColor == System.Drawing.Color.LightSteelBlue)
             {
                 e.Item.Checked = false;
+                return;
+            }
+
+            ChangeChkBxSelAll();
+        }
+        #endregion
+
+        #region 全選択チェックボックスをチェック数に合わせる
+        /// <summary>
+        /// Sets the select-all box from the checked count and shows the count. Worker threads may
+        /// call it; it marshals itself to the UI thread.
+        /// </summary>
+        protected void ChangeChkBxSelAll()
+        {
+            if (this.InvokeRequired)
+            {
+                Invoke(new MethodInvoker(this.ChangeChkBxSelAll));
                 return;
             }
 
@@ -609,6 +667,20 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         {
             Close();
         }
+
+        /// <summary>
+        /// 検索ボタン. 派生クラスで機器の検索を実装する.
+        /// </summary>
+        protected virtual void btnSearch_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// オプションボタン. 派生クラスでオプション画面を実装する.
+        /// </summary>
+        protected virtual void btnOption_Click(object sender, System.EventArgs e)
+        {
+        }
         #endregion
         #endregion
 
@@ -771,6 +843,11 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
                     // Error selects only rows showing the error icon (ImageIndex 2).
                     if (2 != this.lstVwDevices.Items[nIdx].ImageIndex) { continue; }
                 }
+                else if (TargetDevice.EnabledDevice == typ)
+                {
+                    // Rows painted LightSteelBlue can never be checked, so they are not targets.
+                    if (this.lstVwDevices.Items[nIdx].BackColor == System.Drawing.Color.LightSteelBlue) { continue; }
+                }
 
                 tgtDeviceInfo = (TargetDeviceInfo)this.lstVwDevices.Items[nIdx].Tag;
                 lstTargetDeviceInfoCollection.Add(tgtDeviceInfo);
@@ -809,6 +886,46 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             lsvItem.Tag = new AcCommon.TargetDeviceInfo(devInfo);
 
             return lsvItem;
+        }
+        #endregion
+
+        #region IPアドレス列・機種列の表示
+        /// <summary>
+        /// Marks the IP address of each device reached by HTTPS (dark green text) while
+        /// IsShowHttpIcon is set; otherwise the column keeps the row colour.
+        /// </summary>
+        protected void ShowIconIPAddrColumn()
+        {
+            foreach (ListViewItem lvItem in this.lstVwDevices.Items)
+            {
+                DeviceInfoBasic devInfo = lvItem.Tag as DeviceInfoBasic;
+                if (devInfo == null || lvItem.SubItems.Count <= (int)DeviceListColumn.IPAddr)
+                {
+                    continue;
+                }
+                lvItem.UseItemStyleForSubItems = false;
+                ListViewItem.ListViewSubItem subItem = lvItem.SubItems[(int)DeviceListColumn.IPAddr];
+                subItem.ForeColor = (this.IsShowHttpIcon && devInfo.Https) ? Color.DarkGreen : lvItem.ForeColor;
+            }
+        }
+
+        /// <summary>
+        /// Shows the placeholder (--) in the model column of each device whose model is not
+        /// known yet, and the model name once it is.
+        /// </summary>
+        protected void ShowIconModelColumn()
+        {
+            foreach (ListViewItem lvItem in this.lstVwDevices.Items)
+            {
+                DeviceInfoBasic devInfo = lvItem.Tag as DeviceInfoBasic;
+                if (devInfo == null || lvItem.SubItems.Count <= (int)DeviceListColumn.ModelName)
+                {
+                    continue;
+                }
+                string modelName = devInfo.ModelName;
+                lvItem.SubItems[(int)DeviceListColumn.ModelName].Text =
+                    string.IsNullOrEmpty(modelName) ? CmnForm.GetWord((int)WordId.BarBar) : modelName;
+            }
         }
         #endregion
 

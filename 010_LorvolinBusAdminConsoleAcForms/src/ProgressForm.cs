@@ -24,7 +24,14 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             Wait,   //!< 待機中
             Cancel, //!< キャンセル
             NG,     //!< NG
-            OK      //!< OK
+            OK,     //!< OK
+
+            // Names the tools use for the same states.
+            Executing = Run,
+            TRANSFER_NOW = Run,
+            Succeeded = OK,
+            FINISH = OK,
+            Failed = NG
         }
 
         protected CmnDefine.ProgressFormStyle m_formStyle;

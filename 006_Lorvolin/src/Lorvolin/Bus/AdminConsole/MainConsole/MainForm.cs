@@ -13,6 +13,7 @@ using System.Windows.Forms;
 using System.Net;
 using System.Xml;
 using Lorvolin.Bus.AdminConsole.AcCommon;
+using SystemAdmin = Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 
 using Lorvolin.Bus.AdminConsole.AcForms;
 namespace Lorvolin.Bus.AdminConsole.MainConsole
@@ -372,18 +373,18 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
 
             switch (SharedInstance.CountryDestinationType)
             {
-                case SystemAdmin.CountryDestinationTypes.Japan:
+                case SystemAdmin.CountryDestinationTypes.J:
                     nWordIdMan = (Int32)eWordIDs.defManualPdfFile_ja;
                     nWordIdFunc = (Int32)eWordIDs.defFuncListPdfFile_ja;
                     break;
 
-                case SystemAdmin.CountryDestinationTypes.China:
+                case SystemAdmin.CountryDestinationTypes.CH:
                     {
                         // The config is reloaded here. A load failure throws out of the click
                         // handler, because it happens before the try below.
                         if (!MainApp.ConfigXml.Load(Path.Combine(SharedInstance.DataPath, XML_ADMINCONSOLE_FILENAME)))
                         { 
-                            throw new AdminConsoleException(5);
+                            throw new AcCommon.AdminConsoleException(5);
                         }
 
                         String sCheckFlag = String.Empty;
@@ -461,7 +462,10 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
             
             try
             {
-                st = client.OpenRead(ADMIN_VERSION_URL);
+                // The address may be set in the config (VersionCheckUrl).
+                String strUrl = ADMIN_VERSION_URL;
+                MainApp.ConfigXml.GetXmlText2("VersionCheckUrl", ref strUrl);
+                st = client.OpenRead(strUrl);
                 // Without a byte order mark, the downloaded text is read as UTF-16 little-endian.
                 Encoding enc = Encoding.GetEncoding("unicode");
                 sr = new StreamReader(st, enc);

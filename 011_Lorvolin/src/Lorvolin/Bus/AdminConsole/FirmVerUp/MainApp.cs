@@ -150,14 +150,14 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                 // 言語タイプ
                 if (1 < args.Length)
                 {
-                    if (string.Compare(WordingCtrl.LanguageType.JPN.ToString(), args[(int)eCmdLineArgs.Language], true, CultureInfo.CurrentCulture) == 0)
+                    if (string.Compare(WordingCtrl.LanguageType.Japanese.ToString(), args[(int)eCmdLineArgs.Language], true, CultureInfo.CurrentCulture) == 0)
                     {
-                        SharedInstance.Language = WordingCtrl.LanguageType.JPN;
+                        SharedInstance.Language = WordingCtrl.LanguageType.Japanese;
                     }
                     else
                     {
                         // 固定で英語に変更
-                        SharedInstance.Language = WordingCtrl.LanguageType.ENG;
+                        SharedInstance.Language = WordingCtrl.LanguageType.English;
                     }
                 }
 
@@ -177,11 +177,11 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 
                     if (1041 == tmpInfo.LCID)
                     {
-                        nLanguage = (int)WordingCtrl.LanguageType.JPN;
+                        nLanguage = (int)WordingCtrl.LanguageType.Japanese;
                     }
                     else
                     {
-                        nLanguage = (int)WordingCtrl.LanguageType.ENG;
+                        nLanguage = (int)WordingCtrl.LanguageType.English;
                     }
 
                     SetupFile.SetText(XML_PATH_LANGUAGE, Convert.ToString(nLanguage));

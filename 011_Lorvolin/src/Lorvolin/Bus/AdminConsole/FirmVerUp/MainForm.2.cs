@@ -9,7 +9,7 @@ using Lorvolin.Bus.AdminConsole.AcFileIO;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
-using Lorvolin.Bus.AdminConsole.AcForms.ProgressForm;
+using static Lorvolin.Bus.AdminConsole.AcForms.ProgressForm;
 
 namespace Lorvolin.Bus.AdminConsole.FirmVerUp {
     public partial class MainForm : CmnMainFormWithDeviceList {
@@ -269,6 +269,41 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp {
             // This is refreshed after the message box closes, so it reflects the final results of
             // this run.
             ExistErrorTerminatedDevices = CheckErrorTerminatedDevices();
+        }
+
+        /// <summary>
+        /// Writes the result log: one tab-separated line per device of the run (address, model, MAC,
+        /// version before the run, version now, serial number, result), taken from the copy made
+        /// before the run and the device list as it is now.
+        /// </summary>
+        /// <returns>true when the file was written</returns>
+        protected bool SaveResultLogFile(string pathFileName) {
+            if (InvokeRequired) {
+                return (bool)Invoke(new Func<string, bool>(SaveResultLogFile), new object[] { pathFileName });
+            }
+            try {
+                using (var writer = new StreamWriter(pathFileName, false, System.Text.Encoding.UTF8)) {
+                    writer.WriteLine(string.Join("\t", new string[] {
+                        CmnForm.GetWord(110230003), CmnForm.GetWord(130000122), CmnForm.GetWord(130000124), CmnForm.GetWord(130000139),
+                        CmnForm.GetWord(600116000), CmnForm.GetWord(130000116), CmnForm.GetWord(130000128) }));
+                    foreach (TargetDeviceInfo bak in m_bakTargetDeviceInfos ?? new TargetDeviceInfo[0]) {
+                        ListViewItem row = null;
+                        m_IPv4ListItemHash.TryGetValue(ConvertIp.ToInt(bak.IpAddress), out row);
+                        writer.WriteLine(string.Join("\t", new string[] {
+                            ConvertIp.ToString(bak.IpAddress.GetAddressBytes()),
+                            (null != row) ? row.SubItems[2].Text : bak.ModelName,
+                            ConvertMAC.ToString(bak.MacAddr, "-"),
+                            bak.Version,
+                            (null != row) ? row.SubItems[4].Text : bak.Version,
+                            bak.SerialNo,
+                            (null != row) ? row.SubItems[(int)eListViewIndex.ResultMessage].Text : ChangeErrorText(bak.Result) }));
+                    }
+                }
+                return true;
+            } catch (Exception ex) {
+                SharedInstance.AppLog.Write("SaveResultLogFile: " + ex.Message);
+                return false;
+            }
         }
 
         protected override void CallbackChangedDeviceState(TargetDeviceInfo devInf) {

@@ -12,8 +12,6 @@ using Lorvolin.Bus.AdminConsole.AcFileIO;
 using Lorvolin.Bus.AdminConsole.AcDocument;
 using Lorvolin.Bus.AdminConsole.AcForms;
 
-using Lorvolin.Bus.AdminConsole.SystemProcess;
-
 
 namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 {
@@ -336,10 +334,103 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
             SettingModifyFlag = false;
 
             // 検索完了後デフォルトチェックボタン状態
-            this.btnOpenDeviceInfoFile_Click(this.btnOpenDeviceInfoFile, null);
+            ChangeChkBxSelAll();
 
             ShowIconIPAddrColumn();
             ShowIconModelColumn();
+        }
+
+        /// <summary>
+        /// 検出した機器を一覧の後ろに追加する (カメラ検索・ND400探索の結果)
+        /// </summary>
+        /// <param name="devInfos">検出した機器</param>
+        private void AddDetectedInfomations( DeviceInfoBasic[] devInfos )
+        {
+            if ( this.InvokeRequired )
+            {
+                this.Invoke( new DelegateAddDeviceInfomations( AddDetectedInfomations ), new object[] { devInfos } );
+                return;
+            }
+
+            this.lstVwDevices.ItemChecked -= new ItemCheckedEventHandler(eventListViewItemChecked);
+
+            foreach ( DeviceInfoBasic devInfo in devInfos )
+            {
+                // The list keeps its 1024-row cap; an address or MAC already listed is not added twice.
+                if ( 1024 <= this.lstVwDevices.Items.Count )
+                {
+                    break;
+                }
+                if ( System.Net.Sockets.AddressFamily.InterNetwork != devInfo.IpAddress.AddressFamily )
+                {
+                    continue;
+                }
+                int iPv4 = ConvertIp.ToInt( devInfo.IpAddress.GetAddressBytes() );
+                string mac = ConvertMAC.ToString( devInfo.MacAddr );
+                if ( m_IPv4ListItemHash.ContainsKey( iPv4 ) || m_MacListItemHash.ContainsKey( mac ) )
+                {
+                    continue;
+                }
+
+                ListViewItem item = CreateListViewByDevInfo( this.lstVwDevices.Items.Count + 1, devInfo );
+                item.Tag = new TargetDeviceInfoVersionUp( devInfo );
+                this.lstVwDevices.Items.Add( item );
+
+                // カメラは初期状態ではチェックをいれない
+                if ( DeviceInfoBasic.IsModelCameraBB( (SystemAdmin.ModelCamera)devInfo.ModelNo ) )
+                {
+                    item.Checked = false;
+                    item.BackColor = m_TargetDeviceColor;
+                }
+
+                m_IPv4ListItemHash.Add( iPv4, item );
+                if ( "" != mac )
+                {
+                    m_MacListItemHash.Add( mac, item );
+                }
+            }
+
+            this.lstVwDevices.ItemChecked += new ItemCheckedEventHandler(eventListViewItemChecked);
+            ChangedDeviceInfoCount(this.lstVwDevices.Items.Count);
+            ShowSelectedDeviceCount(this.lstVwDevices.Items.Count);
+
+            ShowIconIPAddrColumn();
+            ShowIconModelColumn();
+        }
+
+        /// <summary>
+        /// 検索結果 (MAC アドレス文字列 → BootpInfoDevice) を機器情報の配列にする
+        /// </summary>
+        /// <param name="results">検索結果</param>
+        /// <returns>機器情報 (アドレス順)。結果がなければ null</returns>
+        private DeviceInfoBasic[] DetectDeviceInfoGet( Hashtable results )
+        {
+            if ( null == results || 0 >= results.Count )
+            {
+                return null;
+            }
+
+            var list = new System.Collections.Generic.List<DeviceInfoBasic>();
+            foreach ( BootpInfoDevice found in results.Values )
+            {
+                var devInfo = new DeviceInfoBasic();
+                devInfo.IpAddress = new IPAddress( ConvertIp.ToByteArray( found.IpAddr ) );
+                devInfo.MacAddr = found.MacAddr;
+                devInfo.HttpPort = found.HttpPortNo;
+                devInfo.ModelName = found.ModelName;
+
+                // An unknown model name keeps -1 (not yet known); the version check reads it again.
+                int nDevType = -1;
+                int nModelNo = -1;
+                DeviceInfoBasic.ChangeModelNo( found.ModelName, ref nDevType, ref nModelNo );
+                devInfo.DevType = nDevType;
+                devInfo.ModelNo = nModelNo;
+                list.Add( devInfo );
+            }
+
+            // The table has no order; rows are numbered by address.
+            list.Sort( ( a, b ) => IPAddress.NetworkToHostOrder( ConvertIp.ToInt( a.IpAddress ) ).CompareTo( IPAddress.NetworkToHostOrder( ConvertIp.ToInt( b.IpAddress ) ) ) );
+            return list.ToArray();
         }
 
         /// <summary>
@@ -731,7 +822,6 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 
         //クリック時のカメラ操作用
         //制約対象機器のバージョンを見てデータベースのバージョンと比較する。（4.3バージョンアップ）
-        protected delegate void DelegateOnStartVersionCheck(TargetDevice typ);
         protected void OnStartVersionCheck(TargetDevice typ)
         {
             if (this.InvokeRequired)

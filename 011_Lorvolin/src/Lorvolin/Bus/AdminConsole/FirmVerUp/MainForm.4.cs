@@ -3,8 +3,7 @@ using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 using Lorvolin.Bus.AdminConsole.AcForms;
-using Lorvolin.Bus.AdminConsole.AcFileIO.Nvsfile;
-using Lorvolin.Bus.AdminConsole.AcForms.ProgressForm;
+using static Lorvolin.Bus.AdminConsole.AcForms.ProgressForm;
 using System.Threading;
 using System.Diagnostics;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
@@ -117,7 +116,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                                                         oTargetDeviceInfos[i].UserName,
                                                         oTargetDeviceInfos[i].Password,
                                                         oTargetDeviceInfos[i].ModelName,
-                                                        out stDeviceInfo,
+                                                        ref stDeviceInfo,
                                                         oTargetDeviceInfos[i].Https);
                         // Waits 2 seconds after every info request, whether it succeeded or not.
                         // Ten devices add at least 20 seconds to the run.
@@ -129,7 +128,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                             int intModelNo = 0;
                             // The kind and model number come from the name reported by the device.
                             // The defaults above are overwritten by the out parameters.
-                            DeviceInfoBasic.ChangeModelNo(stDeviceInfo.name, out intdeviceKinds, out intModelNo);
+                            DeviceInfoBasic.ChangeModelNo(stDeviceInfo.name, ref intdeviceKinds, ref intModelNo);
                             oTargetDeviceInfos[i].DevType = intdeviceKinds;
                             oTargetDeviceInfos[i].ModelNo = intModelNo;
 
@@ -274,7 +273,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 
                                     // The model and kind are taken from the selected file's model
                                     // label, not from the device.
-                                    DeviceInfoBasic.ChangeModelNo(lblModel.Text, out intModelKinds, out intFileModelNo);
+                                    DeviceInfoBasic.ChangeModelNo(lblModel.Text, ref intModelKinds, ref intFileModelNo);
 
                                     string strFileExt = Path.GetExtension(lblFileNameSystem.Text);
 
@@ -321,7 +320,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                                     // An empty version string is not split, so its parts stay 0.
                                     if (0 < strVersion.Length)
                                     {
-                                        DeviceCtrl.SplitVersion(strVersion, out intTargetVerMajor, out intTargetVerMinor);
+                                        DeviceCtrl.SplitVersion(strVersion, ref intTargetVerMajor, ref intTargetVerMinor);
                                     }
 
                                     // strVersion is reused here to hold the device's current
@@ -329,7 +328,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                                     strVersion = oTargetDeviceInfos[i].Version;
                                     if (0 < strVersion.Length)
                                     {
-                                        DeviceCtrl.SplitVersion(strVersion, out intOldVerMajor, out intOldVerMinor);
+                                        DeviceCtrl.SplitVersion(strVersion, ref intOldVerMajor, ref intOldVerMinor);
                                     }
 
                                     // A target of 0.0 means no target version was parsed (empty
@@ -588,14 +587,6 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
             proc.Refresh();
             proc.Close();
         }
-        #endregion
-        #region private methods
-
-        /// <summary>
-        /// マルチスレッドでの実行結果を反映させる
-        /// </summary>
-        private delegate void DelegateApplyResultToDeviceList(DeviceInfoBasic deviceInfo, String serialNo, DelegateIsSuccess isSuccess);
-
         #endregion
     }
 }

@@ -7,7 +7,6 @@ using System.Net;
 
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcForms;
-using Lorvolin.Bus.AdminConsole.AcForms.Secondary;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
 using Lorvolin.Bus.AdminConsole.AcFileIO;
@@ -462,6 +461,27 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 			// Passing false defers the layout pass, so the explicit positions set above are kept
 			// as given.
 			ResumeLayout(false);
+		}
+
+		//*************************************************************************
+		//	メソッド名	：rbBatch_CheckedChanged
+		//	機能		：一括／個別の切替 (ファームアップファイル選択パネルの開閉)
+		//*************************************************************************
+		private void rbBatch_CheckedChanged(object sender, EventArgs e)
+		{
+			// Fires once on every switch (the batch button is either checked or unchecked), so
+			// the panel moves are applied exactly once per switch.
+			OpenCloseChoicePanel();
+		}
+
+		//*************************************************************************
+		//	メソッド名	：rbChoice_CheckedChanged
+		//	機能		：一括／個別の切替 (開始ボタンの状態を選び直す)
+		//*************************************************************************
+		private void rbChoice_CheckedChanged(object sender, EventArgs e)
+		{
+			// Start needs a folder in batch mode and a file in individual mode.
+			ChangedDeviceInfoCount(lstVwDevices.Items.Count);
 		}
 
 		#region 「ファイル選択」クリック            レコーダ・カメラ用

@@ -270,6 +270,147 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 
         }
 
+        /// <summary>機　結果欄の表示</summary>
+        public void lstVwFileErrForm(int i, int Column, string View)
+        {
+            if (InvokeRequired)
+            {
+                this.Invoke(new lstVwFileErrFormDelegate(lstVwFileErrForm),
+                    new object[] { i, Column, View });
+                return;
+            }
+
+            this.lstVwDevices.Items[i].SubItems[Column].Text = View;
+        }
+
+        /// <summary>全機　エラー表示 (チェックを外し、結果欄をエラーにする)</summary>
+        public void lstVwFileAllErrForm()
+        {
+            if (InvokeRequired)
+            {
+                this.Invoke(new lstVwFileAllErrFormDelegate(lstVwFileAllErrForm));
+                return;
+            }
+
+            string strErr = CmnForm.GetWord(110212002);
+            foreach (ListViewItem item in this.lstVwDevices.Items)
+            {
+                item.Checked = false;
+                item.SubItems[(int)eListViewIndex.ResultMessage].Text = strErr;
+            }
+        }
+
+        /// <summary>検索後　Telnetポート欄 (この画面ではファイル名の欄) を空にする</summary>
+        private void TelnetPortNoClear()
+        {
+            if (InvokeRequired)
+            {
+                this.Invoke(new MethodInvoker(TelnetPortNoClear));
+                return;
+            }
+
+            foreach (ListViewItem item in this.lstVwDevices.Items)
+            {
+                item.SubItems[9].Text = string.Empty;
+            }
+        }
+
+        /// <summary>
+        /// 世代を跨ぐカメラ (二段階のアップデートが要る機種) のファイル選択。
+        /// フォルダの最新ファイルが機器の段階に合わなければ、同じ機種の V999 対象ファイルから合うものの最新を選ぶ。
+        /// </summary>
+        /// <param name="targets">機器一覧</param>
+        /// <param name="fileItem">機種の最新ファイル (null: なし)</param>
+        /// <param name="i">機器の番号</param>
+        /// <param name="nStep">FirmUploadTwoStepModelContentCheck が返した段階</param>
+        /// <returns>true: ファイルを選び行にチェックを入れた / false: 合うファイルがない</returns>
+        private bool V999UploadDeviceCtrlProc(TargetDeviceInfo[] targets, FirmVerUpInfo fileItem, int i, int nStep)
+        {
+            int devMajor = 0;
+            int devMinor = 0;
+            if (0 < targets[i].Version.Length)
+            {
+                DeviceCtrl.SplitVersion(targets[i].Version, ref devMajor, ref devMinor);
+            }
+
+            FirmVerUpInfo select = null;
+            int selMajor = 0;
+            int selMinor = 0;
+            List<FirmVerUpInfo> candidates = new List<FirmVerUpInfo>(m_V999DeviceList);
+            if (fileItem != null)
+            {
+                candidates.Insert(0, fileItem);
+            }
+            foreach (FirmVerUpInfo item in candidates)
+            {
+                int fileDevType = -1;
+                int fileModelNo = -1;
+                if (!DeviceInfoBasic.ChangeModelNo(item.m_fileName.Split('_')[0], ref fileDevType, ref fileModelNo))
+                {
+                    continue;
+                }
+                if (fileModelNo != targets[i].ModelNo &&
+                    !DeviceCtrl.IsFriendFirmwareType((SystemAdmin.eSaDeviceKinds)fileDevType, fileModelNo, targets[i].ModelNo))
+                {
+                    continue;
+                }
+
+                int fileMajor = 0;
+                int fileMinor = 0;
+                if (0 < item.m_Version.Length)
+                {
+                    DeviceCtrl.SplitVersion(item.m_Version, ref fileMajor, ref fileMinor);
+                }
+                if (!CanVersionUpTwoStep(nStep, devMajor, devMinor, fileMajor, fileMinor))
+                {
+                    continue;
+                }
+                if (select == null || selMajor < fileMajor || (selMajor == fileMajor && selMinor < fileMinor))
+                {
+                    select = item;
+                    selMajor = fileMajor;
+                    selMinor = fileMinor;
+                }
+            }
+
+            if (select == null)
+            {
+                return false;
+            }
+
+            // The batch update takes the file of each model from this table.
+            m_CamTypeMaxVersion[targets[i].ModelNo] = select;
+            this.lstVwDevicesCheckForm(targets, i, true);
+            return true;
+        }
+
+        /// <summary>
+        /// 新旧世代の書込み可否 (個別選択のファイルチェックと同じ規則)。
+        /// 0: G5→RW (2.x 以上は 9.99 のみ), 1: 4.0～4.9 か 1.x～3.x の新しい版, 2: G7→G5 (4.10 以上の新しい版),
+        /// 3: G5→G7 (2.x, 3.x), 4: G5→G5.5 (4.0～4.9 の新しい版か 4.10 以上)。9.99 は段階 0 のみ。
+        /// </summary>
+        private static bool CanVersionUpTwoStep(int nStep, int devMajor, int devMinor, int fileMajor, int fileMinor)
+        {
+            bool is999 = (fileMajor == 9) && (fileMinor == 99);
+            bool is4x = (fileMajor == 4) && (fileMinor >= 0) && (fileMinor <= 9);
+            bool newer = (devMajor < fileMajor) || ((devMajor == fileMajor) && (devMinor < fileMinor));
+            switch (nStep)
+            {
+                case 0:
+                    return (fileMajor >= 2) ? is999 : newer;
+                case 1:
+                    return !is999 && (is4x || ((fileMajor >= 1) && (fileMajor < 4) && newer));
+                case 2:
+                    return !is999 && !is4x && (fileMajor >= 4) && newer;
+                case 3:
+                    return (fileMajor >= 2) && (fileMajor < 4);
+                case 4:
+                    return !is999 && (is4x ? newer : (fileMajor >= 4));
+                default:
+                    return false;
+            }
+        }
+
         // ソフトウェアフォルダ指定
         private void btnBrowseSWFolder_Click(object sender, EventArgs e)
         {
