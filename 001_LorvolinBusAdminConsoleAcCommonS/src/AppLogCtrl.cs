@@ -56,7 +56,7 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon
                 try
                 {
                     File.AppendAllText(m_strLogFileName,
-                        DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss.fff") + " " + message + Environment.NewLine, Encoding.UTF8);
+                        DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss.fff") + " " + message + Environment.NewLine);
                 }
                 catch (IOException)
                 {

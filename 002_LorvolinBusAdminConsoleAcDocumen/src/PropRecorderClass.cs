@@ -30,8 +30,6 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             m_bInitialized = false;
             base.Initialize(modelNo);
             CreatePropertyOptions();
-            CreateType = CreateTypes.Unknown;
-            DeviceStatus = DeviceStates.New;
             m_bInitialized = true;
         }
 

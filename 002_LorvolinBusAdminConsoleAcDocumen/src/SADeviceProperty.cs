@@ -1,7 +1,5 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.Reflection;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
@@ -58,14 +56,6 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
         private CreateTypes m_createType = CreateTypes.Unknown;
         private DeviceStates m_deviceStatus = DeviceStates.New;
-        private string m_strVersion = string.Empty;
-        private string m_strSerialNo = string.Empty;
-        private string m_strLoginAdminUserName = string.Empty;
-        private string m_strLoginAdminPassword = string.Empty;
-        private InfoIpAddr m_sameSubnet;
-
-        /// <summary>プロパティ値の表示文字列表 (CreateStaticVariableData で作成)</summary>
-        private static Hashtable s_PropertyStringTable;
         #endregion
 
         #region プロパティ
@@ -103,46 +93,6 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             get { return GetMaximumPropertyTypeCount(); }
         }
 
-        /// <summary>バージョン</summary>
-        public virtual string Version
-        {
-            get { return m_strVersion; }
-            set { m_strVersion = value; }
-        }
-
-        /// <summary>シリアル番号</summary>
-        public virtual string SerialNo
-        {
-            get { return m_strSerialNo; }
-            set { m_strSerialNo = value; }
-        }
-
-        /// <summary>ログイン管理者ユーザ名</summary>
-        public virtual string LoginAdminUserName
-        {
-            get { return m_strLoginAdminUserName; }
-            set { m_strLoginAdminUserName = value; }
-        }
-
-        /// <summary>ログイン管理者パスワード</summary>
-        public virtual string LoginAdminPassword
-        {
-            get { return m_strLoginAdminPassword; }
-            set { m_strLoginAdminPassword = value; }
-        }
-
-        /// <summary>同一サブネットの IP アドレス情報</summary>
-        public virtual InfoIpAddr SameSubnet
-        {
-            get { return m_sameSubnet; }
-            set { m_sameSubnet = value; }
-        }
-
-        /// <summary>プロパティ値の表示文字列表 (プロパティ種別 → (値 → 文字列))</summary>
-        public static Hashtable PropertyStringTable
-        {
-            get { return s_PropertyStringTable; }
-        }
         #endregion
 
         #region constructor
@@ -177,11 +127,12 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                 throw new ArgumentNullException("wordCtrl");
             }
 
-            // SaCamStrData.TXT_nnnnnnnn は文言 ID nnnnnnnn の文字列
+            // SaCamStrData.TXT_nnnnnnnn (8 桁) は文言 ID nnnnnnnn の文字列
             foreach (FieldInfo field in typeof(SaCamStrData).GetFields(BindingFlags.Public | BindingFlags.Static))
             {
                 int nWordId;
                 if (typeof(string) == field.FieldType
+                    && 12 == field.Name.Length
                     && field.Name.StartsWith("TXT_")
                     && int.TryParse(field.Name.Substring(4), out nWordId))
                 {
@@ -384,6 +335,9 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         {
             m_PropertyValues = new object[GetMaximumPropertyTypeCount()];
             m_PropertyAttributeHash = new Dictionary<int, DevicePropertyAttribute>();
+            // 生成区分とデバイス状態は、派生クラスがプロパティ値に持つ場合もそこに入る
+            CreateType = CreateTypes.Unknown;
+            DeviceStatus = DeviceStates.New;
         }
 
         /// <summary>
@@ -403,32 +357,11 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         }
 
         /// <summary>
-        /// 初期化します。
-        /// </summary>
-        public virtual void Initialize()
-        {
-            Initialize(ModelNo);
-        }
-
-        /// <summary>
         /// プロパティ属性表を作ります。
         /// </summary>
         protected virtual void CreatePropertyAttributeTable()
         {
             m_PropertyAttributeHash = new Dictionary<int, DevicePropertyAttribute>();
-        }
-
-        /// <summary>
-        /// プロパティ属性を得ます。
-        /// </summary>
-        public int GetPropertyAttribute(int propertyType, ref DevicePropertyAttribute attribute)
-        {
-            if (!m_PropertyAttributeHash.ContainsKey(propertyType))
-            {
-                return MakeDllRetCode((int)eErrClasses.ErrPropertyAttribute, (int)eErrDetails.ErrNotSupport);
-            }
-            attribute = m_PropertyAttributeHash[propertyType];
-            return MakeDllRetCode((int)eErrClasses.Ok, (int)eErrDetails.Ok);
         }
 
         /// <summary>
@@ -441,66 +374,12 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         }
 
         /// <summary>
-        /// インデックス付きプロパティの値を得ます。
-        /// </summary>
-        public virtual object GetValue(int propertyType, int index)
-        {
-            Array values = GetValue(propertyType) as Array;
-            return (null == values) ? null : values.GetValue(index);
-        }
-
-        /// <summary>
         /// プロパティ値を設定します。
         /// </summary>
         public virtual void SetValue(int propertyType, object propertyValue)
         {
             CheckPropertyType(propertyType);
             m_PropertyValues[propertyType] = propertyValue;
-        }
-
-        /// <summary>
-        /// インデックス付きプロパティの値を設定します。
-        /// </summary>
-        public virtual void SetValue(int propertyType, int index, object propertyValue)
-        {
-            Array values = GetValue(propertyType) as Array;
-            if (null == values)
-            {
-                throw new ArgumentException("not an indexed property", "propertyType");
-            }
-            values.SetValue(propertyValue, index);
-        }
-
-        /// <summary>
-        /// ソースプロパティの全ての値を設定します。
-        /// </summary>
-        public virtual void SetValue(SADeviceProperty srcProperty)
-        {
-            bool[] copyKinds = new bool[NoOfProperty];
-            for (int i = 0; i < copyKinds.Length; ++i)
-            {
-                copyKinds[i] = true;
-            }
-            SetValue(srcProperty, copyKinds);
-        }
-
-        /// <summary>
-        /// ソースプロパティの値のうち、copyKinds が true の種別を設定します。
-        /// </summary>
-        public virtual void SetValue(SADeviceProperty srcProperty, bool[] copyKinds)
-        {
-            if (null == srcProperty)
-            {
-                throw new ArgumentNullException("srcProperty");
-            }
-            int max = Math.Min(copyKinds.Length, Math.Min(NoOfProperty, srcProperty.NoOfProperty));
-            for (int i = 0; i < max; ++i)
-            {
-                if (copyKinds[i])
-                {
-                    SetValue(i, srcProperty.GetValue(i));
-                }
-            }
         }
 
         /// <summary>
@@ -515,127 +394,11 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         }
 
         /// <summary>
-        /// 機種がプロパティをサポートしているか判定します。
-        /// </summary>
-        public virtual bool IsSupportProperty(int modelNo, int propertyType)
-        {
-            return 0 <= propertyType && propertyType < NoOfProperty;
-        }
-
-        /// <summary>
         /// 現在の機種がプロパティをサポートしているか判定します。
         /// </summary>
         public virtual bool IsSupportProperty(int propertyType)
         {
-            return IsSupportProperty(ModelNo, propertyType);
-        }
-
-        /// <summary>
-        /// プロパティの選択肢を得ます。
-        /// </summary>
-        public virtual int GetOption(int modelNo, int propertyType, ref ReadOnlyCollection<int> op)
-        {
-            return MakeDllRetCode((int)eErrClasses.ErrGetOption, (int)eErrDetails.ErrNotSupport);
-        }
-
-        /// <summary>
-        /// 値がプロパティの選択肢にあるか判定します。選択肢のないプロパティは全ての値を認めます。
-        /// </summary>
-        public virtual bool IsValidPropertyValue(int propertyType, int propertyValue)
-        {
-            ReadOnlyCollection<int> op = null;
-            if (!IsSuccess(GetOption(ModelNo, propertyType, ref op)) || null == op)
-            {
-                return true;
-            }
-            return op.Contains(propertyValue);
-        }
-
-        /// <summary>
-        /// プロパティ文字列が有効か判定します。
-        /// </summary>
-        public virtual bool IsValidPropertyString(int propertyType, string propertyString)
-        {
-            return true;
-        }
-
-        /// <summary>
-        /// 文字列の全ての文字が、文字種か特殊文字に含まれるか判定します。
-        /// </summary>
-        public bool IsValidChar(string strText, DevicePropertyAttribute.CharTypes charType, string validSpecialChars)
-        {
-            if (null == strText)
-            {
-                return false;
-            }
-            foreach (char c in strText)
-            {
-                bool bValid = false;
-                if (0 != (charType & DevicePropertyAttribute.CharTypes.Alpha) && c < 0x80 && Char.IsLetter(c))
-                {
-                    bValid = true;
-                }
-                else if (0 != (charType & DevicePropertyAttribute.CharTypes.Numeric) && c >= '0' && c <= '9')
-                {
-                    bValid = true;
-                }
-                else if (0 != (charType & DevicePropertyAttribute.CharTypes.KanaHalf) && c >= '\uFF61' && c <= '\uFF9F')
-                {
-                    bValid = true;
-                }
-                else if (0 != (charType & DevicePropertyAttribute.CharTypes.Kanji) && c >= 0x80 && !(c >= '\uFF61' && c <= '\uFF9F'))
-                {
-                    bValid = true;
-                }
-                else if (null != validSpecialChars && 0 <= validSpecialChars.IndexOf(c))
-                {
-                    bValid = true;
-                }
-                if (!bValid)
-                {
-                    return false;
-                }
-            }
-            return true;
-        }
-
-        /// <summary>
-        /// 依存するプロパティを自動調整します。
-        /// </summary>
-        public virtual void AdjustProperties(int adjustTriggerPropertyType)
-        {
-        }
-
-        /// <summary>
-        /// 全てのプロパティを自動調整します。
-        /// </summary>
-        public void AdjustProperties()
-        {
-            AdjustProperties(-1);
-        }
-
-        /// <summary>
-        /// プロパティ毎の要素数上限を得ます。
-        /// </summary>
-        public virtual int GetMaximumPropertyItemCount(int propertyType)
-        {
-            return 0;
-        }
-
-        /// <summary>
-        /// 既定の管理者ユーザ名を得ます。
-        /// </summary>
-        public virtual string GetDefaultAdminUserName()
-        {
-            return string.Empty;
-        }
-
-        /// <summary>
-        /// 既定の管理者パスワードを得ます。
-        /// </summary>
-        public virtual string GetDefaultAdminPassword()
-        {
-            return string.Empty;
+            return 0 <= propertyType && propertyType < NoOfProperty;
         }
         #endregion
     }

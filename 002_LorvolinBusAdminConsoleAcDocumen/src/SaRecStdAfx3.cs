@@ -569,6 +569,27 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
       }
 
       /// <summary>
+      /// True when ss holds one or more characters and every one is a digit '0' to '9', so that
+      /// Convert.ToUInt32 can read it. Null, empty, signs, spaces and dots all give false.
+      /// </summary>
+      [return: MarshalAs(UnmanagedType.U1)]
+      public static bool CheckStringNum(string ss)
+      {
+         if ((ss == null) || (ss.Length == 0))
+         {
+            return false;
+         }
+         for (int index = 0; index < ss.Length; index++)
+         {
+            if ((ss[index] < '0') || (ss[index] > '9'))
+            {
+               return false;
+            }
+         }
+         return true;
+      }
+
+      /// <summary>
       /// Parses up to 8 hex digits. A first digit above '7' on 8 digits is rejected, so the result
       /// always fits a positive int and -1 can mark an error. An empty string gives 0.
       /// </summary>
@@ -954,6 +975,19 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
       public static void ssFileWrite(string ss)
       {
          ssFileWrite(-1, ss);
+      }
+
+      /// <summary>
+      /// Writes one trace line to the application log when logging is on. no is the camera slot
+      /// the line belongs to, or -1 when it belongs to none.
+      /// </summary>
+      public static void ssFileWrite(int no, string ss)
+      {
+         Lorvolin.Bus.AdminConsole.AcCommon.AppLogCtrl log = Lorvolin.Bus.AdminConsole.AcCommon.SharedInstance.AppLog;
+         if (log != null)
+         {
+            log.Write((no < 0) ? ss : ("[" + Convert.ToString(no, null) + "] " + ss));
+         }
       }
 
       public static int get_RATEMANUALREC_xxx_MJPEG_n(int val)

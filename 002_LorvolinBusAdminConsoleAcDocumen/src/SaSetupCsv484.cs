@@ -1,6 +1,3 @@
-using AcCommon;
-using Lorvolin.Bus.AdminConsole.AcMain;
-
 namespace Lorvolin.Bus.AdminConsole.AcDocument
 {
 	/// <summary>

@@ -8,6 +8,7 @@ using System.IO;
 using Lorvolin.Bus.AdminConsole.AcFileIO;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcCommon;
+using SystemAdmin = Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
 using static Lorvolin.Bus.AdminConsole.AcForms.ProgressForm;
 
