@@ -206,14 +206,16 @@ namespace Lorvolin.Bus.AdminConsole.AcFileIO
         }
 
         /// <summary>
-        /// 拡張ユニットのバージョンアップができる機器かどうか (レコーダだけ)
+        /// 拡張ユニットのバージョンアップができる機器かどうか: the recorders that FirmVerUp lets take
+        /// an OS or extension file, i.e. all recorder models but 2, 10, 11 and 22.
         /// </summary>
         /// <param name="devType">機器種別</param>
         /// <param name="nModelNo">機種番号</param>
         /// <param name="strSystemVersion">システムファイルのバージョン</param>
         public int CanVersionUpExtendUnit(eSaDeviceKinds devType, int nModelNo, string strSystemVersion)
         {
-            if (eSaDeviceKinds.Recorder != devType)
+            if (eSaDeviceKinds.Recorder != devType ||
+                2 == nModelNo || 10 == nModelNo || 11 == nModelNo || 22 == nModelNo)
             {
                 return Error(eErrDetails.eVerupExtUnitNotSupport);
             }

@@ -151,7 +151,7 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
 
         #region 戻り値
 
-        public static int MakeDllRetCode(int nRetClass, int nRetDetail)
+        private static int MakeDllRetCode(int nRetClass, int nRetDetail)
         {
             return ((nRetClass << 16) | nRetDetail);
         }
@@ -365,8 +365,7 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
         #region ファームウェア更新
 
         /// <summary>
-        /// 一括更新: 機器ごとに、その種別・機種の最新ファイル (各表の [機種番号] の要素) を送る。
-        /// 要素は公開フィールド m_fullPath にファイルのパスを持つ。
+        /// 一括更新: 機器ごとに、その種別・機種の最新ファイル (各表の [機種番号] の FirmVerUpInfo) を送る。
         /// </summary>
         /// <param name="camTypeMaxVersion">カメラ (PM を含む) の機種別最新ファイル</param>
         /// <param name="recTypeMaxVersion">レコーダの機種別最新ファイル</param>
@@ -400,9 +399,7 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
                 string path = null;
                 if (null != table && 0 <= t.ModelNo && t.ModelNo < table.Count && null != table[t.ModelNo])
                 {
-                    object item = table[t.ModelNo];
-                    System.Reflection.FieldInfo field = item.GetType().GetField("m_fullPath");
-                    path = (null != field) ? field.GetValue(item) as string : null;
+                    path = ((FirmVerUpInfo)table[t.ModelNo]).m_fullPath;
                 }
                 rets[i] = UpdateFirmwareDevice(t, new string[] { path }, callback);
             });
@@ -453,7 +450,9 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
                 http.TimeoutRecv = s_nTimeoutSendVersionUpFile * 1000;
                 int nHttpState = -1;
                 string res = null;
-                string parm = "kind=" + kinds[i] + "&name=" + Uri.EscapeDataString(Path.GetFileName(files[i]))
+                // 名前はフォルダー名とファイル名 (バージョンはどちらかの名前に書かれる)
+                string name = Path.GetFileName(Path.GetDirectoryName(Path.GetFullPath(files[i]))) + "/" + Path.GetFileName(files[i]);
+                string parm = "kind=" + kinds[i] + "&name=" + Uri.EscapeDataString(name)
                             + "&init=" + (s_bInitialVersionUP ? "1" : "0");
                 int nRet = http.HttpPostFile(MakeUrl(target.IpAddress, target.HttpPort, target.Https), CGI_FIRMWARE, parm, files[i], ref nHttpState, ref res);
                 ret = ToDllRetCode(http, nRet);

@@ -37,7 +37,6 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon
                         }
                         NetworkInterfaceInfo info = new NetworkInterfaceInfo();
                         info.NicName = nic.Name;
-                        info.Description = nic.Description;
                         info.IPv4Address = ConvertIp.ToInt(addr.Address);
                         info.SubnetMask = (null == addr.IPv4Mask) ? 0 : ConvertIp.ToInt(addr.IPv4Mask);
                         foreach (GatewayIPAddressInformation gw in props.GatewayAddresses)

@@ -7,7 +7,6 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon
     public class NetworkInterfaceInfo
     {
         private string m_strNicName = string.Empty;
-        private string m_strDescription = string.Empty;
         private int m_nIPv4Address;
         private int m_nSubnetMask;
         private int m_nGatewayAddress;
@@ -17,13 +16,6 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon
         {
             get { return this.m_strNicName; }
             set { this.m_strNicName = value; }
-        }
-
-        /// <summary>カードの説明</summary>
-        public string Description
-        {
-            get { return this.m_strDescription; }
-            set { this.m_strDescription = value; }
         }
 
         /// <summary>IPv4 アドレス</summary>

@@ -19,12 +19,12 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon
         /// <summary>
         /// Class and detail codes of one module lie in the same range of 1000.
         /// </summary>
-        public const int ModuleRange = 1000;
+        private const int ModuleRange = 1000;
 
         /// <summary>
         /// First class code (the success class) of a module.
         /// </summary>
-        public static int ClassBase(ModuleTypes module)
+        private static int ClassBase(ModuleTypes module)
         {
             return (int)module * ModuleRange;
         }

@@ -64,13 +64,12 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         }
 
         /// <summary>
-        /// エラー情報表示フォームの表示スタイル.
+        /// エラー情報表示フォームの表示スタイル. CmnErrInfoForm lists the device and the error
+        /// text of each error in both styles.
         /// </summary>
         public enum ErrorInformationFormStyle
         {
-            /// <summary>対象とエラー内容</summary>
             Extra1 = 0,
-            /// <summary>対象とエラー内容、詳細（エラーコード）</summary>
             ShowDetail,
         }
     }

@@ -7,8 +7,8 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
 {
     /// <summary>
     /// エラー情報表示フォーム.
-    /// Lists each error of an ErrorInfoCtrl: the device it belongs to and its text. A tool
-    /// derives from this form to word its error codes (GetErrorText).
+    /// Lists each error of an ErrorInfoCtrl: the device it belongs to and its text. An error
+    /// added by its task and error code is worded by GetErrorText, which a tool overrides.
     /// </summary>
     public class CmnErrInfoForm : CmnForm
     {
@@ -28,11 +28,6 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         /// 表示するエラー情報.
         /// </summary>
         private ErrorInfoCtrl m_errInfo;
-
-        /// <summary>
-        /// 表示スタイル.
-        /// </summary>
-        private CmnDefine.ErrorInformationFormStyle m_style;
 
         protected ListView lstVwErrors;
         protected Button btnClose;
@@ -54,7 +49,6 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             : this()
         {
             m_errInfo = errInfo;
-            m_style = style;
         }
 
         /// <summary>
@@ -92,8 +86,15 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             }
             for (int i = 0; i < m_errInfo.GetCount(); i++)
             {
+                int nTaskCode;
+                int nErrCode;
+                string text = m_errInfo.GetMessage(i);
+                if (m_errInfo.GetCodes(i, out nTaskCode, out nErrCode))
+                {
+                    text = GetErrorText(nTaskCode, nErrCode);
+                }
                 ListViewItem item = new ListViewItem(m_errInfo.GetTarget(i));
-                item.SubItems.Add(m_errInfo.GetMessage(i));
+                item.SubItems.Add(text);
                 this.lstVwErrors.Items.Add(item);
             }
         }

@@ -475,9 +475,10 @@ namespace DeviceStub
             string newVersion = name.EndsWith(".tgz", StringComparison.OrdinalIgnoreCase) ? VersionInTgz(body) : null;
             if (null == newVersion)
             {
-                foreach (string part in name.Split('_', '/', '\\', '-', ' '))
+                string bare = Regex.Replace(name, @"\.(img|tgz)$", string.Empty, RegexOptions.IgnoreCase);
+                foreach (string part in bare.Split('_', '/', '\\', '-', ' '))
                 {
-                    Match m = s_version.Match(Path.GetFileNameWithoutExtension(part));
+                    Match m = s_version.Match(part);
                     if (m.Success)
                     {
                         newVersion = m.Groups[1].Value;

@@ -46,11 +46,13 @@ namespace Dev1.Tests
             Assert.Equal((int)ModelCamera.SW155, no);
             Assert.True(DeviceInfoBasic.ChangeModelNo("BBHCM311", ref type, ref no));
             Assert.Equal((int)eSaDeviceKinds.HCM, type);
-            Assert.True(DeviceInfoBasic.ChangeModelNo("MODEL_BOU40", ref type, ref no));
+            Assert.True(DeviceInfoBasic.ChangeModelNo("NX400", ref type, ref no));
             Assert.Equal((int)eSaDeviceKinds.Recorder, type);
-            Assert.Equal(3, no);
+            Assert.Equal((int)ModelRecorder.NX400, no);
+            Assert.True(DeviceInfoBasic.IsModelRecorderNx((ModelRecorder)no));
+            Assert.False(DeviceInfoBasic.IsModelRecorderNx(ModelRecorder.ND400));
             Assert.False(DeviceInfoBasic.ChangeModelNo("XYZ", ref type, ref no));
-            Assert.Equal(3, no);
+            Assert.Equal((int)ModelRecorder.NX400, no);
 
             DeviceInfoBasic dev = new DeviceInfoBasic();
             dev.DevType = (int)eSaDeviceKinds.Camera;
@@ -175,6 +177,7 @@ namespace Dev1.Tests
 
             Assert.True(file.IsSuccess(file.CanVersionUpExtendUnit(eSaDeviceKinds.Recorder, 3, "1.00")));
             Assert.Equal(3035, file.GetDllErrDetail(file.CanVersionUpExtendUnit(eSaDeviceKinds.Camera, 5, "1.00")));
+            Assert.Equal(3035, file.GetDllErrDetail(file.CanVersionUpExtendUnit(eSaDeviceKinds.Recorder, 10, "1.00")));
         }
 
         [Fact]

@@ -49,12 +49,6 @@ namespace Device.Tests
         }
     }
 
-    /// <summary>A firmware table entry as FirmVerUp keeps them: the file in m_fullPath.</summary>
-    public class FirmEntry
-    {
-        public string m_fullPath;
-    }
-
     public class DeviceCtrlTests : IClassFixture<StubFixture>
     {
         private readonly StubFixture m_fx;
@@ -173,7 +167,7 @@ namespace Device.Tests
             {
                 cam.Add(null);
             }
-            cam[(int)ModelCamera.NP304] = new FirmEntry { m_fullPath = file };
+            cam[(int)ModelCamera.NP304] = new FirmVerUpInfo { m_fullPath = file };
 
             TargetDeviceInfo t = Cam1();
             List<eProgressDeviceStates> states = new List<eProgressDeviceStates>();

@@ -291,4 +291,34 @@ namespace Forms.Tests
             }
         }
     }
+
+    public class ErrInfoFormTests
+    {
+        private class ToolErrInfoForm : CmnErrInfoForm
+        {
+            public ToolErrInfoForm(ErrorInfoCtrl errInfo) : base(errInfo, CmnDefine.ErrorInformationFormStyle.ShowDetail) { }
+            public ListView List { get { return lstVwErrors; } }
+            public override string GetErrorText(int nTaskCode, int nErrCode)
+            {
+                return string.Format("task {0} code {1}", nTaskCode, nErrCode);
+            }
+        }
+
+        [Fact]
+        public void CodedErrorsAreWordedByTheToolAndTextErrorsShownAsGiven()
+        {
+            Setup.Init();
+            ErrorInfoCtrl errInfo = new ErrorInfoCtrl();
+            errInfo.Add("127.0.0.2", 2, 12);
+            errInfo.Add("127.0.0.3", "wrong password");
+            using (ToolErrInfoForm form = new ToolErrInfoForm(errInfo))
+            {
+                form.Show();
+                Assert.Equal(2, form.List.Items.Count);
+                Assert.Equal("127.0.0.2", form.List.Items[0].Text);
+                Assert.Equal("task 2 code 12", form.List.Items[0].SubItems[1].Text);
+                Assert.Equal("wrong password", form.List.Items[1].SubItems[1].Text);
+            }
+        }
+    }
 }

@@ -273,7 +273,7 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
 
             System.Windows.Forms.Button btnSrc = (System.Windows.Forms.Button)sender;
 
-            String strArgs = MainApp.ExePath + "\\" + (String)btnSrc.Tag;
+            String strArgs = Path.Combine(MainApp.ExePath, (String)btnSrc.Tag);
 
             // The property editor is opened through a selection dialog that receives the full
             // path, instead of being started directly.

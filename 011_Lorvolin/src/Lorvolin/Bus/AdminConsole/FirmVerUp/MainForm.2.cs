@@ -175,11 +175,12 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp {
                         for (int i = 0; i < tagDevInfos.Length; i++) {
                             if (orgDevInfos[i].IpAddress == ti.IpAddress) {
                                 var del = new SystemAdmin.DelegateIsSuccess(DeviceCtrl.IsSuccess);
-                                MainApp.MainForm.ApplyResultToDeviceList(tagDevInfos[i], 10, del);
+                                MainApp.MainForm.ApplyResultToDeviceList(ti, 10, del);
                                 // change progress element
-                                MainApp.MainForm.SetDeviceStateOnProgressForm((SystemAdmin.eSaDeviceKinds)(tagDevInfos[i].DevType), tagDevInfos[i].ModelNo, ConvertIp.ToInt(tagDevInfos[i].IpAddress),
-                                                                          DeviceStates.Failed, ChangeErrorText(tagDevInfos[i].Result));
-                                lstVwFileErrForm(i, 10, strErrMsg);
+                                MainApp.MainForm.SetDeviceStateOnProgressForm((SystemAdmin.eSaDeviceKinds)(ti.DevType), ti.ModelNo, ConvertIp.ToInt(ti.IpAddress),
+                                                                          DeviceStates.Failed, ChangeErrorText(ti.Result));
+                                // i counts the targets, not the list rows: the row is found by the address.
+                                lstVwFileErrForm(m_IPv4ListItemHash[ConvertIp.ToInt(ti.IpAddress)].Index, 10, strErrMsg);
                             }
                         }
                     }

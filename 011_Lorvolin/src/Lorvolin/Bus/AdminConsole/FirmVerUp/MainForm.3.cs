@@ -342,7 +342,8 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
         }
 
         /// <summary>
-        /// 検出した機器を一覧の後ろに追加する (カメラ検索・ND400探索の結果)
+        /// 検出した機器を一覧に載せる (カメラ検索・ND400探索の結果)。新しい機器は後ろに追加し (最大 1024 台)、
+        /// 同じアドレスで載っている機器はその行を作り直す。
         /// </summary>
         /// <param name="devInfos">検出した機器</param>
         private void AddDetectedInfomations( DeviceInfoBasic[] devInfos )
@@ -357,25 +358,42 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 
             foreach ( DeviceInfoBasic devInfo in devInfos )
             {
-                // The list keeps its 1024-row cap; an address or MAC already listed is not added twice.
-                if ( 1024 <= this.lstVwDevices.Items.Count )
-                {
-                    break;
-                }
                 if ( System.Net.Sockets.AddressFamily.InterNetwork != devInfo.IpAddress.AddressFamily )
                 {
                     continue;
                 }
                 int iPv4 = ConvertIp.ToInt( devInfo.IpAddress.GetAddressBytes() );
                 string mac = ConvertMAC.ToString( devInfo.MacAddr );
-                if ( m_IPv4ListItemHash.ContainsKey( iPv4 ) || m_MacListItemHash.ContainsKey( mac ) )
+                ListViewItem listed = null;
+                m_IPv4ListItemHash.TryGetValue( iPv4, out listed );
+                ListViewItem listedMac = null;
+                if ( m_MacListItemHash.TryGetValue( mac, out listedMac ) && listedMac != listed )
                 {
+                    // The same device is listed under another address; it is left as it is.
                     continue;
                 }
 
-                ListViewItem item = CreateListViewByDevInfo( this.lstVwDevices.Items.Count + 1, devInfo );
-                item.Tag = new TargetDeviceInfoVersionUp( devInfo );
-                this.lstVwDevices.Items.Add( item );
+                ListViewItem item;
+                if ( null != listed )
+                {
+                    // A device already listed at this address gets its row made anew from what the
+                    // search found (model, MAC, login), keeping its number.
+                    item = CreateListViewByDevInfo( Convert.ToInt32( listed.Text ), devInfo );
+                    item.Tag = new TargetDeviceInfoVersionUp( devInfo );
+                    this.lstVwDevices.Items[listed.Index] = item;
+                    m_IPv4ListItemHash.Remove( iPv4 );
+                    m_MacListItemHash.Remove( ConvertMAC.ToString( ((DeviceInfoBasic)listed.Tag).MacAddr ) );
+                }
+                else
+                {
+                    if ( 1024 <= this.lstVwDevices.Items.Count )
+                    {
+                        break;
+                    }
+                    item = CreateListViewByDevInfo( this.lstVwDevices.Items.Count + 1, devInfo );
+                    item.Tag = new TargetDeviceInfoVersionUp( devInfo );
+                    this.lstVwDevices.Items.Add( item );
+                }
 
                 // カメラは初期状態ではチェックをいれない
                 if ( DeviceInfoBasic.IsModelCameraBB( (SystemAdmin.ModelCamera)devInfo.ModelNo ) )

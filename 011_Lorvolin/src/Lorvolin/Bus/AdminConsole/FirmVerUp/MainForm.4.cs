@@ -103,7 +103,9 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                     DeviceCtrl.StGetInfo stDeviceInfo = null;
                     for (int i = 0; i < intCount; i++)
                     {
-                        lstVwDevicesOpForm(i, true);
+                        // i counts the targets (the checked rows), not the list rows.
+                        int row = m_IPv4ListItemHash[ConvertIp.ToInt(oTargetDeviceInfos[i].IpAddress)].Index;
+                        lstVwDevicesOpForm(row, true);
 
                         // Reset for each device so an error text does not carry over to the next
                         // row.
@@ -200,14 +202,14 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                             // the row is checked later without a version test.
                             if (rbBatch.Checked)
                             {
-                                if (lblSWFolder.Text != "--")
+                                if (lblSWFolder.Text != m_barbar)
                                 {
                                     blFlg = true;
                                 }
                             }
                             else if (rbChoice.Checked)
                             {
-                                if (lblFileNameSystem.Text != "--")
+                                if (lblFileNameSystem.Text != m_barbar)
                                 {
                                     blFlg = true;
                                 }
@@ -379,7 +381,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                             // check state is set.
                             if (DeviceInfoBasic.IsModelCameraBB((ModelCamera)oTargetDeviceInfos[i].ModelNo))
                             {
-                                lstVwDevicesOpForm(i, false);
+                                lstVwDevicesOpForm(row, false);
                             }
                         }
                         else 
@@ -415,7 +417,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 
                         base.ProgressIncrementPercent(base.ProgressBarEachIncrementPercent);
 
-                        lstVwFileErrForm(i, 10, strErrorCode);
+                        lstVwFileErrForm(row, 10, strErrorCode);
 
                     }       //End of for
 
