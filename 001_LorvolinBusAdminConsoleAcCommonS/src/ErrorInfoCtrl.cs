@@ -23,35 +23,6 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon
         }
 
         /// <summary>
-        /// Adds one error by its task and error code; the error dialog words it
-        /// (CmnErrInfoForm.GetErrorText).
-        /// </summary>
-        /// <param name="target">device the error belongs to (IP address)</param>
-        /// <param name="taskCode">job the error comes from</param>
-        /// <param name="errCode">error code</param>
-        public void Add(string target, int taskCode, int errCode)
-        {
-            lock (m_listErrors)
-            {
-                m_listErrors.Add(new string[] { target, string.Empty, taskCode.ToString(), errCode.ToString() });
-            }
-        }
-
-        /// <summary>
-        /// Task and error code of the error at index; false when it was added as text.
-        /// </summary>
-        public bool GetCodes(int index, out int taskCode, out int errCode)
-        {
-            lock (m_listErrors)
-            {
-                string[] entry = m_listErrors[index];
-                taskCode = (4 == entry.Length) ? int.Parse(entry[2]) : 0;
-                errCode = (4 == entry.Length) ? int.Parse(entry[3]) : 0;
-                return 4 == entry.Length;
-            }
-        }
-
-        /// <summary>
         /// Removes all errors.
         /// </summary>
         public void Clear()

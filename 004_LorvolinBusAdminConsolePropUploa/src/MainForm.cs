@@ -99,7 +99,7 @@ namespace Lorvolin.Bus.AdminConsole.PropUpload
             this.lblSetupFile.Text = this.m_barbar;
 
             // The columns follow CreateListViewByDevInfo (DeviceListColumn).
-            this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)eWordIDs.ColumnNo), 40);
+            this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)eWordIDs.ColumnNo), 50);
             this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)eWordIDs.ColumnIPAddr), 100);
             this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)eWordIDs.ColumnModel), 80);
             this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)eWordIDs.ColumnMacAddr), 110);
@@ -109,7 +109,7 @@ namespace Lorvolin.Bus.AdminConsole.PropUpload
             this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)eWordIDs.ColumnHttpPort), 40);
             this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)eWordIDs.ColumnFtpPort), 40);
             this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)eWordIDs.ColumnTelnetPort), 40);
-            this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)eWordIDs.ColumnResult), 350);
+            this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)eWordIDs.ColumnResult), 340);
 
             m_OkTextColor = lstVwDevices.ForeColor;
             m_IPv4ListItemHash = new Dictionary<int, ListViewItem>();

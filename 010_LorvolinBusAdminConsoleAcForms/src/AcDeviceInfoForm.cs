@@ -68,7 +68,7 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         /// </summary>
         public bool HttpState
         {
-            get { return this.chkHttps.Visible && this.chkHttps.Checked; }
+            get { return this.chkHttps.Checked; }
             set { this.chkHttps.Checked = value; }
         }
 

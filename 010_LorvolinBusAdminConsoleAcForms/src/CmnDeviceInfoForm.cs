@@ -68,6 +68,16 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         /// </summary>
         private List<TextBoxExt> m_textBoxes = new List<TextBoxExt>();
 
+        /// <summary>
+        /// OKボタンの処理中.
+        /// </summary>
+        private bool m_bInSave;
+
+        /// <summary>
+        /// OKボタンの処理中に設定された DialogResult.
+        /// </summary>
+        private DialogResult m_saveResult;
+
         protected Label lblSeqNo;
         protected Label lblModel;
         protected ComboBox cmbModel;
@@ -95,6 +105,27 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         protected Label lblBackPassword;
 
         #region プロパティ
+
+        /// <summary>
+        /// ダイアログの結果. While the OK button runs, the value is held and applied once the
+        /// whole check (derived forms included) is done: under mono a modal dialog closes as
+        /// soon as DialogResult is set, and the derived checks set OK, then None, then OK again.
+        /// </summary>
+        public new DialogResult DialogResult
+        {
+            get { return m_bInSave ? m_saveResult : base.DialogResult; }
+            set
+            {
+                if (m_bInSave)
+                {
+                    m_saveResult = value;
+                }
+                else
+                {
+                    base.DialogResult = value;
+                }
+            }
+        }
 
         /// <summary>
         /// IPアドレス（範囲の開始）. ConvertIp の int 形式、書式不正なら 0.
@@ -353,6 +384,27 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             this.DialogResult = DialogResult.OK;
         }
 
+        /// <summary>
+        /// OKボタンのクリックイベント. 結果は btnSave_Click が終わってから反映する.
+        /// </summary>
+        private void btnSave_ClickEvent(object sender, EventArgs e)
+        {
+            m_bInSave = true;
+            m_saveResult = DialogResult.None;
+            try
+            {
+                btnSave_Click(sender, e);
+            }
+            finally
+            {
+                m_bInSave = false;
+            }
+            if (DialogResult.OK == m_saveResult)
+            {
+                base.DialogResult = DialogResult.OK;
+            }
+        }
+
         private void btnCancel_Click(object sender, EventArgs e)
         {
             this.DialogResult = DialogResult.Cancel;
@@ -451,7 +503,7 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             this.btnSave.Size = new Size(80, 23);
             this.btnSave.Text = GetWord((int)WordId.ButtonOK);
             this.btnSave.UseVisualStyleBackColor = true;
-            this.btnSave.Click += new EventHandler(this.btnSave_Click);
+            this.btnSave.Click += new EventHandler(this.btnSave_ClickEvent);
             this.btnCancel = new Button();
             this.btnCancel.BackColor = SystemColors.ButtonFace;
             this.btnCancel.DialogResult = DialogResult.Cancel;

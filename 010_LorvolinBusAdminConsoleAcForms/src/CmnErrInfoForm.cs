@@ -7,8 +7,8 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
 {
     /// <summary>
     /// エラー情報表示フォーム.
-    /// Lists each error of an ErrorInfoCtrl: the device it belongs to and its text. An error
-    /// added by its task and error code is worded by GetErrorText, which a tool overrides.
+    /// Lists each error of an ErrorInfoCtrl: the device it belongs to and its text. A tool
+    /// overrides GetErrorText to word its error codes for the texts it adds.
     /// </summary>
     public class CmnErrInfoForm : CmnForm
     {
@@ -86,15 +86,8 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             }
             for (int i = 0; i < m_errInfo.GetCount(); i++)
             {
-                int nTaskCode;
-                int nErrCode;
-                string text = m_errInfo.GetMessage(i);
-                if (m_errInfo.GetCodes(i, out nTaskCode, out nErrCode))
-                {
-                    text = GetErrorText(nTaskCode, nErrCode);
-                }
                 ListViewItem item = new ListViewItem(m_errInfo.GetTarget(i));
-                item.SubItems.Add(text);
+                item.SubItems.Add(m_errInfo.GetMessage(i));
                 this.lstVwErrors.Items.Add(item);
             }
         }

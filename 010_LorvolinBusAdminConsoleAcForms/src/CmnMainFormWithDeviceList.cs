@@ -77,7 +77,7 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         protected Button btnOption;
 
         /// <summary>
-        /// True shows the HTTP / HTTPS mark in the IP address column (ShowIconIPAddrColumn).
+        /// True shows the devices reached by HTTPS in bold (ShowIconIPAddrColumn).
         /// </summary>
         private bool m_bShowHttpIcon;
 
@@ -135,7 +135,7 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         }
 
         /// <summary>
-        /// IPアドレス列にHTTP/HTTPSのマークを表示するか
+        /// HTTPSで接続する機器を表示で区別するか
         /// </summary>
         protected bool IsShowHttpIcon
         {
@@ -493,6 +493,7 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             }
 
             int nChkdItemCount = GetCheckedItemCount();
+            this.chkBxSelAll.Enabled = (0 < this.lstVwDevices.Items.Count);
             // Detached so that setting the state here does not run the select-all handler, which
             // would overwrite every item.
             this.chkBxSelAll.CheckedChanged -= this.eventChkBxSelAllCheckedChanged;
@@ -891,21 +892,23 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
 
         #region IPアドレス列・機種列の表示
         /// <summary>
-        /// Marks the IP address of each device reached by HTTPS (dark green text) while
-        /// IsShowHttpIcon is set; otherwise the column keeps the row colour.
+        /// Shows each device reached by HTTPS in bold while IsShowHttpIcon is set. The mark is
+        /// on the whole row, so the row keeps one colour for its result.
         /// </summary>
         protected void ShowIconIPAddrColumn()
         {
             foreach (ListViewItem lvItem in this.lstVwDevices.Items)
             {
                 DeviceInfoBasic devInfo = lvItem.Tag as DeviceInfoBasic;
-                if (devInfo == null || lvItem.SubItems.Count <= (int)DeviceListColumn.IPAddr)
+                if (devInfo == null)
                 {
                     continue;
                 }
-                lvItem.UseItemStyleForSubItems = false;
-                ListViewItem.ListViewSubItem subItem = lvItem.SubItems[(int)DeviceListColumn.IPAddr];
-                subItem.ForeColor = (this.IsShowHttpIcon && devInfo.Https) ? Color.DarkGreen : lvItem.ForeColor;
+                bool bHttps = this.IsShowHttpIcon && devInfo.Https;
+                if (bHttps != lvItem.Font.Bold)
+                {
+                    lvItem.Font = new Font(this.lstVwDevices.Font, bHttps ? FontStyle.Bold : FontStyle.Regular);
+                }
             }
         }
 

@@ -7,6 +7,9 @@ using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Xunit;
 
+// Forms are made on one thread at a time, as in the tools.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Forms.Tests
 {
     /// <summary>
@@ -14,11 +17,15 @@ namespace Forms.Tests
     /// </summary>
     internal static class Setup
     {
+        private static bool s_bDone;
+
         internal static void Init()
         {
-            if (SharedInstance.Wording == null)
+            if (!s_bDone)
             {
-                SharedInstance.Wording = new WordingCtrl();
+                s_bDone = true;
+                SharedInstance.Wording.LoadFile((int)WordingCtrl.LanguageType.English,
+                    Path.Combine(Path.GetDirectoryName(new Uri(typeof(CmnForm).Assembly.CodeBase).LocalPath), "words_Common.csv"));
             }
             if (SharedInstance.AppLog == null)
             {
@@ -102,6 +109,63 @@ namespace Forms.Tests
     public class DeviceInfoDialogTests
     {
         public DeviceInfoDialogTests() { Setup.Init(); }
+
+        /// <summary>
+        /// A tool's dialog that checks one more entry after the base check, as LogDownload's
+        /// DeviceInfoForm does with its telnet port.
+        /// </summary>
+        private class ToolDialog : DeviceDialog
+        {
+            public bool ExtraValid;
+            public ToolDialog() : base(ShowStyle.Entry) { }
+            public Button Ok { get { return btnSave; } }
+            protected override void btnSave_Click(object sender, EventArgs e)
+            {
+                base.btnSave_Click(sender, e);
+                if (this.DialogResult != DialogResult.OK)
+                {
+                    return;
+                }
+                this.DialogResult = DialogResult.None;
+                if (!ExtraValid)
+                {
+                    return;
+                }
+                this.DialogResult = DialogResult.OK;
+            }
+        }
+
+        [Fact]
+        public void OkKeepsTheDialogOpenUntilEveryCheckPasses()
+        {
+            using (ToolDialog dlg = new ToolDialog())
+            {
+                dlg.From.Text = "127.0.0.2";
+                bool openAfterRefusal = false;
+                Timer timer = new Timer();
+                timer.Interval = 200;
+                int ticks = 0;
+                timer.Tick += (s, e) =>
+                {
+                    ticks++;
+                    if (1 == ticks)
+                    {
+                        dlg.Ok.PerformClick();
+                    }
+                    else
+                    {
+                        timer.Stop();
+                        openAfterRefusal = dlg.Visible;
+                        dlg.ExtraValid = true;
+                        dlg.Ok.PerformClick();
+                    }
+                };
+                timer.Start();
+                Assert.Equal(DialogResult.OK, dlg.ShowDialog());
+                Assert.True(openAfterRefusal);
+                timer.Dispose();
+            }
+        }
 
         [Fact]
         public void RangeGivesEveryAddressAcrossAnOctet()
@@ -212,8 +276,11 @@ namespace Forms.Tests
                 w.Result("127.0.0.9", 5);   // not listed: ignored
 
                 w.HttpIcons(true);
-                Assert.Equal(System.Drawing.Color.DarkGreen, a.SubItems[(int)CmnMainForm.DeviceListColumn.IPAddr].ForeColor);
-                Assert.NotEqual(System.Drawing.Color.DarkGreen, b.SubItems[(int)CmnMainForm.DeviceListColumn.IPAddr].ForeColor);
+                Assert.True(a.Font.Bold);
+                Assert.False(b.Font.Bold);
+                // A device whose model is not known yet shows the placeholder word.
+                Assert.NotEqual(string.Empty, CmnForm.GetWord(110000002));
+                Assert.Equal(CmnForm.GetWord(110000002), b.SubItems[(int)CmnMainForm.DeviceListColumn.ModelName].Text);
             }
         }
     }
@@ -294,30 +361,19 @@ namespace Forms.Tests
 
     public class ErrInfoFormTests
     {
-        private class ToolErrInfoForm : CmnErrInfoForm
-        {
-            public ToolErrInfoForm(ErrorInfoCtrl errInfo) : base(errInfo, CmnDefine.ErrorInformationFormStyle.ShowDetail) { }
-            public ListView List { get { return lstVwErrors; } }
-            public override string GetErrorText(int nTaskCode, int nErrCode)
-            {
-                return string.Format("task {0} code {1}", nTaskCode, nErrCode);
-            }
-        }
-
         [Fact]
-        public void CodedErrorsAreWordedByTheToolAndTextErrorsShownAsGiven()
+        public void EachErrorIsListedWithItsDevice()
         {
             Setup.Init();
             ErrorInfoCtrl errInfo = new ErrorInfoCtrl();
-            errInfo.Add("127.0.0.2", 2, 12);
+            errInfo.Add("127.0.0.2", "timeout");
             errInfo.Add("127.0.0.3", "wrong password");
-            using (ToolErrInfoForm form = new ToolErrInfoForm(errInfo))
+            using (CmnErrInfoForm form = new CmnErrInfoForm(errInfo, CmnDefine.ErrorInformationFormStyle.ShowDetail))
             {
                 form.Show();
-                Assert.Equal(2, form.List.Items.Count);
-                Assert.Equal("127.0.0.2", form.List.Items[0].Text);
-                Assert.Equal("task 2 code 12", form.List.Items[0].SubItems[1].Text);
-                Assert.Equal("wrong password", form.List.Items[1].SubItems[1].Text);
+                ListView list = (ListView)form.Controls["lstVwErrors"];
+                Assert.Equal(new[] { "127.0.0.2 timeout", "127.0.0.3 wrong password" },
+                             list.Items.Cast<ListViewItem>().Select(i => i.Text + " " + i.SubItems[1].Text).ToArray());
             }
         }
     }

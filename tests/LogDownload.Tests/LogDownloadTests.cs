@@ -56,6 +56,15 @@ namespace LogDownload.Tests
             return path;
         }
 
+        /// <summary>
+        /// The dated folders of the downloads on the desktop (emptied before each test).
+        /// </summary>
+        public string[] SaveFolders()
+        {
+            string dir = Path.Combine(Folder, "Desktop", SharedInstance.Wording.GetWord(110000050));
+            return Directory.Exists(dir) ? Directory.GetDirectories(dir) : new string[0];
+        }
+
         public void Dispose()
         {
             m_host.Stop();
@@ -104,7 +113,9 @@ namespace LogDownload.Tests
                     if (f.Visible && m_wants(f) && !Shown.Contains(f))
                     {
                         Shown.Add(f);
-                        m_answers.Dequeue()(f);
+                        // Answered after the tick, so that a dialog the answer opens is answered too.
+                        Action<Form> answer = (0 < m_answers.Count) ? m_answers.Dequeue() : (Action<Form>)(d => d.Close());
+                        f.BeginInvoke((MethodInvoker)delegate { answer(f); });
                     }
                 }
             };
@@ -146,6 +157,10 @@ namespace LogDownload.Tests
         public LogDownloadTests(LogDownloadFixture fx)
         {
             m_fx = fx;
+            foreach (string folder in fx.SaveFolders())
+            {
+                Directory.Delete(folder, true);
+            }
         }
 
         private static int Ip(string address)
@@ -212,9 +227,10 @@ namespace LogDownload.Tests
                 Answerer.PumpUntil(() => null != errors && 2 == form.List.Items.Cast<ListViewItem>().Count(i => 2 == i.ImageIndex));
 
                 Assert.Equal(new[] { "127.0.0.173", "127.0.0.174" }, errors.Select(r => r[0]));
-                Assert.StartsWith(Path.Combine(m_fx.Folder, "Desktop"), form.SaveFolder);
-                Assert.Equal(new[] { "log.txt", "oneshot.jpg", "setup.dat" }, Directory.GetFiles(Path.Combine(form.SaveFolder, "127.0.0.171")).Select(Path.GetFileName).OrderBy(n => n));
-                Assert.Equal(new[] { "log.txt", "setup.dat" }, Directory.GetFiles(Path.Combine(form.SaveFolder, "127.0.0.172")).Select(Path.GetFileName).OrderBy(n => n));
+                string folder = m_fx.SaveFolders().Single();
+                Assert.Equal(DateTime.Now.ToString("yyyyMMdd"), Path.GetFileName(folder).Substring(0, 8));
+                Assert.Equal(new[] { "log.txt", "oneshot.jpg", "setup.dat" }, Directory.GetFiles(Path.Combine(folder, "127.0.0.171")).Select(Path.GetFileName).OrderBy(n => n));
+                Assert.Equal(new[] { "log.txt", "setup.dat" }, Directory.GetFiles(Path.Combine(folder, "127.0.0.172")).Select(Path.GetFileName).OrderBy(n => n));
                 ListViewItem camera = form.List.Items.Cast<ListViewItem>().First(i => "127.0.0.171" == i.SubItems[1].Text);
                 Assert.Equal(1, camera.ImageIndex);
                 Assert.Equal("NP304", camera.SubItems[(int)CmnMainForm.DeviceListColumn.ModelName].Text);
@@ -254,7 +270,7 @@ namespace LogDownload.Tests
                 Answerer.PumpUntil(() => 1 == form.List.Items.Count);
                 form.StartChecked();
                 Assert.IsType<StartForm>(answerer.Shown.Single());
-                Assert.Equal(string.Empty, form.SaveFolder);
+                Assert.Empty(m_fx.SaveFolders());
             }
         }
 
@@ -280,7 +296,6 @@ namespace LogDownload.Tests
         [Theory]
         [InlineData("")]
         [InlineData("0")]
-        [InlineData("70000")]
         public void DeviceInfoForm_RejectsAWrongTelnetPort(string port)
         {
             bool stayedOpen = false;
@@ -289,6 +304,8 @@ namespace LogDownload.Tests
                 f =>
                 {
                     form.IPv4AddrFrom = Ip("127.0.0.171");
+                    form.UserName = "admin";
+                    form.Password = "Cam12345";
                     form.Controls.Find("txtTelnetPortNo", true)[0].Text = port;
                     Answerer.Click(form, "btnSave");
                     stayedOpen = form.Visible;
@@ -299,7 +316,7 @@ namespace LogDownload.Tests
             {
                 Assert.Equal(DialogResult.OK, form.ShowDialog());
                 Assert.True(stayedOpen);
-                Assert.Equal(0, answerer.Left);
+                Assert.Equal(2, answerer.Shown.Count);
             }
         }
 

@@ -135,16 +135,26 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
         /// <param name="e">イベントハンドラ引数</param>
         protected override void btnSave_Click(object sender, EventArgs e)
         {
-            // The TELNET port is checked before the shared checks: under mono a modal dialog closes
-            // as soon as DialogResult becomes OK, so the base handler, which sets OK only when its
-            // checks pass, comes last.
+            // The base handler runs the shared input checks first; it leaves DialogResult at OK
+            // only when they pass, so anything else means the base already rejected the input and
+            // the dialog stays as the base left it.
+            base.btnSave_Click(sender,  e);
+
+            // 入力情報のチェックを行う
+            if (this.DialogResult != DialogResult.OK)
+            {
+                return;
+            }
+            // 動作継続
+            this.DialogResult = DialogResult.None;
+
             // TELNETポート番号
             if (0 >= this.txtTelnetPortNo.Text.Length)
             {
                 //入力値の妥当性がありません。
                 ShowErrMsg(140000003, 140000002);
                 // Focus goes back to the port box so the user can correct it while the dialog
-                // stays open.
+                // stays open, because DialogResult is still None here.
                 this.txtTelnetPortNo.Focus();
                 return;
             }
@@ -160,8 +170,8 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
                 this.txtTelnetPortNo.Focus();
                 return;
             }
-            // 入力情報のチェックを行う（動作完了）
-            base.btnSave_Click(sender,  e);
+            // 動作完了
+            this.DialogResult = DialogResult.OK;
         }
         #endregion
 

@@ -45,7 +45,6 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
             DtTranFinish = 130000201,           // 終了日時
             msgCompleted = 130000114,           // 完了
             TitleCompleted = 130000115,         // 完了タイトル
-            msgErrNotCompleted = 600305208,     // 失敗した機器があります
             msgErrConnectionWithCode = 140000106,   // 機器と接続エラーが発生しました。エラーCode({0})
             TitleError = 110212002,             // エラー
             TitleConfirm = 110211010,           // 確認
@@ -78,21 +77,6 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
         private bool m_bSetup;
         private bool m_bLog;
         private bool m_bOneShot;
-
-        /// <summary>
-        /// 最後に取得した情報の保存先フォルダ
-        /// </summary>
-        private string m_strSaveFolder = string.Empty;
-        #endregion
-
-        #region Properties
-        /// <summary>
-        /// 最後に取得した情報の保存先フォルダ（デスクトップ\管理コンソール\yyyyMMdd_HHmmss）
-        /// </summary>
-        public string SaveFolder
-        {
-            get { return m_strSaveFolder; }
-        }
         #endregion
 
         #region Constructor
@@ -442,7 +426,6 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
             if (!m_bArgsGiven)
             {
                 StartForm form = new StartForm();
-                form.Icon = global::LogDownload.Properties.Resources.Main;
                 if (DialogResult.OK != form.ShowDialog(this))
                 {
                     form.Dispose();
@@ -492,7 +475,6 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
             // result log; the progress message shows where.
             string saveFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), CmnForm.GetWord((int)WordId.DirSendLog));
             saveFolder = Path.Combine(saveFolder, m_dtTranStart.ToString("yyyyMMdd_HHmmss"));
-            m_strSaveFolder = saveFolder;
             SetProgressMsgText(saveFolder);
             SharedInstance.AppLog.Write("DownloadLog start: " + saveFolder);
 

@@ -265,19 +265,19 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
             this.tabPageCommon = new TabPage(GetWord((int)eWordIDs.tabCommon));
             this.tabPageNetwork = new TabPage(GetWord((int)eWordIDs.tabNetwork));
             this.tabPageSecurity = new TabPage(GetWord((int)eWordIDs.tabSecurity));
-            this.numProcessNum = new NumericUpDown { Minimum = 1, Maximum = 8 };
-            this.numSearchTime = new NumericUpDown { Minimum = 1, Maximum = 60 };
-            this.numCamEvrCount = new NumericUpDown { Minimum = 1, Maximum = 20 };
-            this.numCamEvrInterval = new NumericUpDown { Minimum = 1, Maximum = 120 };
-            this.chkPing = new CheckBox { Text = GetWord((int)eWordIDs.chkPing), AutoSize = true };
-            this.chkND400 = new CheckBox { Text = GetWord((int)eWordIDs.chkND400), AutoSize = true };
+            this.numProcessNum = new NumericUpDown { Name = "numProcessNum", Minimum = 1, Maximum = 8 };
+            this.numSearchTime = new NumericUpDown { Name = "numSearchTime", Minimum = 1, Maximum = 60 };
+            this.numCamEvrCount = new NumericUpDown { Name = "numCamEvrCount", Minimum = 1, Maximum = 20 };
+            this.numCamEvrInterval = new NumericUpDown { Name = "numCamEvrInterval", Minimum = 1, Maximum = 120 };
+            this.chkPing = new CheckBox { Name = "chkPing", Text = GetWord((int)eWordIDs.chkPing), AutoSize = true };
+            this.chkND400 = new CheckBox { Name = "chkND400", Text = GetWord((int)eWordIDs.chkND400), AutoSize = true };
             this.txtND400Start = new TextBox { Name = "txtND400Start", Width = 120 };
             this.txtND400End = new TextBox { Name = "txtND400End", Width = 120 };
             this.chkInitial = new CheckBox { Text = GetWord((int)eWordIDs.chkInitial), AutoSize = true };
             this.chkBrowseIE = new CheckBox { Text = GetWord((int)eWordIDs.chkBrowseIE), AutoSize = true };
             this.cmbNic = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 400 };
-            this.btnOK = new Button { Text = GetWord((int)eWordIDs.btnOK), Size = new Size(90, 26) };
-            this.btnCancel = new Button { Text = GetWord((int)eWordIDs.btnCancel), Size = new Size(90, 26), DialogResult = DialogResult.Cancel };
+            this.btnOK = new Button { Name = "btnOK", Text = GetWord((int)eWordIDs.btnOK), Size = new Size(90, 26) };
+            this.btnCancel = new Button { Name = "btnCancel", Text = GetWord((int)eWordIDs.btnCancel), Size = new Size(90, 26), DialogResult = DialogResult.Cancel };
             this.SuspendLayout();
 
             // 共通
