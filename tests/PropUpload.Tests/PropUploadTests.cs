@@ -244,10 +244,8 @@ namespace PropUpload.Tests
                 Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(back));
 
                 // The result log names the file and each device.
-                string log = Directory.GetFiles(Path.Combine(m_fx.Folder, "Desktop"), "UploadResult_*.log", SearchOption.AllDirectories).Last();
-                string text = File.ReadAllText(log);
-                Assert.Contains(file, text);
-                Assert.Contains("127.0.0.181\t", text);
+                Assert.Contains(Directory.GetFiles(Path.Combine(m_fx.Folder, "Desktop"), "UploadResult_*.log", SearchOption.AllDirectories),
+                                log => File.ReadAllText(log).Contains(file) && File.ReadAllText(log).Contains("127.0.0.181\t"));
             }
         }
 
