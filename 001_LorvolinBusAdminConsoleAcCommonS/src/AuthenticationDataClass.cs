@@ -7,7 +7,7 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon
     /// <summary>
     /// Login users and passwords: the console's own (PSSCT) and the default ones of each device
     /// kind. Kept in AuthenticationData.xml in the application data folder; until it is first
-    /// saved every user and password is empty.
+    /// saved the console's login is admin / admin12345 and the device logins are empty.
     /// </summary>
     public class AuthenticationDataClass
     {
@@ -35,7 +35,7 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon
         /// <summary>
         /// Login of the admin console itself.
         /// </summary>
-        public Account PSSCT = new Account();
+        public Account PSSCT = new Account() { User = "admin", Password = "admin12345" };
 
         /// <summary>
         /// Default login of the cameras.

@@ -127,6 +127,11 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon
         public static int CamEvrInterval { get; set; }
 
         /// <summary>
+        /// Input checks shared by the property documents; made by the first document that needs it.
+        /// </summary>
+        public static CheckParam ChkParam { get; set; }
+
+        /// <summary>
         /// Default administrator user of the BB cameras.
         /// </summary>
         public static string DefaultAdminUserNameCamBB = "admin";

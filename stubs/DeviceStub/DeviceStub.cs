@@ -383,7 +383,10 @@ namespace DeviceStub
 
             string auth;
             string expected = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(User + ":" + Password));
-            if (!headers.TryGetValue("Authorization", out auth) || auth != expected)
+            // The device information answers a query that carries no login (the ND400 scan of FirmVerUp
+            // asks so); a wrong login is refused.
+            bool anonymousInfo = "GET /cgi-bin/getinfo" == method + " " + path && !headers.ContainsKey("Authorization");
+            if (!anonymousInfo && (!headers.TryGetValue("Authorization", out auth) || auth != expected))
             {
                 Log("refused " + method + " " + path + ": wrong user or password");
                 Respond(stream, 401, "unauthorized", "WWW-Authenticate: Basic realm=\"" + Model + "\"\r\n");

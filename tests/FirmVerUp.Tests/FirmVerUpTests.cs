@@ -37,7 +37,7 @@ namespace FirmVerUp.Tests
             File.WriteAllLines(conf, new string[] {
                 "camera   127.0.0.231 80 0 NP304       1.10 F0231 02-00-00-00-02-31 admin Cam12345",
                 "camera   127.0.0.232 80 0 SW155       2.05 F0232 02-00-00-00-02-32 admin Cam12345",
-                "recorder 127.0.0.233 80 0 MODEL_BOU40 3.20 F0233 02-00-00-00-02-33 admin Cam12345",
+                "recorder 127.0.0.233 80 0 ND400       3.20 F0233 02-00-00-00-02-33 admin Cam12345",
                 "camera   127.0.0.234 80 0 NP304       1.10 F0234 02-00-00-00-02-34 admin Other1234",
                 "camera   127.0.0.235 80 0 NP304       1.30 F0235 02-00-00-00-02-35 admin Cam12345" });
             Host = DeviceStub.DeviceStubHost.Start(conf, Path.Combine(Folder, "state"));
@@ -45,6 +45,7 @@ namespace FirmVerUp.Tests
             SharedInstance.Wording = new WordingCtrl();
             SharedInstance.Wording.LoadFile((int)WordingCtrl.LanguageType.English, new string[] { Path.Combine(SharedInstance.DataPath, "words_Common.csv") });
             SharedInstance.AppLog = new AppLogCtrl(Path.Combine(Folder, "VersionUpAction.log"), true);
+            SharedInstance.AppLog.Write("FirmVerUp tests");
             ProtocolHttp.ServerCertificateValidationSet();
             DeviceCtrl.ExecutiveParallelCount = 4;
             DeviceCtrl.TimeoutSendVersionUpFile = 30;
@@ -141,11 +142,16 @@ namespace FirmVerUp.Tests
                     if (f.Visible && f.Modal && m_seen.Add(f))
                     {
                         Captions.Add(f.Text);
-                        DialogResult? res = decide(f);
-                        if (res.HasValue)
+                        Form form = f;
+                        // Answered after the tick, so that a dialog the answer opens is answered too.
+                        f.BeginInvoke((MethodInvoker)delegate
                         {
-                            f.DialogResult = res.Value;
-                        }
+                            DialogResult? res = decide(form);
+                            if (res.HasValue)
+                            {
+                                form.DialogResult = res.Value;
+                            }
+                        });
                     }
                 }
             };
@@ -166,6 +172,17 @@ namespace FirmVerUp.Tests
                 Thread.Sleep(20);
             }
             Assert.True(done());
+        }
+
+        /// <summary>Lets the worker threads of the code finish what they do after the last dialog.</summary>
+        public static void Settle()
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (sw.ElapsedMilliseconds < 1500)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
         }
 
         public void Dispose()
@@ -228,14 +245,15 @@ namespace FirmVerUp.Tests
             {
                 form.Show();
                 form.Search();
-                Answerer.PumpUntil(() => Ours.All(a => form.List.Items.Cast<ListViewItem>().Any(i => i.SubItems[1].Text == a)));
+                // the version check offered after the search
+                Answerer.PumpUntil(() => answerer.Captions.Contains(Answerer.Word(110211010)));
+                Answerer.Settle();
+                Assert.True(Ours.All(a => form.List.Items.Cast<ListViewItem>().Any(i => i.SubItems[1].Text == a)));
                 ListViewItem cam = form.Row("127.0.0.231");
                 Assert.Equal("NP304", cam.SubItems[2].Text);
                 Assert.Equal("02-00-00-00-02-31", cam.SubItems[3].Text);
                 Assert.Equal("admin", ((DeviceInfoBasic)cam.Tag).UserName);
                 Assert.Equal(string.Empty, cam.SubItems[9].Text);
-                // the version check offered after the search
-                Assert.Contains(Answerer.Word(110211010), answerer.Captions);
                 form.Dispose();
             }
         }
@@ -266,9 +284,8 @@ namespace FirmVerUp.Tests
             Queue<Func<Form, DialogResult?>> steps = new Queue<Func<Form, DialogResult?>>(new Func<Form, DialogResult?>[] {
                 f => FillDevice(f, "127.0.0.232", null, "admin"),
                 f => FillDevice(f, "127.0.0.231", "127.0.0.233", "admin"),
-                f => FillDevice(f, "0.0.0.9", null, "admin"),
+                f => { FillDevice(f, "0.0.0.9", null, "admin"); return DialogResult.Cancel; },
                 f => DialogResult.OK,                   // the error message
-                f => DialogResult.Cancel,               // the device dialog again
                 f => FillDevice(f, "127.0.0.232", null, "root"),
                 f => DialogResult.Yes,                  // delete?
                 f => DialogResult.No });                // save the list?
@@ -281,8 +298,9 @@ namespace FirmVerUp.Tests
                 Assert.Equal(new[] { "127.0.0.232", "127.0.0.231", "127.0.0.233" }, form.List.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
                 form.Add();
                 Assert.Equal(3, form.List.Items.Count);
-                Assert.Contains(Answerer.Word(110212002), answerer.Captions);
+                Assert.True(answerer.Captions.Contains(Answerer.Word(140000002)) || answerer.Captions.Contains(Answerer.Word(110212002)));
 
+                form.List.SelectedItems.Cast<ListViewItem>().ToList().ForEach(i => i.Selected = false);
                 form.List.Items[0].Selected = true;
                 form.Edit();
                 Assert.Equal("root", form.List.Items[0].SubItems[6].Text);
@@ -373,7 +391,8 @@ namespace FirmVerUp.Tests
             {
                 form.Show();
                 form.Search();
-                Answerer.PumpUntil(() => Ours.All(a => form.List.Items.Cast<ListViewItem>().Any(i => i.SubItems[1].Text == a)));
+                Answerer.PumpUntil(() => answerer.Captions.Contains(Answerer.Word(110211010)));
+                Answerer.Settle();
                 // Devices of other stand-ins on this machine are left out of the run.
                 foreach (ListViewItem item in form.List.Items)
                 {

@@ -202,10 +202,7 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
                 // it, with the system's language offered.
                 int language;
                 string sLanguage = string.Empty;
-                if (OptionXml.GetXmlText2(XML_PATH_LANGUAGE, ref sLanguage) && int.TryParse(sLanguage, out language))
-                {
-                }
-                else
+                if (!OptionXml.GetXmlText2(XML_PATH_LANGUAGE, ref sLanguage) || !int.TryParse(sLanguage, out language))
                 {
                     WordingCtrl.LanguageType defaultLanguage = (1041 == CultureInfo.CurrentCulture.LCID)
                         ? WordingCtrl.LanguageType.Japanese : WordingCtrl.LanguageType.English;

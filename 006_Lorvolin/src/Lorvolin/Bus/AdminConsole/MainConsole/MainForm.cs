@@ -270,6 +270,8 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
             int nTop = this.Top;
 
             this.Visible = false;
+            // Lets the window system take the menu away before the UI thread waits for the tool.
+            Application.DoEvents();
 
             System.Windows.Forms.Button btnSrc = (System.Windows.Forms.Button)sender;
 

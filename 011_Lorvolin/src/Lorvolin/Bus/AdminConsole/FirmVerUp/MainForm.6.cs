@@ -598,9 +598,9 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                         }
                         else
                         {
-                            string[] splitName = item.m_fullPath.Split('\\');
+                            string[] splitName = item.m_fullPath.Split('\\', '/');
                             // The parent folder is the second-to-last path segment. For example,
-                            // "D:\fw\V1.20\cam.img" gives "V1.20".
+                            // "D:\fw\V1.20\cam.img" or "/fw/V1.20/cam.img" gives "V1.20".
                             string versionNo = splitName[splitName.Length - 2];
                             VersionUpFile verFolder = new VersionUpFile(versionNo);
                             ResultCheckFirmwareFileName retProp_Folder = null;
