@@ -308,19 +308,19 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             table.Add(eSaDeviceKinds.PROP_MNO_SWITCH, mno);
 
             Dictionary<int, Type> recorder = new Dictionary<int, Type>();
-            recorder.Add(0, typeof(PropRecorderND300));
+            recorder.Add((int)ModelRecorder.ND300, typeof(PropRecorderND300));
             recorder.Add(1, typeof(PropRecorderND300A));
-            recorder.Add(2, typeof(PropRecorderND200));
-            recorder.Add(3, typeof(PropRecorderND400));
-            recorder.Add(4, typeof(PropRecorderHD300));
+            recorder.Add((int)ModelRecorder.ND200, typeof(PropRecorderND200));
+            recorder.Add((int)ModelRecorder.ND400, typeof(PropRecorderND400));
+            recorder.Add((int)ModelRecorder.HD300, typeof(PropRecorderHD300));
             recorder.Add((int)ModelRecorder.RPage, typeof(PropRecorderHD316));
             recorder.Add((int)ModelRecorder.DPage, typeof(PropRecorderHD316A));
             recorder.Add((int)ModelRecorder.TPage, typeof(PropRecorderHD350));
             recorder.Add((int)ModelRecorder.UPage, typeof(PropRecorderHD309));
             recorder.Add((int)ModelRecorder.NdPage, typeof(PropRecorderHD309A));
-            recorder.Add(10, typeof(PropRecorderHD600));
-            recorder.Add(11, typeof(PropRecorderHD700v10x));
-            recorder.Add(12, typeof(PropRecorderNV200));
+            recorder.Add((int)ModelRecorder.HD600, typeof(PropRecorderHD600));
+            recorder.Add((int)ModelRecorder.HD700, typeof(PropRecorderHD700v10x));
+            recorder.Add((int)ModelRecorder.NV200, typeof(PropRecorderNV200));
             table.Add(eSaDeviceKinds.Recorder, recorder);
 
             return table;

@@ -57,6 +57,21 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             {
                 proc.Dispose();
             }
+            // Under mono another process's name is the runtime's (mono-sgen): its command line
+            // names the assembly.
+            foreach (string dir in isAlive || !Directory.Exists("/proc") ? new string[0] : Directory.GetDirectories("/proc"))
+            {
+                try
+                {
+                    foreach (string arg in File.ReadAllText(Path.Combine(dir, "cmdline")).Split('\0'))
+                    {
+                        isAlive |= (MAIN_CONSOLE_PROCESS_NAME + ".exe") == Path.GetFileName(arg);
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }
             return isAlive;
         }
 
