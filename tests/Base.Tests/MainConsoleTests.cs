@@ -161,24 +161,48 @@ namespace Base.Tests
         }
 
         [Fact]
-        public void CsvConversion_WritesTheSettingsAsCsvBesideTheFile()
+        public void CsvConversion_MenuModelAndLanguageThenFileWritesTheSettingsXmlAsCsv()
         {
             string file = Path.Combine(m_dir, "rec.ofd");
-            File.WriteAllBytes(file, new byte[] { 1, 0, 0, 0, 0xFF, 0xFF, 0xFF, 0xFF });
-            BinaryConvert convert = new BinaryConvert();
+            File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?>\r\n<!--XMLFileVersion 0200-->\r\n<xml_data><setupdata>"
+                + "<system><title>Bus 1, left</title></system><usermng><adminedit><user>admin</user><pass>Bcd234</pass></adminedit></usermng>"
+                + "</setupdata></xml_data>\r\n<!--F12345-->\r\n");
+            SelectPropForm form = new SelectPropForm(Path.Combine(SharedInstance.DataPath, "PropEditor.exe"));
+            m_forms.Add(form);
+            ToolStripMenuItem nx400 = Field<ContextMenuStrip>(form, "contextMenuCsv").Items.Cast<ToolStripMenuItem>().Single(i => i.Text == "NX400");
+            ToolStripItem english = nx400.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == SharedInstance.Wording.GetWord(170200301));
 
-            Assert.Equal(0, convert.BinaryConvertText(file, m_dir, (int)ModelRecorder.NX400, 1));
+            List<Form> dialogs = WithDialogs(() => english.PerformClick(), f =>
+            {
+                // The file dialog: its file name box and its Open button.
+                List<Control> all = new List<Control>();
+                Action<Control> walk = null;
+                walk = c => { all.Add(c); foreach (Control x in c.Controls) { walk(x); } };
+                walk(f);
+                ComboBox name = all.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle != ComboBoxStyle.DropDownList);
+                if (name != null)
+                {
+                    name.Text = file;
+                    all.OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+                }
+            });
 
-            Assert.Equal(Path.Combine(m_dir, "rec_en.csv"), convert.OutputFile);
-            Assert.Equal(new[] { "Model,NX400", "Language,en", "No,Value", "0,1", "1,-1" }, File.ReadAllLines(convert.OutputFile));
+            Assert.Equal(2, dialogs.Count);
+            Assert.Equal(new[] { "Model,NX400", "Language,en", "Version,XMLFileVersion 0200",
+                    "<xml_data><setupdata><system><title>,\"Bus 1, left\"",
+                    "<xml_data><setupdata><usermng><adminedit><user>,admin",
+                    "<xml_data><setupdata><usermng><adminedit><pass>,Abc123" },
+                File.ReadAllLines(Path.Combine(m_dir, "rec_en.csv")));
         }
 
         [Fact]
-        public void CsvConversion_RefusesAFileThatHoldsNoSettingsAndAnUnknownLanguage()
+        public void CsvConversion_RefusesAFileThatIsNoSettingsXmlAnUnknownModelAndLanguage()
         {
             string file = Path.Combine(m_dir, "odd.ofd");
             File.WriteAllBytes(file, new byte[] { 1, 2, 3 });
             Assert.Equal(-2, new BinaryConvert().BinaryConvertText(file, m_dir, 6, 1));
+            File.WriteAllText(file, "<xml_data/>");
+            Assert.Equal(-3, new BinaryConvert().BinaryConvertText(file, m_dir, 2, 1));
             Assert.Equal(-3, new BinaryConvert().BinaryConvertText(file, m_dir, 6, 8));
             Assert.Equal(-1, new BinaryConvert().BinaryConvertText(Path.Combine(m_dir, "none.ofd"), m_dir, 6, 1));
             Assert.Empty(Directory.GetFiles(m_dir, "*.csv"));

@@ -371,8 +371,9 @@ namespace FirmVerUp.Tests
         }
 
         // Jobs 6, 7 and 8: the version check reads each device's version; the folder scan picks the
-        // newest file of each model (a version in the parent folder's name counts) and checks the
-        // devices that are older; Start sends it, the stand-in then reports the new version, the device
+        // newest file of each model (versions compare by number, a version in the parent folder's name
+        // counts, other extensions and unknown models are passed over) and checks the devices that are
+        // older; Start sends it, the stand-in then reports the new version, the device
         // with another password ends as an error, and the result log is written.
         [Fact]
         public void Job6To8_VersionCheck_FolderScan_StartUpdate()
@@ -384,6 +385,9 @@ namespace FirmVerUp.Tests
             File.WriteAllText(Path.Combine(fw, "old", "NP304_V1.05.img"), "np304 1.05");
             File.WriteAllText(Path.Combine(fw, "SW155_V2.10.img"), "sw155 2.10");
             File.WriteAllText(Path.Combine(fw, "V2.30", "SW155_fw.img"), "sw155 2.30");
+            File.WriteAllText(Path.Combine(fw, "NP304_V1.3.img"), "minor 3 is below minor 20");
+            File.WriteAllText(Path.Combine(fw, "NP304_V9.99.bin"), "not a firmware file");
+            File.WriteAllText(Path.Combine(fw, "XX999_V9.00.img"), "unknown model");
 
             DialogResult confirm = DialogResult.No;
             using (TestMainForm form = new TestMainForm())

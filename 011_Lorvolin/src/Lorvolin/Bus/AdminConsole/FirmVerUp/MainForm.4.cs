@@ -129,7 +129,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                             int intdeviceKinds = (int)eSaDeviceKinds.Recorder;
                             int intModelNo = 0;
                             // The kind and model number come from the name reported by the device.
-                            // The defaults above are overwritten by the out parameters.
+                            // The defaults above are overwritten by the ref parameters.
                             DeviceInfoBasic.ChangeModelNo(stDeviceInfo.name, ref intdeviceKinds, ref intModelNo);
                             oTargetDeviceInfos[i].DevType = intdeviceKinds;
                             oTargetDeviceInfos[i].ModelNo = intModelNo;
