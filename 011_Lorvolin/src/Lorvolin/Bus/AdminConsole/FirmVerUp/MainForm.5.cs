@@ -125,9 +125,9 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 					{
 						if (devType == 0)
 						{
-							// Only the ND400 recorders are added; every other model found by the
-							// scan is ignored.
-							if (modelno == (int)ModelRecorder.ND400)//レコーダ機限定
+							// Only device type 0 with model number 3 is added; every other
+							// recorder model found by the scan is ignored.
+							if (modelno == 3)//レコーダ機限定
 							{
 								var info = new DeviceInfoBasic();
 								info.MacAddr = ConvertMAC.ToByteArry(getInfoArray[i].mac);
