@@ -1,12 +1,9 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
-using System.Net;
 using System.Threading;
 using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
-using Lorvolin.Bus.AdminConsole.AcFileIO;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
 
@@ -30,38 +27,13 @@ namespace Lorvolin.Bus.AdminConsole.PropUpload
             SlblDeviceList = 130000112,         // 機器リスト
             BtnBrowse = 130000113,              // 参照
             BarBar = 110000002,                 // --
-            DirSendLog = 110000050,             // 結果ログの保存先フォルダ名（デスクトップ）
-            ColumnNo = 130000121,               // 番号
-            ColumnIPAddr = 600116001,           // IPアドレス
-            ColumnModel = 130000122,            // 機器種別
-            ColumnMacAddr = 130000124,          // MACアドレス
-            ColumnVersion = 130000139,          // バージョン
-            ColumnSerialNo = 130000116,         // シリアル番号
-            ColumnUserName = 30005007,          // ユーザー名
-            ColumnHttpPort = 30005005,          // HTTPポート番号
-            ColumnFtpPort = 30005006,           // FTPポート番号
-            ColumnTelnetPort = 110240005,       // TELNETポート番号
-            ColumnResult = 130000128,           // 結果
-            ColumnError = 110215002,            // エラー内容
-            DtTranStart = 130000200,            // 開始日時
-            DtTranFinish = 130000201,           // 終了日時
             msgCompleted = 130000114,           // 完了
             TitleCompleted = 130000115,         // 完了タイトル
             msgErrNotCompleted = 600305208,     // 失敗した機器があります
-            msgErrConnectionWithCode = 140000106,   // 機器と接続エラーが発生しました。エラーCode
             TitleError = 110212002,             // エラー
-            TitleConfirm = 110211010,           // 確認
-            TitleDuplicate = 140000000,         // 重複エラー
-            msgErrDuplicate = 140000001,        // IPアドレスが重複しています
             msgErrNoDeviceAdded = 140000400,    // 追加できる機器がありません
-            msgConfirmDelete = 140000014,       // 削除の確認
-            msgConfirmClear = 140000015,        // 変更を破棄して開くか
             msgConfirmSave = 140000016,         // 変更を保存するか
             msgConfirmSave_SendCamMode = 140000017, // 変更を保存するか（送出カメラモード）
-            msgErrLoadFile = 140000009,         // 機器一覧ファイルの読み込み失敗
-            msgErrSaveFile = 140000010,         // 機器一覧ファイルの保存失敗
-            FilterDeviceList = 170100301,       // 機器一覧ファイルのフィルター
-            ExtDeviceList = 170200000,          // 機器一覧ファイルの拡張子
             FilterSetupFile = 3205001,          // 設定ファイルのフィルター
         }
 
@@ -98,21 +70,7 @@ namespace Lorvolin.Bus.AdminConsole.PropUpload
             this.m_barbar = CmnForm.GetWord((int)eWordIDs.BarBar);
             this.lblSetupFile.Text = this.m_barbar;
 
-            // The columns follow CreateListViewByDevInfo (DeviceListColumn).
-            this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)eWordIDs.ColumnNo), 50);
-            this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)eWordIDs.ColumnIPAddr), 100);
-            this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)eWordIDs.ColumnModel), 80);
-            this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)eWordIDs.ColumnMacAddr), 110);
-            this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)eWordIDs.ColumnVersion), 50);
-            this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)eWordIDs.ColumnSerialNo), 70);
-            this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)eWordIDs.ColumnUserName), 60);
-            this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)eWordIDs.ColumnHttpPort), 40);
-            this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)eWordIDs.ColumnFtpPort), 40);
-            this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)eWordIDs.ColumnTelnetPort), 40);
-            this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)eWordIDs.ColumnResult), 340);
-
-            m_OkTextColor = lstVwDevices.ForeColor;
-            m_IPv4ListItemHash = new Dictionary<int, ListViewItem>();
+            InitDeviceList(50, 100, 80, 110, 50, 70, 60, 40, 40, 40, 340);
 
             // コールバック関数定義
             callBackPopupMenuOnStartDeviceApproach = new CmnMainFormWithDeviceList.CallbackPopupMenuOnStart(OnStartUploadProperty);
@@ -148,36 +106,12 @@ namespace Lorvolin.Bus.AdminConsole.PropUpload
         protected override void btnAdd_Click(object sender, EventArgs e)
         {
             AcDeviceInfoForm form_info = new AcDeviceInfoForm(AcDeviceInfoForm.ExeKind.Entry, AcDeviceInfoForm.ShowStyle.DeviceInfo, m_CountryIsCh);
-            while (true)
+            // With none added, every address is listed already, or the list is full.
+            if (AddDevicesByForm(form_info, delegate(DeviceInfoBasic devInfo) { devInfo.Https = form_info.HttpState; },
+                (int)eWordIDs.msgErrNoDeviceAdded, (int)eWordIDs.TitleError))
             {
-                if (DialogResult.OK != form_info.ShowDialog(this))
-                {
-                    form_info.Dispose();
-                    return;
-                }
-                List<DeviceInfoBasic> devInfos = new List<DeviceInfoBasic>();
-                foreach (int ipAddr in form_info.GetIPv4AddrRange())
-                {
-                    DeviceInfoBasic devInfo = new DeviceInfoBasic();
-                    devInfo.IpAddress = new IPAddress(ConvertIp.ToByteArray(ipAddr));
-                    devInfo.HttpPort = form_info.HttpPortNo;
-                    devInfo.FtpPort = form_info.FtpPortNo;
-                    devInfo.UserName = form_info.UserName;
-                    devInfo.Password = form_info.Password;
-                    devInfo.Https = form_info.HttpState;
-                    devInfos.Add(devInfo);
-                }
-                if (0 < AddDeviceInfomations(devInfos.ToArray()))
-                {
-                    break;
-                }
-                // Every address is listed already, or the list is full.
-                ShowErrMsg((int)eWordIDs.msgErrNoDeviceAdded, (int)eWordIDs.TitleError);
-                form_info.FocusCtrl = AcDeviceInfoForm.FocusControl.txtIPv4From;
+                base.btnAdd_Click(sender, e);
             }
-            form_info.Dispose();
-            SettingModifyFlag = true;
-            base.btnAdd_Click(sender, e);
         }
 
         /// <summary>
@@ -190,55 +124,13 @@ namespace Lorvolin.Bus.AdminConsole.PropUpload
                 return;
             }
             ListViewItem item = this.lstVwDevices.SelectedItems[0];
-            TargetDeviceInfo devInfo = (TargetDeviceInfo)item.Tag;
-            int oldIpAddr = ConvertIp.ToInt(devInfo.IpAddress);
-
             AcDeviceInfoForm frm = new AcDeviceInfoForm(AcDeviceInfoForm.ExeKind.eFW, AcDeviceInfoForm.ShowStyle.eCamera, m_CountryIsCh);
-            frm.Text = CmnForm.GetWord((int)eWordIDs.ColumnNo) + item.Text;
-            frm.IPv4AddrFrom = oldIpAddr;
-            frm.HttpPortNo = devInfo.HttpPort;
-            frm.FtpPortNo = devInfo.FtpPort;
-            frm.UserName = devInfo.UserName;
-            frm.Password = devInfo.Password;
-            frm.HttpState = devInfo.Https;
-            // Keeping the device's own address is allowed; another listed address is not.
-            while (true)
+            frm.Text = CmnForm.GetWord((int)WordId.ColumnNo) + item.Text;
+            frm.HttpState = ((DeviceInfoBasic)item.Tag).Https;
+            if (EditSelectedDevice(frm, delegate(DeviceInfoBasic devInfo) { devInfo.Https = frm.HttpState; }))
             {
-                if (DialogResult.OK != frm.ShowDialog(this))
-                {
-                    frm.Dispose();
-                    return;
-                }
-                if (oldIpAddr == frm.IPv4AddrFrom || !m_IPv4ListItemHash.ContainsKey(frm.IPv4AddrFrom))
-                {
-                    break;
-                }
-                ShowErrMsg((int)eWordIDs.msgErrDuplicate, (int)eWordIDs.TitleDuplicate);
-                frm.FocusCtrl = AcDeviceInfoForm.FocusControl.txtIPv4From;
+                base.btnEdt_Click(sender, e);
             }
-            m_IPv4ListItemHash.Remove(oldIpAddr);
-            m_IPv4ListItemHash.Add(frm.IPv4AddrFrom, item);
-
-            devInfo.IpAddress = new IPAddress(ConvertIp.ToByteArray(frm.IPv4AddrFrom));
-            devInfo.HttpPort = frm.HttpPortNo;
-            devInfo.FtpPort = frm.FtpPortNo;
-            devInfo.UserName = frm.UserName;
-            devInfo.Password = frm.Password;
-            devInfo.Https = frm.HttpState;
-            frm.Dispose();
-
-            item.SubItems[(int)DeviceListColumn.IPAddr].Text = ConvertIp.ToString(devInfo.IpAddress.GetAddressBytes());
-            item.SubItems[(int)DeviceListColumn.UserName].Text = devInfo.UserName;
-            item.SubItems[(int)DeviceListColumn.HttpPortNo].Text = Convert.ToString(devInfo.HttpPort);
-            item.SubItems[(int)DeviceListColumn.FtpPortNo].Text = Convert.ToString(devInfo.FtpPort);
-            // The previous result no longer holds for the changed device.
-            item.SubItems[(int)DeviceListColumn.Result].Text = string.Empty;
-            item.ImageIndex = -1;
-            item.ForeColor = m_OkTextColor;
-
-            SettingModifyFlag = true;
-            ShowIconIPAddrColumn();
-            base.btnEdt_Click(sender, e);
         }
 
         /// <summary>
@@ -246,28 +138,10 @@ namespace Lorvolin.Bus.AdminConsole.PropUpload
         /// </summary>
         protected override void btnDel_Click(object sender, EventArgs e)
         {
-            if (0 >= this.lstVwDevices.SelectedItems.Count)
+            if (DeleteSelectedDevices())
             {
-                return;
+                base.btnDel_Click(sender, e);
             }
-            if (DialogResult.No == ShowConfirmMsg((int)eWordIDs.msgConfirmDelete, (int)eWordIDs.TitleConfirm, MessageBoxButtons.YesNo, MessageBoxDefaultButton.Button1))
-            {
-                return;
-            }
-            ListViewItem[] selected = new ListViewItem[this.lstVwDevices.SelectedItems.Count];
-            this.lstVwDevices.SelectedItems.CopyTo(selected, 0);
-            foreach (ListViewItem item in selected)
-            {
-                m_IPv4ListItemHash.Remove(ConvertIp.ToInt(((DeviceInfoBasic)item.Tag).IpAddress));
-                this.lstVwDevices.Items.Remove(item);
-            }
-            for (int i = 0; i < this.lstVwDevices.Items.Count; i++)
-            {
-                this.lstVwDevices.Items[i].Text = string.Format(null, "{0,3:D}", i + 1);
-            }
-            SettingModifyFlag = true;
-            ChangedDeviceInfoCount();
-            base.btnDel_Click(sender, e);
         }
 
         /// <summary>
@@ -275,18 +149,7 @@ namespace Lorvolin.Bus.AdminConsole.PropUpload
         /// </summary>
         protected override void btnOpenDeviceInfoFile_Click(object sender, EventArgs e)
         {
-            if (SettingModifyFlag)
-            {
-                if (DialogResult.No == ShowConfirmMsg((int)eWordIDs.msgConfirmClear, (int)eWordIDs.TitleConfirm, MessageBoxButtons.YesNo, MessageBoxDefaultButton.Button2))
-                {
-                    return;
-                }
-            }
-            string fileName = string.Empty;
-            if (DialogResult.OK == ShowFileSelectDialog(false, (int)eWordIDs.FilterDeviceList, (int)eWordIDs.ExtDeviceList, ref fileName))
-            {
-                LoadDeviceList(fileName, false);
-            }
+            OpenDeviceList();
         }
 
         /// <summary>
@@ -315,9 +178,7 @@ namespace Lorvolin.Bus.AdminConsole.PropUpload
         /// </summary>
         protected override void lstVwDevices_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int nSelected = this.lstVwDevices.SelectedItems.Count;
-            this.btnEdt.Enabled = (1 == nSelected);
-            this.btnDel.Enabled = (0 < nSelected);
+            EnableEditDeleteBySelection();
         }
 
         /// <summary>
@@ -334,16 +195,7 @@ namespace Lorvolin.Bus.AdminConsole.PropUpload
         /// </summary>
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (!SettingModifyFlag)
-            {
-                return;
-            }
-            int pass = m_IsSendCamMode ? (int)eWordIDs.msgConfirmSave_SendCamMode : (int)eWordIDs.msgConfirmSave;
-            DialogResult dRes = ShowConfirmMsg(pass, (int)eWordIDs.TitleConfirm, MessageBoxButtons.YesNoCancel, MessageBoxDefaultButton.Button3);
-            if (DialogResult.Cancel == dRes || (DialogResult.Yes == dRes && !SaveDeviceList()))
-            {
-                e.Cancel = true;
-            }
+            ConfirmSaveDeviceList(e, m_IsSendCamMode ? (int)eWordIDs.msgConfirmSave_SendCamMode : (int)eWordIDs.msgConfirmSave);
         }
 
         #endregion
@@ -368,94 +220,11 @@ namespace Lorvolin.Bus.AdminConsole.PropUpload
         }
 
         /// <summary>
-        /// 一覧にない機器を追加する（一覧は最大 1024 台）.
+        /// 一覧は最大 1024 台で、正しい IP アドレスの機器だけを加える.
         /// </summary>
-        /// <returns>追加した台数</returns>
-        internal int AddDeviceInfomations(DeviceInfoBasic[] devInfos)
+        protected override bool IsDeviceAddable(int ipAddr, int nDevices)
         {
-            List<ListViewItem> rows = new List<ListViewItem>();
-            foreach (DeviceInfoBasic devInfo in devInfos)
-            {
-                int ipAddr = ConvertIp.ToInt(devInfo.IpAddress);
-                if (MAX_DEVICES <= this.lstVwDevices.Items.Count + rows.Count)
-                {
-                    break;
-                }
-                if (m_IPv4ListItemHash.ContainsKey(ipAddr) || 0 != CheckParam.IpValid(ipAddr, 0, 0, 1))
-                {
-                    continue;
-                }
-                ListViewItem lvItem = CreateListViewByDevInfo(this.lstVwDevices.Items.Count + rows.Count + 1, devInfo);
-                m_IPv4ListItemHash.Add(ipAddr, lvItem);
-                rows.Add(lvItem);
-            }
-            // ItemChecked is unhooked so that each new row does not recount the selection.
-            this.lstVwDevices.ItemChecked -= eventListViewItemChecked;
-            this.lstVwDevices.Items.AddRange(rows.ToArray());
-            this.lstVwDevices.ItemChecked += eventListViewItemChecked;
-            ShowIconIPAddrColumn();
-            ShowIconModelColumn();
-            ChangedDeviceInfoCount();
-            return rows.Count;
-        }
-
-        /// <summary>
-        /// 機器一覧ファイル (CSV) を読み、一覧をその内容にする.
-        /// </summary>
-        /// <param name="pathFileName">機器一覧ファイル</param>
-        /// <param name="encryption">送出カメラモードで渡された暗号化ファイル</param>
-        /// <returns>true: 読めた</returns>
-        internal bool LoadDeviceList(string pathFileName, bool encryption)
-        {
-            DeviceInfoBasic[] devInfos = null;
-            DeviceInfoBasicCsv devCsvCtrl = new DeviceInfoBasicCsv();
-            devCsvCtrl.Encryption = encryption;
-            if (!devCsvCtrl.IsSuccess(devCsvCtrl.Load(pathFileName, ref devInfos)))
-            {
-                ShowErrMsg((int)eWordIDs.msgErrLoadFile, (int)eWordIDs.TitleError);
-                return false;
-            }
-            this.lstVwDevices.Items.Clear();
-            m_IPv4ListItemHash.Clear();
-            AddDeviceInfomations(devInfos);
-            base.btnOpenDeviceInfoFile_Click(this, EventArgs.Empty);
-            SettingModifyFlag = false;
-            return true;
-        }
-
-        /// <summary>
-        /// 保存先を尋ね、機器一覧ファイル (CSV) に書く.
-        /// </summary>
-        /// <returns>true: 書けた</returns>
-        private bool SaveDeviceList()
-        {
-            string fileName = string.Empty;
-            if (DialogResult.OK != ShowFileSelectDialog(true, (int)eWordIDs.FilterDeviceList, (int)eWordIDs.ExtDeviceList, ref fileName))
-            {
-                return false;
-            }
-            return SaveDeviceList(fileName);
-        }
-
-        /// <summary>
-        /// 機器一覧ファイル (CSV) に書く.
-        /// </summary>
-        /// <returns>true: 書けた</returns>
-        internal bool SaveDeviceList(string fileName)
-        {
-            DeviceInfoBasic[] devInfos = new DeviceInfoBasic[this.lstVwDevices.Items.Count];
-            for (int i = 0; i < devInfos.Length; i++)
-            {
-                devInfos[i] = (DeviceInfoBasic)this.lstVwDevices.Items[i].Tag;
-            }
-            DeviceInfoBasicCsv devCsvCtrl = new DeviceInfoBasicCsv();
-            if (!devCsvCtrl.IsSuccess(devCsvCtrl.Save(fileName, devInfos)))
-            {
-                ShowErrMsg((int)eWordIDs.msgErrSaveFile, (int)eWordIDs.TitleError);
-                return false;
-            }
-            SettingModifyFlag = false;
-            return true;
+            return MAX_DEVICES > nDevices && 0 == CheckParam.IpValid(ipAddr, 0, 0, 1);
         }
 
         /// <summary>
@@ -471,13 +240,11 @@ namespace Lorvolin.Bus.AdminConsole.PropUpload
         /// <summary>
         /// 機器があるときだけ保存ができ、設定ファイルも選んであるときだけ開始ができる.
         /// </summary>
-        private void ChangedDeviceInfoCount()
+        protected override void ChangedDeviceInfoCount()
         {
-            bool bDevices = (0 < this.lstVwDevices.Items.Count);
-            this.btnStart.Enabled = bDevices && !string.IsNullOrEmpty(m_strSetupFile);
-            this.btnSaveDeviceInfoFile.Enabled = bDevices;
+            base.ChangedDeviceInfoCount();
+            this.btnStart.Enabled &= !string.IsNullOrEmpty(m_strSetupFile);
             this.btnAdd.Enabled = (MAX_DEVICES > this.lstVwDevices.Items.Count);
-            lstVwDevices_SelectedIndexChanged(this.lstVwDevices, EventArgs.Empty);
         }
 
         #endregion
@@ -507,41 +274,17 @@ namespace Lorvolin.Bus.AdminConsole.PropUpload
         protected void ThreadUploadProperty(object threadParameter)
         {
             TargetDeviceInfo[] targets = (TargetDeviceInfo[])threadParameter;
-            int nTargetCnt = targets.Length;
-
-            DisposeProgressForm();
-            ShowProgressForm(CmnDefine.ProgressFormStyle.ModelessProgressBarStyle, (int)eWordIDs.Title, (int)eWordIDs.Title);
-            SetProgressBarRange(0, 10000);
-            SetProgressControlText(CmnDefine.eControls.msgText, 0, CmnForm.GetWord((int)eWordIDs.ColumnIPAddr));
-            SetProgressControlText(CmnDefine.eControls.msgText, 1, CmnForm.GetWord((int)eWordIDs.ColumnModel));
-            SetProgressControlText(CmnDefine.eControls.msgText, 2, CmnForm.GetWord((int)eWordIDs.ColumnMacAddr));
-            SetProgressControlText(CmnDefine.eControls.msgText, 3, CmnForm.GetWord((int)eWordIDs.ColumnVersion));
-            SetProgressControlText(CmnDefine.eControls.msgText, 5, CmnForm.GetWord((int)eWordIDs.ColumnError));
-            foreach (TargetDeviceInfo devInf in targets)
-            {
-                AddDeviceOnProgressForm((eSaDeviceKinds)devInf.DevType, devInf.ModelNo, ConvertIp.ToInt(devInf.IpAddress));
-            }
-            SetProgressMaxDeviceCount(nTargetCnt);
-            ProgressBarEachIncrementPercent = 10000 / nTargetCnt;
-
-            m_dtTranStart = DateTime.Now;
-            SetProgressControlText(CmnDefine.eControls.statusMsgText, string.Format(null, CmnForm.GetWord((int)eWordIDs.DtTranStart), m_dtTranStart.ToString()));
-            SetProgressControlText(CmnDefine.eControls.statusMsg2Text, string.Format(null, CmnForm.GetWord((int)eWordIDs.DtTranFinish), CmnForm.GetWord((int)eWordIDs.BarBar)));
+            ShowDeviceProgressForm(targets, CmnDefine.ProgressFormStyle.ModelessProgressBarStyle, (int)eWordIDs.Title, (int)eWordIDs.Title);
             SetProgressMsgText(m_strSetupFile);
             SharedInstance.AppLog.Write("UploadProperty start: " + m_strSetupFile);
 
             int rtn = DeviceCtrl.UploadProperty(targets, m_strSetupFile, new DeviceCtrl.DelegateCallbackChangedExecuteState(this.CallbackChangedExecuteState));
             SharedInstance.AppLog.Write("UploadProperty end: " + rtn);
 
-            m_dtTranFinish = DateTime.Now;
-            SetProgressControlText(CmnDefine.eControls.statusMsg2Text, string.Format(null, CmnForm.GetWord((int)eWordIDs.DtTranFinish), m_dtTranFinish.ToString()));
-            EnableProgressFromClose(true);
-            PlayProgressAnimation(false);
-            SetProgressBarPos(10000);
+            FinishDeviceProgressForm();
 
             // Create a sendlogFile directory, and save the logs.
-            string dirSendLogPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), CmnForm.GetWord((int)eWordIDs.DirSendLog));
-            dirSendLogPath = Path.Combine(dirSendLogPath, m_dtTranStart.ToString("yyyyMMdd_HHmmss"));
+            string dirSendLogPath = GetResultFolderPath();
             try
             {
                 Directory.CreateDirectory(dirSendLogPath);
@@ -581,7 +324,7 @@ namespace Lorvolin.Bus.AdminConsole.PropUpload
             using (StreamWriter writer = new StreamWriter(pathFileName, false, System.Text.Encoding.UTF8))
             {
                 writer.WriteLine(m_strSetupFile);
-                writer.WriteLine(CmnForm.GetWord((int)eWordIDs.ColumnIPAddr) + "\t" + CmnForm.GetWord((int)eWordIDs.ColumnResult));
+                writer.WriteLine(CmnForm.GetWord((int)WordId.ColumnIPAddr) + "\t" + CmnForm.GetWord((int)WordId.ColumnResult));
                 foreach (TargetDeviceInfo devInf in targets)
                 {
                     writer.WriteLine(ConvertIp.ToString(devInf.IpAddress.GetAddressBytes()) + "\t"
@@ -600,18 +343,6 @@ namespace Lorvolin.Bus.AdminConsole.PropUpload
             {
                 ApplyResultToDeviceList(devInf, (int)DeviceListColumn.Result, new DelegateIsSuccess(DeviceCtrl.IsSuccess));
             }
-        }
-
-        /// <summary>
-        /// 結果の列と進捗画面のエラーテキスト: 成功は空、失敗はエラー詳細（HTTP のステータスか接続エラー）付きの接続エラー.
-        /// </summary>
-        public override string ChangeErrorText(int nErrorCode)
-        {
-            if (DeviceCtrl.IsSuccess(nErrorCode))
-            {
-                return string.Empty;
-            }
-            return string.Format(null, CmnForm.GetWord((int)eWordIDs.msgErrConnectionWithCode), DeviceCtrl.GetDllErrDetail(nErrorCode));
         }
 
         #endregion

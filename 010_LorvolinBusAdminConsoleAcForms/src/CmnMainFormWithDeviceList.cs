@@ -1,9 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Resources;
 using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole.AcCommon;
+using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
+using Lorvolin.Bus.AdminConsole.AcFileIO;
+using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
 
 namespace Lorvolin.Bus.AdminConsole.AcForms
 {
@@ -34,6 +38,32 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             BarBar = 110000002,                     // 不明な項目の表示（--）
             ProgressTitleLoadingSetupFile = 30001005,   // ファイルロードのプログレスのタイトル
             ProgressMessageLoadingSetupFile = 30001006, // ファイルロードのプログレスのメッセージ
+            DirSendLog = 110000050,                 // 結果の保存先フォルダ名（デスクトップ）
+            ColumnNo = 130000121,                   // 番号
+            ColumnIPAddr = 600116001,               // IPアドレス
+            ColumnModel = 130000122,                // 機器種別
+            ColumnMacAddr = 130000124,              // MACアドレス
+            ColumnVersion = 130000139,              // バージョン
+            ColumnSerialNo = 130000116,             // シリアル番号
+            ColumnUserName = 30005007,              // ユーザー名
+            ColumnHttpPort = 30005005,              // HTTPポート番号
+            ColumnFtpPort = 30005006,               // FTPポート番号
+            ColumnTelnetPort = 110240005,           // TELNETポート番号
+            ColumnResult = 130000128,               // 結果
+            ColumnError = 110215002,                // エラー内容
+            DtTranStart = 130000200,                // 開始日時
+            DtTranFinish = 130000201,               // 終了日時
+            msgErrConnectionWithCode = 140000106,   // 機器と接続エラーが発生しました。エラーCode({0})
+            TitleError = 110212002,                 // エラー
+            TitleConfirm = 110211010,               // 確認
+            TitleDuplicate = 140000000,             // 重複エラー
+            msgErrDuplicate = 140000001,            // IPアドレスが重複しています
+            msgConfirmDelete = 140000014,           // 削除の確認
+            msgConfirmClear = 140000015,            // 変更を破棄して開くか
+            msgErrLoadFile = 140000009,             // 機器一覧ファイルの読み込み失敗
+            msgErrSaveFile = 140000010,             // 機器一覧ファイルの保存失敗
+            FilterDeviceList = 170100301,           // 機器一覧ファイルのフィルター
+            ExtDeviceList = 170200000,              // 機器一覧ファイルの拡張子
         }
 
         protected enum TargetDevice
@@ -613,6 +643,14 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
                 Invoke(d, new object[] { sender, e });
                 return;
             }                 
+            ShowOpenedDeviceList();
+        }
+
+        /// <summary>
+        /// 機器一覧を開いたあと: 全ての機器を選び、選択数を出し、エラー終了デバイスの有無をクリアする.
+        /// </summary>
+        private void ShowOpenedDeviceList()
+        {
             // The handler stays attached, so checking select-all here also checks every item that
             // is not LightSteelBlue before the count is read.
             this.chkBxSelAll.Checked = true;
@@ -929,6 +967,384 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
                 lvItem.SubItems[(int)DeviceListColumn.ModelName].Text =
                     string.IsNullOrEmpty(modelName) ? CmnForm.GetWord((int)WordId.BarBar) : modelName;
             }
+        }
+        #endregion
+
+        #region 機器一覧ファイルを扱う画面の共通処理
+        /// <summary>
+        /// 一覧の列見出しの語句ID. 並びは CreateListViewByDevInfo の列（DeviceListColumn）に合わせる.
+        /// </summary>
+        private static readonly WordId[] DeviceListColumnWordIds =
+        {
+            WordId.ColumnNo, WordId.ColumnIPAddr, WordId.ColumnModel, WordId.ColumnMacAddr, WordId.ColumnVersion, WordId.ColumnSerialNo,
+            WordId.ColumnUserName, WordId.ColumnHttpPort, WordId.ColumnFtpPort, WordId.ColumnTelnetPort, WordId.ColumnResult,
+        };
+
+        /// <summary>
+        /// CreateListViewByDevInfo の列を一覧に加え、結果の文字色と IP アドレスから行を引く表を用意する.
+        /// </summary>
+        /// <param name="widths">列ごとの幅</param>
+        protected void InitDeviceList(params int[] widths)
+        {
+            for (int i = 0; i < DeviceListColumnWordIds.Length; i++)
+            {
+                this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)DeviceListColumnWordIds[i]), widths[i]);
+            }
+            m_OkTextColor = lstVwDevices.ForeColor;
+            m_IPv4ListItemHash = new Dictionary<int, ListViewItem>();
+        }
+
+        /// <summary>
+        /// 機器を一覧に加えてよいか. 派生クラスが台数や IP アドレスの制限を加える.
+        /// </summary>
+        /// <param name="ipAddr">IPアドレス</param>
+        /// <param name="nDevices">一覧の台数（加えている途中の機器を含む）</param>
+        protected virtual bool IsDeviceAddable(int ipAddr, int nDevices)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// 機器の数が変わったとき: 機器があるときだけ開始と保存ができる.
+        /// </summary>
+        protected virtual void ChangedDeviceInfoCount()
+        {
+            bool bDevices = (0 < this.lstVwDevices.Items.Count);
+            this.btnStart.Enabled = bDevices;
+            this.btnSaveDeviceInfoFile.Enabled = bDevices;
+            lstVwDevices_SelectedIndexChanged(this.lstVwDevices, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// 一覧にない機器を追加する.
+        /// </summary>
+        /// <returns>追加した台数</returns>
+        public int AddDeviceInfomations(DeviceInfoBasic[] devInfos)
+        {
+            List<ListViewItem> rows = new List<ListViewItem>();
+            foreach (DeviceInfoBasic devInfo in devInfos)
+            {
+                int ipAddr = ConvertIp.ToInt(devInfo.IpAddress);
+                int nDevices = this.lstVwDevices.Items.Count + rows.Count;
+                if (m_IPv4ListItemHash.ContainsKey(ipAddr) || !IsDeviceAddable(ipAddr, nDevices))
+                {
+                    continue;
+                }
+                ListViewItem lvItem = CreateListViewByDevInfo(nDevices + 1, devInfo);
+                m_IPv4ListItemHash.Add(ipAddr, lvItem);
+                rows.Add(lvItem);
+            }
+            // ItemChecked is unhooked so that each new row does not recount the selection.
+            this.lstVwDevices.ItemChecked -= eventListViewItemChecked;
+            this.lstVwDevices.Items.AddRange(rows.ToArray());
+            this.lstVwDevices.ItemChecked += eventListViewItemChecked;
+            ShowIconIPAddrColumn();
+            ShowIconModelColumn();
+            ChangedDeviceInfoCount();
+            return rows.Count;
+        }
+
+        /// <summary>
+        /// 追加: 入力画面で機器一つ、または IP アドレスの範囲を一覧に加える. 一台も加えられなければ
+        /// エラーを出して入力に戻る.
+        /// </summary>
+        /// <param name="form">入力画面（閉じたら破棄する）</param>
+        /// <param name="readForm">入力画面から機器情報へ、その画面だけが持つ項目を写す</param>
+        /// <param name="wordIdMessage">一台も加えられないときのエラーの語句ID</param>
+        /// <param name="wordIdCaption">そのタイトルの語句ID</param>
+        /// <returns>true: 加えた</returns>
+        protected bool AddDevicesByForm(CmnDeviceInfoForm form, Action<DeviceInfoBasic> readForm, int wordIdMessage, int wordIdCaption)
+        {
+            while (true)
+            {
+                if (DialogResult.OK != form.ShowDialog(this))
+                {
+                    form.Dispose();
+                    return false;
+                }
+                List<DeviceInfoBasic> devInfos = new List<DeviceInfoBasic>();
+                foreach (int ipAddr in form.GetIPv4AddrRange())
+                {
+                    DeviceInfoBasic devInfo = new DeviceInfoBasic();
+                    devInfo.IpAddress = new System.Net.IPAddress(ConvertIp.ToByteArray(ipAddr));
+                    devInfo.HttpPort = form.HttpPortNo;
+                    devInfo.FtpPort = form.FtpPortNo;
+                    devInfo.UserName = form.UserName;
+                    devInfo.Password = form.Password;
+                    readForm(devInfo);
+                    devInfos.Add(devInfo);
+                }
+                if (0 < AddDeviceInfomations(devInfos.ToArray()))
+                {
+                    break;
+                }
+                ShowErrMsg(wordIdMessage, wordIdCaption);
+                FocusIPv4AddrFrom(form);
+            }
+            form.Dispose();
+            return true;
+        }
+
+        /// <summary>
+        /// 編集: 選択した一台の機器情報を入力画面で変える. 機器自身の IP アドレスはそのままでよく、
+        /// 一覧にある他の IP アドレスにはできない. 変えた機器の前回の結果は消す.
+        /// </summary>
+        /// <param name="form">入力画面（閉じたら破棄する）</param>
+        /// <param name="readForm">入力画面から機器情報へ、その画面だけが持つ項目を写す</param>
+        /// <returns>true: 変えた</returns>
+        protected bool EditSelectedDevice(CmnDeviceInfoForm form, Action<DeviceInfoBasic> readForm)
+        {
+            ListViewItem item = this.lstVwDevices.SelectedItems[0];
+            TargetDeviceInfo devInfo = (TargetDeviceInfo)item.Tag;
+            int oldIpAddr = ConvertIp.ToInt(devInfo.IpAddress);
+            form.IPv4AddrFrom = oldIpAddr;
+            form.HttpPortNo = devInfo.HttpPort;
+            form.FtpPortNo = devInfo.FtpPort;
+            form.UserName = devInfo.UserName;
+            form.Password = devInfo.Password;
+            while (true)
+            {
+                if (DialogResult.OK != form.ShowDialog(this))
+                {
+                    form.Dispose();
+                    return false;
+                }
+                if (oldIpAddr == form.IPv4AddrFrom || !m_IPv4ListItemHash.ContainsKey(form.IPv4AddrFrom))
+                {
+                    break;
+                }
+                ShowErrMsg((int)WordId.msgErrDuplicate, (int)WordId.TitleDuplicate);
+                FocusIPv4AddrFrom(form);
+            }
+            m_IPv4ListItemHash.Remove(oldIpAddr);
+            m_IPv4ListItemHash.Add(form.IPv4AddrFrom, item);
+
+            devInfo.IpAddress = new System.Net.IPAddress(ConvertIp.ToByteArray(form.IPv4AddrFrom));
+            devInfo.HttpPort = form.HttpPortNo;
+            devInfo.FtpPort = form.FtpPortNo;
+            devInfo.UserName = form.UserName;
+            devInfo.Password = form.Password;
+            readForm(devInfo);
+            form.Dispose();
+
+            item.SubItems[(int)DeviceListColumn.IPAddr].Text = ConvertIp.ToString(devInfo.IpAddress.GetAddressBytes());
+            item.SubItems[(int)DeviceListColumn.UserName].Text = devInfo.UserName;
+            item.SubItems[(int)DeviceListColumn.HttpPortNo].Text = Convert.ToString(devInfo.HttpPort);
+            item.SubItems[(int)DeviceListColumn.FtpPortNo].Text = Convert.ToString(devInfo.FtpPort);
+            item.SubItems[(int)DeviceListColumn.TelnetPortNo].Text = Convert.ToString(devInfo.TelnetPort);
+            // The previous result no longer holds for the changed device.
+            item.SubItems[(int)DeviceListColumn.Result].Text = string.Empty;
+            item.ImageIndex = -1;
+            item.ForeColor = m_OkTextColor;
+
+            SettingModifyFlag = true;
+            ShowIconIPAddrColumn();
+            return true;
+        }
+
+        /// <summary>
+        /// 入力をやり直すとき、AcDeviceInfoForm では IP アドレスの欄にフォーカスする.
+        /// </summary>
+        private static void FocusIPv4AddrFrom(CmnDeviceInfoForm form)
+        {
+            AcDeviceInfoForm acForm = form as AcDeviceInfoForm;
+            if (null != acForm)
+            {
+                acForm.FocusCtrl = AcDeviceInfoForm.FocusControl.txtIPv4From;
+            }
+        }
+
+        /// <summary>
+        /// 削除: 確かめてから、選択した機器を一覧から消し、番号を振り直す.
+        /// </summary>
+        /// <returns>true: 消した</returns>
+        protected bool DeleteSelectedDevices()
+        {
+            if (0 >= this.lstVwDevices.SelectedItems.Count)
+            {
+                return false;
+            }
+            if (DialogResult.No == ShowConfirmMsg((int)WordId.msgConfirmDelete, (int)WordId.TitleConfirm, MessageBoxButtons.YesNo, MessageBoxDefaultButton.Button1))
+            {
+                return false;
+            }
+            ListViewItem[] selected = new ListViewItem[this.lstVwDevices.SelectedItems.Count];
+            this.lstVwDevices.SelectedItems.CopyTo(selected, 0);
+            foreach (ListViewItem item in selected)
+            {
+                m_IPv4ListItemHash.Remove(ConvertIp.ToInt(((DeviceInfoBasic)item.Tag).IpAddress));
+                this.lstVwDevices.Items.Remove(item);
+            }
+            for (int i = 0; i < this.lstVwDevices.Items.Count; i++)
+            {
+                this.lstVwDevices.Items[i].Text = string.Format(null, "{0,3:D}", i + 1);
+            }
+            SettingModifyFlag = true;
+            ChangedDeviceInfoCount();
+            return true;
+        }
+
+        /// <summary>
+        /// 選択行が一つなら編集と削除、複数なら削除だけができる.
+        /// </summary>
+        protected void EnableEditDeleteBySelection()
+        {
+            int nSelected = this.lstVwDevices.SelectedItems.Count;
+            this.btnEdt.Enabled = (1 == nSelected);
+            this.btnDel.Enabled = (0 < nSelected);
+        }
+
+        /// <summary>
+        /// 開く: 変更を破棄してよいか確かめてから、機器一覧ファイルを選んで読む.
+        /// </summary>
+        protected void OpenDeviceList()
+        {
+            if (SettingModifyFlag)
+            {
+                if (DialogResult.No == ShowConfirmMsg((int)WordId.msgConfirmClear, (int)WordId.TitleConfirm, MessageBoxButtons.YesNo, MessageBoxDefaultButton.Button2))
+                {
+                    return;
+                }
+            }
+            string fileName = string.Empty;
+            if (DialogResult.OK == ShowFileSelectDialog(false, (int)WordId.FilterDeviceList, (int)WordId.ExtDeviceList, ref fileName))
+            {
+                LoadDeviceList(fileName, false);
+            }
+        }
+
+        /// <summary>
+        /// 機器一覧ファイル (CSV) を読み、一覧をその内容にする.
+        /// </summary>
+        /// <param name="pathFileName">機器一覧ファイル</param>
+        /// <param name="encryption">暗号化したファイル</param>
+        /// <returns>true: 読めた</returns>
+        public bool LoadDeviceList(string pathFileName, bool encryption)
+        {
+            DeviceInfoBasic[] devInfos = null;
+            DeviceInfoBasicCsv devCsvCtrl = new DeviceInfoBasicCsv();
+            devCsvCtrl.Encryption = encryption;
+            if (!devCsvCtrl.IsSuccess(devCsvCtrl.Load(pathFileName, ref devInfos)))
+            {
+                ShowErrMsg((int)WordId.msgErrLoadFile, (int)WordId.TitleError);
+                return false;
+            }
+            this.lstVwDevices.Items.Clear();
+            m_IPv4ListItemHash.Clear();
+            AddDeviceInfomations(devInfos);
+            ShowOpenedDeviceList();
+            SettingModifyFlag = false;
+            return true;
+        }
+
+        /// <summary>
+        /// 保存先を尋ね、機器一覧ファイル (CSV) に書く.
+        /// </summary>
+        /// <returns>true: 書けた</returns>
+        protected bool SaveDeviceList()
+        {
+            string fileName = string.Empty;
+            if (DialogResult.OK != ShowFileSelectDialog(true, (int)WordId.FilterDeviceList, (int)WordId.ExtDeviceList, ref fileName))
+            {
+                return false;
+            }
+            return SaveDeviceList(fileName);
+        }
+
+        /// <summary>
+        /// 機器一覧ファイル (CSV) に書く.
+        /// </summary>
+        /// <returns>true: 書けた</returns>
+        public bool SaveDeviceList(string fileName)
+        {
+            DeviceInfoBasic[] devInfos = new DeviceInfoBasic[this.lstVwDevices.Items.Count];
+            for (int i = 0; i < devInfos.Length; i++)
+            {
+                devInfos[i] = (DeviceInfoBasic)this.lstVwDevices.Items[i].Tag;
+            }
+            DeviceInfoBasicCsv devCsvCtrl = new DeviceInfoBasicCsv();
+            if (!devCsvCtrl.IsSuccess(devCsvCtrl.Save(fileName, devInfos)))
+            {
+                ShowErrMsg((int)WordId.msgErrSaveFile, (int)WordId.TitleError);
+                return false;
+            }
+            SettingModifyFlag = false;
+            return true;
+        }
+
+        /// <summary>
+        /// 閉じる: 一覧に保存していない変更があれば保存するか確かめる. 取り消すか保存できなければ閉じない.
+        /// </summary>
+        /// <param name="wordIdMessage">確かめる文の語句ID</param>
+        protected void ConfirmSaveDeviceList(FormClosingEventArgs e, int wordIdMessage)
+        {
+            if (!SettingModifyFlag)
+            {
+                return;
+            }
+            DialogResult dRes = ShowConfirmMsg(wordIdMessage, (int)WordId.TitleConfirm, MessageBoxButtons.YesNoCancel, MessageBoxDefaultButton.Button3);
+            if (DialogResult.Cancel == dRes || (DialogResult.Yes == dRes && !SaveDeviceList()))
+            {
+                e.Cancel = true;
+            }
+        }
+
+        /// <summary>
+        /// 開始スレッドの初め: 進捗画面を出して対象の機器を並べ、開始日時を出す.
+        /// </summary>
+        protected void ShowDeviceProgressForm(TargetDeviceInfo[] targets, CmnDefine.ProgressFormStyle style, int wordIdTitle, int wordIdMessage)
+        {
+            DisposeProgressForm();
+            ShowProgressForm(style, wordIdTitle, wordIdMessage);
+            SetProgressBarRange(0, 10000);
+            SetProgressControlText(CmnDefine.eControls.msgText, 0, CmnForm.GetWord((int)WordId.ColumnIPAddr));
+            SetProgressControlText(CmnDefine.eControls.msgText, 1, CmnForm.GetWord((int)WordId.ColumnModel));
+            SetProgressControlText(CmnDefine.eControls.msgText, 2, CmnForm.GetWord((int)WordId.ColumnMacAddr));
+            SetProgressControlText(CmnDefine.eControls.msgText, 3, CmnForm.GetWord((int)WordId.ColumnVersion));
+            SetProgressControlText(CmnDefine.eControls.msgText, 5, CmnForm.GetWord((int)WordId.ColumnError));
+            foreach (TargetDeviceInfo devInf in targets)
+            {
+                AddDeviceOnProgressForm((eSaDeviceKinds)devInf.DevType, devInf.ModelNo, ConvertIp.ToInt(devInf.IpAddress));
+            }
+            SetProgressMaxDeviceCount(targets.Length);
+            ProgressBarEachIncrementPercent = 10000 / targets.Length;
+
+            m_dtTranStart = DateTime.Now;
+            SetProgressControlText(CmnDefine.eControls.statusMsgText, string.Format(null, CmnForm.GetWord((int)WordId.DtTranStart), m_dtTranStart.ToString()));
+            SetProgressControlText(CmnDefine.eControls.statusMsg2Text, string.Format(null, CmnForm.GetWord((int)WordId.DtTranFinish), CmnForm.GetWord((int)WordId.BarBar)));
+        }
+
+        /// <summary>
+        /// 開始スレッドの終わり: 終了日時を出し、進捗画面を閉じられるようにする.
+        /// </summary>
+        protected void FinishDeviceProgressForm()
+        {
+            m_dtTranFinish = DateTime.Now;
+            SetProgressControlText(CmnDefine.eControls.statusMsg2Text, string.Format(null, CmnForm.GetWord((int)WordId.DtTranFinish), m_dtTranFinish.ToString()));
+            EnableProgressFromClose(true);
+            PlayProgressAnimation(false);
+            SetProgressBarPos(10000);
+        }
+
+        /// <summary>
+        /// 結果の保存先: デスクトップ\管理コンソール\開始日時 フォルダ.
+        /// </summary>
+        protected string GetResultFolderPath()
+        {
+            string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), CmnForm.GetWord((int)WordId.DirSendLog));
+            return Path.Combine(folder, m_dtTranStart.ToString("yyyyMMdd_HHmmss"));
+        }
+
+        /// <summary>
+        /// 結果の列と進捗画面のエラーテキスト: 成功は空、失敗はエラー詳細付きの接続エラー.
+        /// </summary>
+        public override string ChangeErrorText(int nErrorCode)
+        {
+            if (DeviceCtrl.IsSuccess(nErrorCode))
+            {
+                return string.Empty;
+            }
+            return string.Format(null, CmnForm.GetWord((int)WordId.msgErrConnectionWithCode), DeviceCtrl.GetDllErrDetail(nErrorCode));
         }
         #endregion
 

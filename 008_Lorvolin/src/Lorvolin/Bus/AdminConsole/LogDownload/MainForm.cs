@@ -1,12 +1,10 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
-using Lorvolin.Bus.AdminConsole.AcFileIO;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
 
@@ -28,35 +26,11 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
             Dummy = 0,
             Title = 110000066,                  // 設定ファイルとログのダウンロード
             BarBar = 110000002,                 // --
-            DirSendLog = 110000050,             // 保存先フォルダ名（デスクトップ）
-            ColumnNo = 130000121,               // 番号
-            ColumnIPAddr = 600116001,           // IPアドレス
-            ColumnModel = 130000122,            // 機器種別
-            ColumnMacAddr = 130000124,          // MACアドレス
-            ColumnVersion = 130000139,          // バージョン
-            ColumnSerialNo = 130000116,         // シリアル番号
-            ColumnUserName = 30005007,          // ユーザー名
-            ColumnHttpPort = 30005005,          // HTTPポート番号
-            ColumnFtpPort = 30005006,           // FTPポート番号
-            ColumnTelnetPort = 110240005,       // TELNETポート番号
-            ColumnResult = 130000128,           // 結果
-            ColumnError = 110215002,            // エラー内容
-            DtTranStart = 130000200,            // 開始日時
-            DtTranFinish = 130000201,           // 終了日時
             msgCompleted = 130000114,           // 完了
             TitleCompleted = 130000115,         // 完了タイトル
-            msgErrConnectionWithCode = 140000106,   // 機器と接続エラーが発生しました。エラーCode({0})
-            TitleError = 110212002,             // エラー
-            TitleConfirm = 110211010,           // 確認
             TitleDuplicate = 140000000,         // 重複エラー
             msgErrDuplicate = 140000001,        // IPアドレスが重複しています
-            msgConfirmDelete = 140000014,       // 削除の確認
-            msgConfirmClear = 140000015,        // 変更を破棄して開くか
             msgConfirmSave = 140000016,         // 変更を保存するか
-            msgErrLoadFile = 140000009,         // 機器一覧ファイルの読み込み失敗
-            msgErrSaveFile = 140000010,         // 機器一覧ファイルの保存失敗
-            FilterDeviceList = 170100301,       // 機器一覧ファイルのフィルター
-            ExtDeviceList = 170200000,          // 機器一覧ファイルの拡張子
         }
         #endregion
 
@@ -100,21 +74,7 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
             // With none of them on, the user chooses in StartForm.
             m_bArgsGiven = m_bSetup || m_bLog || m_bOneShot;
 
-            // The columns follow CreateListViewByDevInfo (DeviceListColumn).
-            this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)WordId.ColumnNo), 50);
-            this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)WordId.ColumnIPAddr), 110);
-            this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)WordId.ColumnModel), 90);
-            this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)WordId.ColumnMacAddr), 120);
-            this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)WordId.ColumnVersion), 60);
-            this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)WordId.ColumnSerialNo), 80);
-            this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)WordId.ColumnUserName), 70);
-            this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)WordId.ColumnHttpPort), 50);
-            this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)WordId.ColumnFtpPort), 50);
-            this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)WordId.ColumnTelnetPort), 50);
-            this.lstVwDevices.Columns.Add(CmnForm.GetWord((int)WordId.ColumnResult), 250);
-
-            m_OkTextColor = lstVwDevices.ForeColor;
-            m_IPv4ListItemHash = new Dictionary<int, ListViewItem>();
+            InitDeviceList(50, 110, 90, 120, 60, 80, 70, 50, 50, 50, 250);
 
             // コールバック関数定義
             callBackPopupMenuOnStartDeviceApproach = new CmnMainFormWithDeviceList.CallbackPopupMenuOnStart(OnStartDownloadLog);
@@ -141,7 +101,7 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
             this.m_isSucceededDeviceResult = DeviceCtrl.IsSuccess;
             if (!string.IsNullOrEmpty(m_strListFile))
             {
-                LoadDeviceList(m_strListFile);
+                LoadDeviceList(m_strListFile, false);
             }
         }
 
@@ -151,34 +111,12 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
         protected override void btnAdd_Click(object sender, EventArgs e)
         {
             DeviceInfoForm form = new DeviceInfoForm(CmnDeviceInfoForm.DeviceTypes.All, CmnDeviceInfoForm.ShowStyle.Entry);
-            while (true)
+            // With none added, every address is listed already.
+            if (AddDevicesByForm(form, delegate(DeviceInfoBasic devInfo) { devInfo.TelnetPort = form.TelnetPortNo; },
+                (int)WordId.msgErrDuplicate, (int)WordId.TitleDuplicate))
             {
-                if (DialogResult.OK != form.ShowDialog(this))
-                {
-                    form.Dispose();
-                    return;
-                }
-                List<DeviceInfoBasic> devInfos = new List<DeviceInfoBasic>();
-                foreach (int ipAddr in form.GetIPv4AddrRange())
-                {
-                    DeviceInfoBasic devInfo = new DeviceInfoBasic();
-                    devInfo.IpAddress = new System.Net.IPAddress(ConvertIp.ToByteArray(ipAddr));
-                    devInfo.HttpPort = form.HttpPortNo;
-                    devInfo.FtpPort = form.FtpPortNo;
-                    devInfo.TelnetPort = form.TelnetPortNo;
-                    devInfo.UserName = form.UserName;
-                    devInfo.Password = form.Password;
-                    devInfos.Add(devInfo);
-                }
-                if (0 < AddDeviceInfomations(devInfos.ToArray()))
-                {
-                    break;
-                }
-                // Every address is listed already.
-                ShowErrMsg((int)WordId.msgErrDuplicate, (int)WordId.TitleDuplicate);
+                base.btnAdd_Click(sender, e);
             }
-            form.Dispose();
-            base.btnAdd_Click(sender, e);
         }
 
         /// <summary>
@@ -190,54 +128,12 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
             {
                 return;
             }
-            ListViewItem item = this.lstVwDevices.SelectedItems[0];
-            TargetDeviceInfo devInfo = (TargetDeviceInfo)item.Tag;
-            int oldIpAddr = ConvertIp.ToInt(devInfo.IpAddress);
-
             DeviceInfoForm form = new DeviceInfoForm(CmnDeviceInfoForm.DeviceTypes.All, CmnDeviceInfoForm.ShowStyle.Edit);
-            form.IPv4AddrFrom = oldIpAddr;
-            form.HttpPortNo = devInfo.HttpPort;
-            form.FtpPortNo = devInfo.FtpPort;
-            form.TelnetPortNo = devInfo.TelnetPort;
-            form.UserName = devInfo.UserName;
-            form.Password = devInfo.Password;
-            // Keeping the device's own address is allowed; another listed address is not.
-            while (true)
+            form.TelnetPortNo = ((DeviceInfoBasic)this.lstVwDevices.SelectedItems[0].Tag).TelnetPort;
+            if (EditSelectedDevice(form, delegate(DeviceInfoBasic devInfo) { devInfo.TelnetPort = form.TelnetPortNo; }))
             {
-                if (DialogResult.OK != form.ShowDialog(this))
-                {
-                    form.Dispose();
-                    return;
-                }
-                if (oldIpAddr == form.IPv4AddrFrom || !m_IPv4ListItemHash.ContainsKey(form.IPv4AddrFrom))
-                {
-                    break;
-                }
-                ShowErrMsg((int)WordId.msgErrDuplicate, (int)WordId.TitleDuplicate);
+                base.btnEdt_Click(sender, e);
             }
-            m_IPv4ListItemHash.Remove(oldIpAddr);
-            m_IPv4ListItemHash.Add(form.IPv4AddrFrom, item);
-
-            devInfo.IpAddress = new System.Net.IPAddress(ConvertIp.ToByteArray(form.IPv4AddrFrom));
-            devInfo.HttpPort = form.HttpPortNo;
-            devInfo.FtpPort = form.FtpPortNo;
-            devInfo.TelnetPort = form.TelnetPortNo;
-            devInfo.UserName = form.UserName;
-            devInfo.Password = form.Password;
-            form.Dispose();
-
-            item.SubItems[(int)DeviceListColumn.IPAddr].Text = ConvertIp.ToString(devInfo.IpAddress.GetAddressBytes());
-            item.SubItems[(int)DeviceListColumn.UserName].Text = devInfo.UserName;
-            item.SubItems[(int)DeviceListColumn.HttpPortNo].Text = Convert.ToString(devInfo.HttpPort);
-            item.SubItems[(int)DeviceListColumn.FtpPortNo].Text = Convert.ToString(devInfo.FtpPort);
-            item.SubItems[(int)DeviceListColumn.TelnetPortNo].Text = Convert.ToString(devInfo.TelnetPort);
-            // The previous result no longer holds for the changed device.
-            item.SubItems[(int)DeviceListColumn.Result].Text = string.Empty;
-            item.ImageIndex = -1;
-            item.ForeColor = m_OkTextColor;
-
-            SettingModifyFlag = true;
-            base.btnEdt_Click(sender, e);
         }
 
         /// <summary>
@@ -245,28 +141,10 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
         /// </summary>
         protected override void btnDel_Click(object sender, EventArgs e)
         {
-            if (0 >= this.lstVwDevices.SelectedItems.Count)
+            if (DeleteSelectedDevices())
             {
-                return;
+                base.btnDel_Click(sender, e);
             }
-            if (DialogResult.No == ShowConfirmMsg((int)WordId.msgConfirmDelete, (int)WordId.TitleConfirm, MessageBoxButtons.YesNo, MessageBoxDefaultButton.Button1))
-            {
-                return;
-            }
-            ListViewItem[] selected = new ListViewItem[this.lstVwDevices.SelectedItems.Count];
-            this.lstVwDevices.SelectedItems.CopyTo(selected, 0);
-            foreach (ListViewItem item in selected)
-            {
-                m_IPv4ListItemHash.Remove(ConvertIp.ToInt(((DeviceInfoBasic)item.Tag).IpAddress));
-                this.lstVwDevices.Items.Remove(item);
-            }
-            for (int i = 0; i < this.lstVwDevices.Items.Count; i++)
-            {
-                this.lstVwDevices.Items[i].Text = string.Format(null, "{0,3:D}", i + 1);
-            }
-            SettingModifyFlag = true;
-            ChangedDeviceInfoCount();
-            base.btnDel_Click(sender, e);
         }
 
         /// <summary>
@@ -274,18 +152,7 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
         /// </summary>
         protected override void btnOpenDeviceInfoFile_Click(object sender, EventArgs e)
         {
-            if (SettingModifyFlag)
-            {
-                if (DialogResult.No == ShowConfirmMsg((int)WordId.msgConfirmClear, (int)WordId.TitleConfirm, MessageBoxButtons.YesNo, MessageBoxDefaultButton.Button2))
-                {
-                    return;
-                }
-            }
-            string fileName = string.Empty;
-            if (DialogResult.OK == ShowFileSelectDialog(false, (int)WordId.FilterDeviceList, (int)WordId.ExtDeviceList, ref fileName))
-            {
-                LoadDeviceList(fileName);
-            }
+            OpenDeviceList();
         }
 
         /// <summary>
@@ -302,9 +169,7 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
         /// </summary>
         protected override void lstVwDevices_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int nSelected = this.lstVwDevices.SelectedItems.Count;
-            this.btnEdt.Enabled = (1 == nSelected);
-            this.btnDel.Enabled = (0 < nSelected);
+            EnableEditDeleteBySelection();
         }
 
         /// <summary>
@@ -312,102 +177,7 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
         /// </summary>
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (!SettingModifyFlag)
-            {
-                return;
-            }
-            DialogResult dRes = ShowConfirmMsg((int)WordId.msgConfirmSave, (int)WordId.TitleConfirm, MessageBoxButtons.YesNoCancel, MessageBoxDefaultButton.Button3);
-            if (DialogResult.Cancel == dRes || (DialogResult.Yes == dRes && !SaveDeviceList()))
-            {
-                e.Cancel = true;
-            }
-        }
-        #endregion
-
-        #region 機器一覧
-        /// <summary>
-        /// 一覧にない機器を追加する.
-        /// </summary>
-        /// <returns>追加した台数</returns>
-        private int AddDeviceInfomations(DeviceInfoBasic[] devInfos)
-        {
-            List<ListViewItem> rows = new List<ListViewItem>();
-            foreach (DeviceInfoBasic devInfo in devInfos)
-            {
-                int ipAddr = ConvertIp.ToInt(devInfo.IpAddress);
-                if (m_IPv4ListItemHash.ContainsKey(ipAddr))
-                {
-                    continue;
-                }
-                ListViewItem lvItem = CreateListViewByDevInfo(this.lstVwDevices.Items.Count + rows.Count + 1, devInfo);
-                m_IPv4ListItemHash.Add(ipAddr, lvItem);
-                rows.Add(lvItem);
-            }
-            // ItemChecked is unhooked so that each new row does not recount the selection.
-            this.lstVwDevices.ItemChecked -= eventListViewItemChecked;
-            this.lstVwDevices.Items.AddRange(rows.ToArray());
-            this.lstVwDevices.ItemChecked += eventListViewItemChecked;
-            ShowIconModelColumn();
-            ChangedDeviceInfoCount();
-            return rows.Count;
-        }
-
-        /// <summary>
-        /// 機器一覧ファイル (CSV) を読み、一覧をその内容にする.
-        /// </summary>
-        /// <returns>true: 読めた</returns>
-        private bool LoadDeviceList(string pathFileName)
-        {
-            DeviceInfoBasic[] devInfos = null;
-            DeviceInfoBasicCsv devCsvCtrl = new DeviceInfoBasicCsv();
-            if (!devCsvCtrl.IsSuccess(devCsvCtrl.Load(pathFileName, ref devInfos)))
-            {
-                ShowErrMsg((int)WordId.msgErrLoadFile, (int)WordId.TitleError);
-                return false;
-            }
-            this.lstVwDevices.Items.Clear();
-            m_IPv4ListItemHash.Clear();
-            AddDeviceInfomations(devInfos);
-            base.btnOpenDeviceInfoFile_Click(this, EventArgs.Empty);
-            SettingModifyFlag = false;
-            return true;
-        }
-
-        /// <summary>
-        /// 保存先を尋ね、機器一覧ファイル (CSV) に書く.
-        /// </summary>
-        /// <returns>true: 書けた</returns>
-        private bool SaveDeviceList()
-        {
-            string fileName = string.Empty;
-            if (DialogResult.OK != ShowFileSelectDialog(true, (int)WordId.FilterDeviceList, (int)WordId.ExtDeviceList, ref fileName))
-            {
-                return false;
-            }
-            DeviceInfoBasic[] devInfos = new DeviceInfoBasic[this.lstVwDevices.Items.Count];
-            for (int i = 0; i < devInfos.Length; i++)
-            {
-                devInfos[i] = (DeviceInfoBasic)this.lstVwDevices.Items[i].Tag;
-            }
-            DeviceInfoBasicCsv devCsvCtrl = new DeviceInfoBasicCsv();
-            if (!devCsvCtrl.IsSuccess(devCsvCtrl.Save(fileName, devInfos)))
-            {
-                ShowErrMsg((int)WordId.msgErrSaveFile, (int)WordId.TitleError);
-                return false;
-            }
-            SettingModifyFlag = false;
-            return true;
-        }
-
-        /// <summary>
-        /// 機器があるときだけ開始と保存ができる.
-        /// </summary>
-        private void ChangedDeviceInfoCount()
-        {
-            bool bDevices = (0 < this.lstVwDevices.Items.Count);
-            this.btnStart.Enabled = bDevices;
-            this.btnSaveDeviceInfoFile.Enabled = bDevices;
-            lstVwDevices_SelectedIndexChanged(this.lstVwDevices, EventArgs.Empty);
+            ConfirmSaveDeviceList(e, (int)WordId.msgConfirmSave);
         }
         #endregion
 
@@ -451,30 +221,11 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
         {
             TargetDeviceInfo[] targets = (TargetDeviceInfo[])threadParameter;
             int nTargetCnt = targets.Length;
-
-            DisposeProgressForm();
-            ShowProgressForm(CmnDefine.ProgressFormStyle.Normal, (int)WordId.Title, (int)WordId.BarBar);
-            SetProgressBarRange(0, 10000);
-            SetProgressControlText(CmnDefine.eControls.msgText, 0, CmnForm.GetWord((int)WordId.ColumnIPAddr));
-            SetProgressControlText(CmnDefine.eControls.msgText, 1, CmnForm.GetWord((int)WordId.ColumnModel));
-            SetProgressControlText(CmnDefine.eControls.msgText, 2, CmnForm.GetWord((int)WordId.ColumnMacAddr));
-            SetProgressControlText(CmnDefine.eControls.msgText, 3, CmnForm.GetWord((int)WordId.ColumnVersion));
-            SetProgressControlText(CmnDefine.eControls.msgText, 5, CmnForm.GetWord((int)WordId.ColumnError));
-            foreach (TargetDeviceInfo devInf in targets)
-            {
-                AddDeviceOnProgressForm((eSaDeviceKinds)devInf.DevType, devInf.ModelNo, ConvertIp.ToInt(devInf.IpAddress));
-            }
-            SetProgressMaxDeviceCount(nTargetCnt);
-            ProgressBarEachIncrementPercent = 10000 / nTargetCnt;
-
-            m_dtTranStart = DateTime.Now;
-            SetProgressControlText(CmnDefine.eControls.statusMsgText, string.Format(null, CmnForm.GetWord((int)WordId.DtTranStart), m_dtTranStart.ToString()));
-            SetProgressControlText(CmnDefine.eControls.statusMsg2Text, string.Format(null, CmnForm.GetWord((int)WordId.DtTranFinish), CmnForm.GetWord((int)WordId.BarBar)));
+            ShowDeviceProgressForm(targets, CmnDefine.ProgressFormStyle.Normal, (int)WordId.Title, (int)WordId.BarBar);
 
             // The files go under a desktop folder named after the start time, as FirmVerUp's
             // result log; the progress message shows where.
-            string saveFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), CmnForm.GetWord((int)WordId.DirSendLog));
-            saveFolder = Path.Combine(saveFolder, m_dtTranStart.ToString("yyyyMMdd_HHmmss"));
+            string saveFolder = GetResultFolderPath();
             SetProgressMsgText(saveFolder);
             SharedInstance.AppLog.Write("DownloadLog start: " + saveFolder);
 
@@ -509,11 +260,7 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
             {
             }
 
-            m_dtTranFinish = DateTime.Now;
-            SetProgressControlText(CmnDefine.eControls.statusMsg2Text, string.Format(null, CmnForm.GetWord((int)WordId.DtTranFinish), m_dtTranFinish.ToString()));
-            EnableProgressFromClose(true);
-            PlayProgressAnimation(false);
-            SetProgressBarPos(10000);
+            FinishDeviceProgressForm();
             EnableControl(CmnDefine.eControls.closeButton, true);
 
             if (DeviceCtrl.IsSuccess(rtn))
@@ -561,18 +308,6 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
             }
             errInfForm.ShowDialog(this);
             errInfForm.Dispose();
-        }
-
-        /// <summary>
-        /// 結果の列と進捗画面のエラーテキスト: 成功は空、失敗はエラーコード付きの接続エラー.
-        /// </summary>
-        public override string ChangeErrorText(int nErrorCode)
-        {
-            if (DeviceCtrl.IsSuccess(nErrorCode))
-            {
-                return string.Empty;
-            }
-            return string.Format(null, CmnForm.GetWord((int)WordId.msgErrConnectionWithCode), DeviceCtrl.GetDllErrDetail(nErrorCode));
         }
         #endregion
 
