@@ -138,20 +138,20 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
 
                 if (0 > mainAp.CheckSystemRequire())
                 {
-                    throw new AcCommon.AdminConsoleException((int)eRET.ErrNotEnoughSystemFile);
+                    throw new AdminConsoleException((int)eRET.ErrNotEnoughSystemFile);
                 }
 
                 // The tools read the option XML and the authentication data from here, so the
                 // menu, which starts first, makes the folder.
                 if (!mainAp.CreateWorkDirectory())
                 {
-                    throw new AcCommon.AdminConsoleException((int)eRET.ErrSystem);
+                    throw new AdminConsoleException((int)eRET.ErrSystem);
                 }
 
                 m_sXmlCtrl = new XmlCtrl();
                 if (!ConfigXml.Load(mainAp.SetupFileName))
                 {
-                    throw new AcCommon.AdminConsoleException((int)eRET.ErrXmlOpen);
+                    throw new AdminConsoleException((int)eRET.ErrXmlOpen);
                 }
 
                 string evaluation = string.Empty;
@@ -182,7 +182,7 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
                 m_sXmlCtrlOption = new XmlCtrl();
                 if (!OptionXml.Load(mainAp.FileNameXML))
                 {
-                    throw new AcCommon.AdminConsoleException((int)eRET.ErrXmlOpen);
+                    throw new AdminConsoleException((int)eRET.ErrXmlOpen);
                 }
 
                 string limitedNIC = string.Empty;
@@ -192,7 +192,7 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
                 m_AuthData = new AuthenticationDataClass();
                 if (!m_AuthData.Load(SharedInstance.AppDataPath))
                 {
-                    throw new AcCommon.AdminConsoleException((int)eRET.ErrXmlOpen);
+                    throw new AdminConsoleException((int)eRET.ErrXmlOpen);
                 }
 
                 Application.EnableVisualStyles();
@@ -210,7 +210,7 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
                     {
                         if (DialogResult.OK != selectLanguage.ShowDialog())
                         {
-                            throw new AcCommon.AdminConsoleException((int)eRET.ERR_APP_TO_BE_CLOSED);
+                            throw new AdminConsoleException((int)eRET.ERR_APP_TO_BE_CLOSED);
                         }
                         language = (int)selectLanguage.Language;
                     }
@@ -219,7 +219,7 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
                 SharedInstance.Language = (WordingCtrl.LanguageType)language;
                 if (0 != mainAp.SetupWordEnvironment((int)SharedInstance.Language, mainAp.STR_WORD_FILE))
                 {
-                    throw new AcCommon.AdminConsoleException((int)eRET.ErrReadWordFile);
+                    throw new AdminConsoleException((int)eRET.ErrReadWordFile);
                 }
 
                 SharedInstance.ToolVersionHdr = SharedInstance.Wording.GetWord((int)eWordIDs.HdrAdminConsoleVersion);
@@ -227,13 +227,13 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
                 if (!mutexApp.WaitOne(0, false))
                 {
                     //同時起動エラー -998
-                    throw new AcCommon.AdminConsoleException((int)eRET.ErrRunDuplicated);
+                    throw new AdminConsoleException((int)eRET.ErrRunDuplicated);
                 }
 
                 s_Mainform = new MainForm();
                 Application.Run(s_Mainform);
             }
-            catch (AcCommon.AdminConsoleException e)
+            catch (AdminConsoleException e)
             {
                 if ((int)eRET.ErrNotEnoughSystemFile == e.ErrorCode)
                 {

@@ -19,45 +19,6 @@ using Lorvolin.Bus.AdminConsole.AcForms;
 namespace Lorvolin.Bus.AdminConsole.MainConsole
 {
     /// <summary>
-    /// Only codes 3 and 6 carry text; any other code leaves ErrorText empty.
-    /// </summary>
-    class AdminConsoleException : Exception
-    {
-        private int m_nErrorCode = 2;
-        private String m_strErrorText = String.Empty;
-
-        public Int32 ErrorCode
-        {
-            get { return this.m_nErrorCode; }
-        }
-
-        public String ErrorText
-        {
-            get { return this.m_strErrorText; }
-        }
-
-        public AdminConsoleException(Int32 nErrCode)
-        {
-            this.m_nErrorCode = nErrCode;
-
-            switch (nErrCode)
-            {
-                case 3:
-                    this.m_strErrorText = "Failed to load words file. Please check it.";
-                    break;
-
-                case 6:
-                    this.m_strErrorText = "The 'SaveProperties' function is no inherited in the subclass of the CommonPageSetup class.";
-                    break;
-
-                default:
-                    this.m_strErrorText = String.Empty;
-                    break;
-            }
-        }
-    }
-
-    /// <summary>
     /// Form pageClass.
     /// </summary>
     public partial class MainForm : CommonForm
@@ -386,7 +347,7 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
                         // handler, because it happens before the try below.
                         if (!MainApp.ConfigXml.Load(Path.Combine(SharedInstance.DataPath, XML_ADMINCONSOLE_FILENAME)))
                         { 
-                            throw new AcCommon.AdminConsoleException(5);
+                            throw new AdminConsoleException(5);
                         }
 
                         String sCheckFlag = String.Empty;

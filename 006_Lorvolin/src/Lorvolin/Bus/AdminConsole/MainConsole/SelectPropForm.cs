@@ -340,7 +340,7 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
                 if (!_configXml.Load(System.IO.Path.Combine(SharedInstance.DataPath,XML_ADMINCONSOLE_FILENAME)))
                 {
                     // A config file that fails to load aborts form construction.
-                    throw new AcCommon.AdminConsoleException((int)AdminConsoleExceptionType.XmlLoadError);
+                    throw new AdminConsoleException((int)AdminConsoleExceptionType.XmlLoadError);
                 }
 
                 // Without the tag the destination stays GD.
