@@ -7,6 +7,12 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin
     public enum eSaOptionsRecorder : int
     {
         ORScheduleTimeTableEvent = 21,
+        // The options RecString checks against RecorderOptionControl. Their numbers stand in no
+        // file, so C# numbers them on from 21 (22 to 25): they select none of RecString's lists.
+        SA_REC_ASPECT,
+        SA_REC_PROG_CATEGORIES,
+        SA_REC_SERV_TIME_SETTING,
+        SA_REC_SERV_TIME_INTERVAL,
         ORScheduleTimeTableAlarmMessage = 20,
         ORLiveVoice = 19,               // 2136 外部出力音声
         OR_EMERGENCY_SD_REC_RATE = 18,  // 1904 緊急録画 SDﾒﾓﾘ録画ﾚｰﾄ 

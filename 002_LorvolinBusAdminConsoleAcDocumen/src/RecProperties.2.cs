@@ -63,10 +63,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 			catch (System.Exception)
 			{
 				// Every failure inside the try becomes RecPropertiesException, including
-				// exceptions thrown by the getter or setter delegates themselves. Only the kind
-				// and the new value are carried. The first argument names this overload, so keep
+				// exceptions thrown by the getter or setter delegates themselves. Only the kind is
+				// carried: DateAndTime is a class, which no value constructor takes. The first argument names this overload, so keep
 				// it in step with the parameter list.
-				throw new RecPropertiesException("int __clrcall Lorvolin::Bus::AdminConsole::AcDocument::RecProperties::SetValue(int,int,class Lorvolin::Bus::AdminConsole::AcDocument::DateAndTime ^)", propertyKind, itemValue);
+				throw new RecPropertiesException("int __clrcall Lorvolin::Bus::AdminConsole::AcDocument::RecProperties::SetValue(int,int,class Lorvolin::Bus::AdminConsole::AcDocument::DateAndTime ^)", propertyKind);
 			}
 
 
@@ -310,7 +310,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 			}
 			catch (System.Exception)
 			{
-				throw new RecPropertiesException("int __clrcall Lorvolin::Bus::AdminConsole::AcDocument::RecProperties::SetValue(int,class Lorvolin::Bus::AdminConsole::AcDocument::DateAndTime ^)", propertyKind, itemValue);
+				throw new RecPropertiesException("int __clrcall Lorvolin::Bus::AdminConsole::AcDocument::RecProperties::SetValue(int,class Lorvolin::Bus::AdminConsole::AcDocument::DateAndTime ^)", propertyKind);
 			}
 
 			return returns;

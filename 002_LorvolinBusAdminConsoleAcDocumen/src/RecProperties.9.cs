@@ -1007,13 +1007,13 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         protected virtual int SetValSrvFtpAlmPreTime(int value)
         {
             m_srvFtpAlmPre = (byte)value;
-            return 49;
+            return 0;
         }
 
         protected virtual int SetValSrvFtpAlmPostTime(int value)
         {
             m_srvFtpAlmPost = (byte)value;
-            return 49;
+            return 0;
         }
         protected virtual int SetValSrvFtpAlter([MarshalAs(UnmanagedType.U1)]bool value)
         {

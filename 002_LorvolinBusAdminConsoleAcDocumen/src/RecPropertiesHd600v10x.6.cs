@@ -216,8 +216,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             int index,
             ref int value)
         {
-            // index selects an entry of m_cam directly. No range check is made before the access.
-            value = m_cam[index].CamIFNo;
+            // index selects an entry of NwCameras directly. No range check is made before the access.
+            value = NwCameras[index].CamIFNo;
             return RES_OK;
         }
 
@@ -246,7 +246,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             int index,
             ref int value)
         {
-            value = m_cam[index].CamModel;
+            value = NwCameras[index].CamModel;
             return RES_OK;
         }
 
@@ -286,7 +286,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             int index,
             ref string value)
         {
-            value = m_cam[index].Address;
+            value = NwCameras[index].Address;
             return RES_OK;
         }
 
@@ -295,7 +295,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             int index,
             ref int value)
         {
-            value = m_cam[index].HttpPort;
+            value = NwCameras[index].HttpPort;
             return RES_OK;
         }
 
@@ -304,7 +304,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             int index,
             ref int value)
         {
-            value = m_cam[index].GroupNo;
+            value = NwCameras[index].GroupNo;
             return RES_OK;
         }
 
@@ -313,7 +313,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             int index,
             ref string value)
         {
-            value = m_cam[index].Title;
+            value = NwCameras[index].Title;
             return RES_OK;
         }
 
@@ -322,7 +322,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             int index,
             ref string value)
         {
-            value = m_cam[index].UserName;
+            value = NwCameras[index].UserName;
             return RES_OK;
         }
 
@@ -331,7 +331,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             int index,
             ref string value)
         {
-            value = m_cam[index].Password;
+            value = NwCameras[index].Password;
             return RES_OK;
         }
 
@@ -340,7 +340,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             int index,
             ref int value)
         {
-            value = m_cam[index].TimeZone;
+            value = NwCameras[index].TimeZone;
             return RES_OK;
         }
 

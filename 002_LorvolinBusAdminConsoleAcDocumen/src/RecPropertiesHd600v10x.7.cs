@@ -1703,9 +1703,9 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         {
             bool bRet = true;
 
-            // Looks up index in aob with no bounds check. Callers must pass an index below the
+            // Looks up index in NwCameras with no bounds check. Callers must pass an index below the
             // camera table length.
-            NwCamera camera = aob[index];
+            NwCamera camera = NwCameras[index];
 
             // A camera row counts as filled only when both its model code is non-zero and its
             // address is non-null and non-empty. If either is missing, the row reports empty.

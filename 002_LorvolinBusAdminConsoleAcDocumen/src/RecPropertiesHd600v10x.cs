@@ -361,7 +361,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				// The method fills isAllZero for one time table of this special day. The search
 				// stops at the first table reported empty, so isAllZero keeps that empty result.
 				// If none is empty, isAllZero keeps the value from the last table checked.
-				this.IsEmptySchTimePeriodTblDisp(index, listIndex, out isAllZero);
+				this.IsEmptySchTimePeriodTblDisp(index, listIndex, ref isAllZero);
 				if( result == isAllZero ){
 					break;
 				}

@@ -5,6 +5,36 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 	/// </summary>
 	public partial class RecPropertiesNd4V10x : RecPropertiesNd400
 	{
+		#region Variables
+		/// <summary>割り込み記録 カメラ単位の設定情報
+		/// </summary>
+		protected EmeRecordingExt2[] m_emeRecCam;
+		/// <summary>コマンド警報の設定情報
+		/// </summary>
+		protected AlarmSet[] m_eveCmdAlm;
+		/// <summary>スケジュール記録 時間帯テーブル [日付, 時間帯]
+		/// </summary>
+		protected TimeTableEvt[,] m_schTimeTable;
+		/// <summary>スケジュール記録 カメラ単位の設定情報 [プログラム, カメラ]
+		/// </summary>
+		protected SchRecordingExt4[,] m_schRecCam;
+		/// <summary>宛先アドレス情報
+		/// </summary>
+		protected MailDestination[] m_srvMailToAddress;
+		/// <summary>ポートフォワーディング カメラ単位のポート番号
+		/// </summary>
+		protected ushort[] m_netPortFw;
+		/// <summary>ユーザレベルごとの操作許可
+		/// </summary>
+		protected Nd4LevelPermitItem[] m_athLevel;
+		/// <summary>優先度の選択肢
+		/// </summary>
+		protected int[] m_optPriority;
+		/// <summary>起動モニタの選択肢
+		/// </summary>
+		protected int[] m_optStartMoni;
+		#endregion
+
 		#region RecScrnSprt enum
 
 		/// <summary>

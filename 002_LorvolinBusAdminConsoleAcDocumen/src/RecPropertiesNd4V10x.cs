@@ -2317,7 +2317,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             value = this.m_emeRecCam.Length;
 
             // Emptiness of this table follows the network camera table by index, so its length
-            // should not exceed m_camNetwork.Length.
+            // should not exceed NwCameras.Length.
             return 0;
         }
 
@@ -2526,7 +2526,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         /// <returns>0 : normal</returns>
         protected override int GetLenCamNetworkTbl(ref int value)
         {
-            value = this.m_camNetwork.Length;
+            value = this.NwCameras.Length;
             return 0;
         }
 
@@ -2801,7 +2801,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
             // The recording rate row's own fields (RecRate, Audio, SDMemRate) play no part here. A
             // row is empty exactly when the network camera entry with the same index is empty, so
-            // the index must also be valid for m_camNetwork.
+            // the index must also be valid for NwCameras.
             return 0;
         }
 
@@ -2902,7 +2902,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             this.IsEmptyCamNetworkTbl(index2, ref empty);
             // Only index2, the second dimension of m_schRecCam (the camera axis), is used; index,
             // the program axis, is ignored. Example: [3, 5] and [0, 5] are both empty exactly when
-            // network camera 5 is empty. index2 must therefore be valid for m_camNetwork as well
+            // network camera 5 is empty. index2 must therefore be valid for NwCameras as well
             // as for the schedule table.
             return 0;
         }
@@ -2957,7 +2957,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             // IndexOutOfRangeException. The camera recording rate table and the schedule camera
             // table both read this entry for their own emptiness, so a change here changes what
             // those tables report as empty.
-            NwCamera optNwCamera = this.m_camNetwork[index];
+            NwCamera optNwCamera = this.NwCameras[index];
 
             // Camera model is configured, and IP address is pre-input 
             if ((optNwCamera.CamModel != 0) && (is_string_null_or_empty != string.IsNullOrEmpty(optNwCamera.Address)))
@@ -3267,28 +3267,28 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             // when Title is null or empty, so a title the user entered survives an erase.
             bool is_string_null_or_empty = true;
 
-            this.m_camNetwork[index].CamIFNo = 0x0;
+            this.NwCameras[index].CamIFNo = 0x0;
             // Zeroing CamModel and emptying Address (next line) are each enough on their own to
             // make IsEmptyCamNetworkTbl report this row, and the recording rate and schedule
             // camera rows with the same camera index, as empty.
-            this.m_camNetwork[index].CamModel = 0x0;
-            this.m_camNetwork[index].Address = string.Empty;
+            this.NwCameras[index].CamModel = 0x0;
+            this.NwCameras[index].Address = string.Empty;
             // An erased camera goes back to group 1 and HTTP port 80, not to 0. Both values stay
             // inside the 1..65535 rule given for camera ports.
-            this.m_camNetwork[index].GroupNo = 1;
-            this.m_camNetwork[index].HttpPort = 80;
+            this.NwCameras[index].GroupNo = 1;
+            this.NwCameras[index].HttpPort = 80;
 
             // If the title is empty, a numerical value
-            if (is_string_null_or_empty == string.IsNullOrEmpty(this.m_camNetwork[index].Title))
+            if (is_string_null_or_empty == string.IsNullOrEmpty(this.NwCameras[index].Title))
             {
                 // The fallback title is the 1-based position. Example: index 0 becomes "1" and
                 // index 15 becomes "16". The result always has at least one character, which meets
                 // the minimum of 1 in GetTxtPropCamNetTitle.
-                this.m_camNetwork[index].Title = (index + 1).ToString();
+                this.NwCameras[index].Title = (index + 1).ToString();
             }
 
-            this.m_camNetwork[index].UserName = string.Empty;
-            this.m_camNetwork[index].Password = string.Empty;
+            this.NwCameras[index].UserName = string.Empty;
+            this.NwCameras[index].Password = string.Empty;
 
             return 0;
         }

@@ -1,0 +1,204 @@
+using System.Drawing;
+
+namespace Lorvolin.Bus.AdminConsole.AcDocument
+{
+	/// <summary>
+	/// RecPropertiesHd600v10x: the check and set handlers that its tables (.2, .3) name and no file
+	/// holds. Like the base class defaults of the same kind, each reports that the format is not
+	/// provided (49).
+	/// </summary>
+	public partial class RecPropertiesHd600v10x
+	{
+		/// <summary>処理成功</summary>
+		protected const int RES_OK = 0;
+
+		protected virtual int ChkValAudioAudio1(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValAudioAudio2(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValAudioAudio3(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValAudioAudio4(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValAudioRcvIntForPC(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispBlackBelt(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispBoarderMode(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispCamTimePosition(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispCamTitlePosition(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispCamtitleDisplay(string value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispCamtitleEmbeddedRec(string value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispCascade(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispCascadeSequence(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispMon1AlarmDisplay(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispMon1CameraTitleDisplay(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispMon1LiveSeqDwellTime(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispMon1LiveSeqPreset(int condition, int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispMon1LiveSeqPresetDisp(int condition, string value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispMon1LiveSeqScreen(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispMon1LoginScreen(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispMon1SecretView(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispMon1SequenceTiming(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispMon1TimeDateDisplay(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispMon2CameraTitleDisplay(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispMon2LiveSeqDwellTime(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispMon2LiveSeqPreset(int condition, int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispMon2LiveSeqPresetDisp(int condition, string value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispMon2LiveSeqScreen(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispMon2LoginScreen(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispMon2SequenceTiming(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispMon2StatusDisplay(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispNetLiveSeq1DwellTime(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispNetLiveSeq1Preset(int condition, int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispNetLiveSeq1PresetDisp(int condition, string value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispNetLiveSeq1Screen(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispNetLiveSeq4DwellTime(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispNetLiveSeq4Screen(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispNetMethodSequence(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispSetScreenCamDisp(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValDispSetScreenEnable(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValEmeCamRecQuality(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValEmeRecResolution(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValEveAlarmAutoReset(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValEveAlarmDisarmTime(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValEveSiteMonitorAction(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValEveSiteOperationMode(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValEveSiteRecCam(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValEveTermTrmMonitorAction(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValEveTermTrmOperationMode(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValEveTermTrmRecCam(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValEveTermTrmTerminalSetup(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValEveVideoCamCh(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValEveVideoCamPreset(int condition, string value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValEveVideoCamPresetDisp(int condition, string value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValEveVideoMonitorAction(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValEveVideoOperationMode(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValEveVideoRecCam(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValEveVmdAreaAll(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValEveVmdAreaRectangle(Rectangle value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValEveVmdAreaSensitivity(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValEveVmdCamCh(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValEveVmdCamDetect(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValEveVmdCamOutput(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValEveVmdMonitorAction(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValEveVmdOperationMode(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValEveVmdRecCam(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValNetCamCtrlComp(int condition, int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValNetCamCtrlType(int condition, int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValNetPSDataAlarmData(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValNetPSDataBaudRate(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValNetPSDataCameraNumberSetup(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValNetPSDataDataBit(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValNetPSDataParity(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValNetPSDataRetryTiming(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValNetPSDataStopBit(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValNetPSDataUnitAddressController(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValNetPSDataUnitAddressSystem(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValNetRS485BaudRate(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValNetRS485ControlCameraCh(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValNetRS485DataBit(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValNetRS485Parity(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValNetRS485Protocol(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValNetRS485StopBit(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValNetTrnsLiveVideoQualityRecResolution(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValNetTrnsLiveVideoRateQVGA(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValNetTrnsLiveVideoRateRecResolution(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValNetTrnsLiveVideoResolution(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValRecBasEmbeddedTimeDate(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValRecBasEmbeddedTitle(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValSchCamEvtPostQuality(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValSchCamEvtPreQuality(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValSchCamManualQuality(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValSchCamResolution(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValSchCamScheduleQuality(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValSchSpecialDay(int condition, int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValUsrBaseFrontPanelAutoLogin(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValUsrBaseFrontPanelAutoLoginUser(string value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValUsrBaseFrontPanelAutoLogout(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValUsrBaseFrontPanelQuickLogin(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+		protected virtual int ChkValUsrBasePSDataPSDuser(string value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
+
+		protected virtual int SetValDispBlackBelt(int value) { return 49; }
+		protected virtual int SetValDispBoarderMode(int value) { return 49; }
+		protected virtual int SetValDispCamTimePosition(int value) { return 49; }
+		protected virtual int SetValDispCamTitlePosition(int value) { return 49; }
+		protected virtual int SetValDispCamtitleDisplay(int index, string value) { return 49; }
+		protected virtual int SetValDispCamtitleEmbeddedRec(int index, string value) { return 49; }
+		protected virtual int SetValDispCascade(int value) { return 49; }
+		protected virtual int SetValDispCascadeSequence(int value) { return 49; }
+		protected virtual int SetValDispMon1AlarmDisplay(int value) { return 49; }
+		protected virtual int SetValDispMon1CameraTitleDisplay(int value) { return 49; }
+		protected virtual int SetValDispMon1LiveSeqDwellTime(int index, int value) { return 49; }
+		protected virtual int SetValDispMon1LiveSeqPreset(int index, int value) { return 49; }
+		protected virtual int SetValDispMon1LiveSeqPresetDisp(int index, string value) { return 49; }
+		protected virtual int SetValDispMon1LiveSeqScreen(int index, int value) { return 49; }
+		protected virtual int SetValDispMon1LoginScreen(int value) { return 49; }
+		protected virtual int SetValDispMon1SecretView(int value) { return 49; }
+		protected virtual int SetValDispMon1SequenceTiming(int value) { return 49; }
+		protected virtual int SetValDispMon1TimeDateDisplay(int value) { return 49; }
+		protected virtual int SetValDispMon2CameraTitleDisplay(int value) { return 49; }
+		protected virtual int SetValDispMon2LiveSeqDwellTime(int index, int value) { return 49; }
+		protected virtual int SetValDispMon2LiveSeqPreset(int index, int value) { return 49; }
+		protected virtual int SetValDispMon2LiveSeqPresetDisp(int index, string value) { return 49; }
+		protected virtual int SetValDispMon2LiveSeqScreen(int index, int value) { return 49; }
+		protected virtual int SetValDispMon2LoginScreen(int value) { return 49; }
+		protected virtual int SetValDispMon2SequenceTiming(int value) { return 49; }
+		protected virtual int SetValDispMon2StatusDisplay(int value) { return 49; }
+		protected virtual int SetValDispNetLiveSeq1DwellTime(int index, int value) { return 49; }
+		protected virtual int SetValDispNetLiveSeq1Preset(int index, int value) { return 49; }
+		protected virtual int SetValDispNetLiveSeq1PresetDisp(int index, string value) { return 49; }
+		protected virtual int SetValDispNetLiveSeq1Screen(int index, int value) { return 49; }
+		protected virtual int SetValDispNetLiveSeq4DwellTime(int index, int value) { return 49; }
+		protected virtual int SetValDispNetLiveSeq4Screen(int index, int value) { return 49; }
+		protected virtual int SetValDispNetMethodSequence(int value) { return 49; }
+		protected virtual int SetValDispSetScreenCamDisp(int index, int index2, int value) { return 49; }
+		protected virtual int SetValDispSetScreenEnable(int index, int value) { return 49; }
+		protected virtual int SetValEveVideoCamCh(int index, int value) { return 49; }
+		protected virtual int SetValEveVideoCamPreset(int index, int index2, int value) { return 49; }
+		protected virtual int SetValEveVideoCamPresetDisp(int index, int index2, string value) { return 49; }
+		protected virtual int SetValEveVideoMonitorAction(int index, int index2, int value) { return 49; }
+		protected virtual int SetValEveVideoOperationMode(int value) { return 49; }
+		protected virtual int SetValEveVideoRecCam(int index, int index2, int value) { return 49; }
+		protected virtual int SetValEveVmdAreaAll(int index, int value) { return 49; }
+		protected virtual int SetValEveVmdAreaRectangle(int index, int index2, Rectangle value) { return 49; }
+		protected virtual int SetValEveVmdAreaSensitivity(int index, int index2, int value) { return 49; }
+		protected virtual int SetValEveVmdCamCh(int index, int value) { return 49; }
+		protected virtual int SetValEveVmdCamDetect(int index, int value) { return 49; }
+		protected virtual int SetValEveVmdCamOutput(int index, int value) { return 49; }
+		protected virtual int SetValEveVmdCamPreset(int index, int index2, int value) { return 49; }
+		protected virtual int SetValEveVmdCamPresetDisp(int index, int index2, string value) { return 49; }
+		protected virtual int SetValEveVmdMonitorAction(int index, int index2, int value) { return 49; }
+		protected virtual int SetValEveVmdOperationMode(int value) { return 49; }
+		protected virtual int SetValEveVmdRecCam(int index, int index2, int value) { return 49; }
+		protected virtual int SetValNetCamCtrlComp(int index, int value) { return 49; }
+		protected virtual int SetValNetCamCtrlType(int index, int value) { return 49; }
+		protected virtual int SetValNetPSDataAlarmData(int value) { return 49; }
+		protected virtual int SetValNetPSDataBaudRate(int value) { return 49; }
+		protected virtual int SetValNetPSDataCameraNumberSetup(int index, int value) { return 49; }
+		protected virtual int SetValNetPSDataDataBit(int value) { return 49; }
+		protected virtual int SetValNetPSDataParity(int value) { return 49; }
+		protected virtual int SetValNetPSDataRetryTiming(int value) { return 49; }
+		protected virtual int SetValNetPSDataStopBit(int value) { return 49; }
+		protected virtual int SetValNetPSDataUnitAddressController(int value) { return 49; }
+		protected virtual int SetValNetPSDataUnitAddressSystem(int value) { return 49; }
+		protected virtual int SetValNetRS485BaudRate(int value) { return 49; }
+		protected virtual int SetValNetRS485ControlCameraCh(int index, int value) { return 49; }
+		protected virtual int SetValNetRS485DataBit(int value) { return 49; }
+		protected virtual int SetValNetRS485Parity(int value) { return 49; }
+		protected virtual int SetValNetRS485Protocol(int value) { return 49; }
+		protected virtual int SetValNetRS485StopBit(int value) { return 49; }
+		protected virtual int SetValNetTrnsLiveVideoQualityRecResolution(int value) { return 49; }
+		protected virtual int SetValNetTrnsLiveVideoRateQVGA(int value) { return 49; }
+		protected virtual int SetValNetTrnsLiveVideoRateRecResolution(int value) { return 49; }
+		protected virtual int SetValNetTrnsLiveVideoResolution(int value) { return 49; }
+		protected virtual int SetValSchCamEvtPostQuality(int index, int index2, int value) { return 49; }
+		protected virtual int SetValSchCamEvtPreQuality(int index, int index2, int value) { return 49; }
+		protected virtual int SetValSchCamManualQuality(int index, int index2, int value) { return 49; }
+		protected virtual int SetValSchCamResolution(int index, int value) { return 49; }
+		protected virtual int SetValSchCamScheduleQuality(int index, int index2, int value) { return 49; }
+		protected virtual int SetValUsrBaseFrontPanelAutoLogin(int value) { return 49; }
+		protected virtual int SetValUsrBaseFrontPanelAutoLoginUser(string value) { return 49; }
+		protected virtual int SetValUsrBaseFrontPanelAutoLogout(int value) { return 49; }
+		protected virtual int SetValUsrBaseFrontPanelQuickLogin(int value) { return 49; }
+		protected virtual int SetValUsrBasePSDataPSDuser(string value) { return 49; }
+		protected virtual int SetValEveTermTrmPreset(int index, int index2, int value) { return 49; }
+		protected virtual int SetValEveTermTrmPresetDisp(int index, int index2, string value) { return 49; }
+		protected virtual int SetValEveSiteCamPreset(int index, int index2, int value) { return 49; }
+		protected virtual int SetValEveSiteCamPresetDisp(int index, int index2, string value) { return 49; }
+	}
+}

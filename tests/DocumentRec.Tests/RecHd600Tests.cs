@@ -1,0 +1,73 @@
+using Lorvolin.Bus.AdminConsole.AcDocument;
+using Xunit;
+
+namespace DocumentRec.Tests
+{
+    /// <summary>
+    /// The HD600/HD700 versions of the recorder property document, through its public entry points.
+    /// </summary>
+    public class RecHd600Tests
+    {
+        private static T Init<T>() where T : RecProperties, new()
+        {
+            T p = new T();
+            p.InitFuncs(false);
+            return p;
+        }
+
+        [Fact]
+        public void EachVersionBuildsItsTablesAndSetsAndReadsItsOwnProperty()
+        {
+            foreach (RecProperties p in new RecProperties[] { Init<RecPropertiesHd600v10x>(), Init<RecPropertiesHd600v22x>(),
+                Init<RecPropertiesHd700v10x>(), Init<RecPropertiesHd700v22x>() })
+            {
+                int value = -1;
+                Assert.Equal(0, p.SetValue(AcIndex.RECBASE_AUDIO_2, 3));
+                Assert.Equal(0, p.GetValue(AcIndex.RECBASE_AUDIO_2, ref value));
+                Assert.Equal(3, value);
+                Assert.True(p.IsChanged);
+            }
+        }
+
+        [Fact]
+        public void Hd600CameraTablesPackModelAndCompressionAndGiveThePort()
+        {
+            RecPropertiesHd600v10x p = Init<RecPropertiesHd600v10x>();
+            Assert.Equal(124, p.ConvertCamModelCompress(17, 1));
+            Assert.Equal(125, p.ConvertCamModelCompress(17, 2));
+            Assert.Equal(-1, p.ConvertCamModelCompress(17, 3));
+            Assert.Equal(17, p.ConvertCamIfNo(124));
+            Assert.Equal(18, p.ConvertCamIfNo(125));
+        }
+
+        [Fact]
+        public void Hd700MaxRecRateFollowsTheStandardAndResolution()
+        {
+            RecPropertiesHd700v10x p = Init<RecPropertiesHd700v10x>();
+            int[] options = null;
+            p.SetValue(1, 1);   // NTSC
+            Assert.Equal(0, p.GetOption(127, 1, ref options));
+            Assert.Equal(new[] { 2, 4 }, options);
+            Assert.Equal(0, p.GetOption(127, 2, ref options));
+            Assert.Equal(new[] { 0 }, options);
+            Assert.Equal(0, p.CheckValue(127, 1, 4));
+            Assert.NotEqual(0, p.CheckValue(127, 1, 0));
+            p.SetValue(1, 2);   // PAL
+            Assert.Equal(0, p.GetOption(127, 1, ref options));
+            Assert.Equal(new[] { 3, 5 }, options);
+            Assert.Equal(0, p.GetOption(52, 1, ref options));
+            Assert.Equal(new[] { 0, 6, 8, 9, 11, 13 }, options);
+        }
+
+        [Fact]
+        public void Hd700RecordingRateDropsTheTopRateOnlyAtTheHalfRateMaximum()
+        {
+            RecPropertiesHd700v10x p = Init<RecPropertiesHd700v10x>();
+            p.SetValue(1, 1);   // NTSC: 2 is the 16 channel half-rate maximum
+            Assert.NotEqual(0, p.CheckValue(131, 1, 2, 14));
+            Assert.Equal(0, p.CheckValue(131, 1, 4, 14));
+            Assert.Equal(0, p.CheckValue(131, 2, 2, 14));
+            Assert.Equal(0, p.CheckValue(137, 1, 2, 13));
+        }
+    }
+}
