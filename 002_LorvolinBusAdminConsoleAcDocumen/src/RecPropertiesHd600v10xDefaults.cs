@@ -4,8 +4,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 {
 	/// <summary>
 	/// RecPropertiesHd600v10x: the check and set handlers that its tables (.2, .3) name and no file
-	/// holds. Like the base class defaults of the same kind, each reports that the format is not
-	/// provided (49).
+	/// holds. Like the base class defaults of the same kind, each check reports that the format is
+	/// not provided (49); each setter stores into the field that its GetVal* reads.
 	/// </summary>
 	public partial class RecPropertiesHd600v10x
 	{
@@ -113,92 +113,94 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 		protected virtual int ChkValUsrBaseFrontPanelQuickLogin(int value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
 		protected virtual int ChkValUsrBasePSDataPSDuser(string value) { return (int)ExportCmd.ERR_CD_NOT_PROVIDED_FORMAT; }
 
-		protected virtual int SetValDispBlackBelt(int value) { return 49; }
-		protected virtual int SetValDispBoarderMode(int value) { return 49; }
-		protected virtual int SetValDispCamTimePosition(int value) { return 49; }
-		protected virtual int SetValDispCamTitlePosition(int value) { return 49; }
-		protected virtual int SetValDispCamtitleDisplay(int index, string value) { return 49; }
-		protected virtual int SetValDispCamtitleEmbeddedRec(int index, string value) { return 49; }
-		protected virtual int SetValDispCascade(int value) { return 49; }
-		protected virtual int SetValDispCascadeSequence(int value) { return 49; }
-		protected virtual int SetValDispMon1AlarmDisplay(int value) { return 49; }
-		protected virtual int SetValDispMon1CameraTitleDisplay(int value) { return 49; }
-		protected virtual int SetValDispMon1LiveSeqDwellTime(int index, int value) { return 49; }
-		protected virtual int SetValDispMon1LiveSeqPreset(int index, int value) { return 49; }
-		protected virtual int SetValDispMon1LiveSeqPresetDisp(int index, string value) { return 49; }
-		protected virtual int SetValDispMon1LiveSeqScreen(int index, int value) { return 49; }
-		protected virtual int SetValDispMon1LoginScreen(int value) { return 49; }
-		protected virtual int SetValDispMon1SecretView(int value) { return 49; }
-		protected virtual int SetValDispMon1SequenceTiming(int value) { return 49; }
-		protected virtual int SetValDispMon1TimeDateDisplay(int value) { return 49; }
-		protected virtual int SetValDispMon2CameraTitleDisplay(int value) { return 49; }
-		protected virtual int SetValDispMon2LiveSeqDwellTime(int index, int value) { return 49; }
-		protected virtual int SetValDispMon2LiveSeqPreset(int index, int value) { return 49; }
-		protected virtual int SetValDispMon2LiveSeqPresetDisp(int index, string value) { return 49; }
-		protected virtual int SetValDispMon2LiveSeqScreen(int index, int value) { return 49; }
-		protected virtual int SetValDispMon2LoginScreen(int value) { return 49; }
-		protected virtual int SetValDispMon2SequenceTiming(int value) { return 49; }
-		protected virtual int SetValDispMon2StatusDisplay(int value) { return 49; }
-		protected virtual int SetValDispNetLiveSeq1DwellTime(int index, int value) { return 49; }
-		protected virtual int SetValDispNetLiveSeq1Preset(int index, int value) { return 49; }
-		protected virtual int SetValDispNetLiveSeq1PresetDisp(int index, string value) { return 49; }
-		protected virtual int SetValDispNetLiveSeq1Screen(int index, int value) { return 49; }
-		protected virtual int SetValDispNetLiveSeq4DwellTime(int index, int value) { return 49; }
-		protected virtual int SetValDispNetLiveSeq4Screen(int index, int value) { return 49; }
-		protected virtual int SetValDispNetMethodSequence(int value) { return 49; }
-		protected virtual int SetValDispSetScreenCamDisp(int index, int index2, int value) { return 49; }
-		protected virtual int SetValDispSetScreenEnable(int index, int value) { return 49; }
-		protected virtual int SetValEveVideoCamCh(int index, int value) { return 49; }
-		protected virtual int SetValEveVideoCamPreset(int index, int index2, int value) { return 49; }
-		protected virtual int SetValEveVideoCamPresetDisp(int index, int index2, string value) { return 49; }
-		protected virtual int SetValEveVideoMonitorAction(int index, int index2, int value) { return 49; }
-		protected virtual int SetValEveVideoOperationMode(int value) { return 49; }
-		protected virtual int SetValEveVideoRecCam(int index, int index2, int value) { return 49; }
-		protected virtual int SetValEveVmdAreaAll(int index, int value) { return 49; }
-		protected virtual int SetValEveVmdAreaRectangle(int index, int index2, Rectangle value) { return 49; }
-		protected virtual int SetValEveVmdAreaSensitivity(int index, int index2, int value) { return 49; }
-		protected virtual int SetValEveVmdCamCh(int index, int value) { return 49; }
-		protected virtual int SetValEveVmdCamDetect(int index, int value) { return 49; }
-		protected virtual int SetValEveVmdCamOutput(int index, int value) { return 49; }
-		protected virtual int SetValEveVmdCamPreset(int index, int index2, int value) { return 49; }
-		protected virtual int SetValEveVmdCamPresetDisp(int index, int index2, string value) { return 49; }
-		protected virtual int SetValEveVmdMonitorAction(int index, int index2, int value) { return 49; }
-		protected virtual int SetValEveVmdOperationMode(int value) { return 49; }
-		protected virtual int SetValEveVmdRecCam(int index, int index2, int value) { return 49; }
-		protected virtual int SetValNetCamCtrlComp(int index, int value) { return 49; }
-		protected virtual int SetValNetCamCtrlType(int index, int value) { return 49; }
-		protected virtual int SetValNetPSDataAlarmData(int value) { return 49; }
-		protected virtual int SetValNetPSDataBaudRate(int value) { return 49; }
-		protected virtual int SetValNetPSDataCameraNumberSetup(int index, int value) { return 49; }
-		protected virtual int SetValNetPSDataDataBit(int value) { return 49; }
-		protected virtual int SetValNetPSDataParity(int value) { return 49; }
-		protected virtual int SetValNetPSDataRetryTiming(int value) { return 49; }
-		protected virtual int SetValNetPSDataStopBit(int value) { return 49; }
-		protected virtual int SetValNetPSDataUnitAddressController(int value) { return 49; }
-		protected virtual int SetValNetPSDataUnitAddressSystem(int value) { return 49; }
-		protected virtual int SetValNetRS485BaudRate(int value) { return 49; }
-		protected virtual int SetValNetRS485ControlCameraCh(int index, int value) { return 49; }
-		protected virtual int SetValNetRS485DataBit(int value) { return 49; }
-		protected virtual int SetValNetRS485Parity(int value) { return 49; }
-		protected virtual int SetValNetRS485Protocol(int value) { return 49; }
-		protected virtual int SetValNetRS485StopBit(int value) { return 49; }
-		protected virtual int SetValNetTrnsLiveVideoQualityRecResolution(int value) { return 49; }
-		protected virtual int SetValNetTrnsLiveVideoRateQVGA(int value) { return 49; }
-		protected virtual int SetValNetTrnsLiveVideoRateRecResolution(int value) { return 49; }
-		protected virtual int SetValNetTrnsLiveVideoResolution(int value) { return 49; }
-		protected virtual int SetValSchCamEvtPostQuality(int index, int index2, int value) { return 49; }
-		protected virtual int SetValSchCamEvtPreQuality(int index, int index2, int value) { return 49; }
-		protected virtual int SetValSchCamManualQuality(int index, int index2, int value) { return 49; }
-		protected virtual int SetValSchCamResolution(int index, int value) { return 49; }
-		protected virtual int SetValSchCamScheduleQuality(int index, int index2, int value) { return 49; }
-		protected virtual int SetValUsrBaseFrontPanelAutoLogin(int value) { return 49; }
-		protected virtual int SetValUsrBaseFrontPanelAutoLoginUser(string value) { return 49; }
-		protected virtual int SetValUsrBaseFrontPanelAutoLogout(int value) { return 49; }
-		protected virtual int SetValUsrBaseFrontPanelQuickLogin(int value) { return 49; }
-		protected virtual int SetValUsrBasePSDataPSDuser(string value) { return 49; }
-		protected virtual int SetValEveTermTrmPreset(int index, int index2, int value) { return 49; }
-		protected virtual int SetValEveTermTrmPresetDisp(int index, int index2, string value) { return 49; }
-		protected virtual int SetValEveSiteCamPreset(int index, int index2, int value) { return 49; }
-		protected virtual int SetValEveSiteCamPresetDisp(int index, int index2, string value) { return 49; }
+		/// <summary>Preset number of a preset text: empty text is preset 0, as the *PresetDisp getters show it.</summary>
+		private static ushort PresetOfDisp(string value) { return string.IsNullOrEmpty(value) ? (ushort)0 : ushort.Parse(value); }
+		protected virtual int SetValDispBlackBelt(int value) { m_BlackBelt = (byte)value; return 0; }
+		protected virtual int SetValDispBoarderMode(int value) { m_BoarderMode = (byte)value; return 0; }
+		protected virtual int SetValDispCamTimePosition(int value) { m_CamTimePosition = (byte)value; return 0; }
+		protected virtual int SetValDispCamTitlePosition(int value) { m_CamTitlePosition = (byte)value; return 0; }
+		protected virtual int SetValDispCamtitleDisplay(int index, string value) { m_DispCamtitleDisplay[index] = value; return 0; }
+		protected virtual int SetValDispCamtitleEmbeddedRec(int index, string value) { m_DispCamtitleEmbeddedRec[index] = value; return 0; }
+		protected virtual int SetValDispCascade(int value) { m_DispCascade = (byte)value; return 0; }
+		protected virtual int SetValDispCascadeSequence(int value) { m_DispCascadeSequence = (byte)value; return 0; }
+		protected virtual int SetValDispMon1AlarmDisplay(int value) { m_DispMon1AlarmDisplay = (byte)value; return 0; }
+		protected virtual int SetValDispMon1CameraTitleDisplay(int value) { m_DispMon1CameraTitleDisplay = (byte)value; return 0; }
+		protected virtual int SetValDispMon1LiveSeqDwellTime(int index, int value) { m_DispMon1LiveSequence[index].DwellTime = (byte)value; return 0; }
+		protected virtual int SetValDispMon1LiveSeqPreset(int index, int value) { m_DispMon1LiveSequence[index].Preset = (ushort)value; return 0; }
+		protected virtual int SetValDispMon1LiveSeqPresetDisp(int index, string value) { m_DispMon1LiveSequence[index].Preset = PresetOfDisp(value); return 0; }
+		protected virtual int SetValDispMon1LiveSeqScreen(int index, int value) { m_DispMon1LiveSequence[index].Screen = (byte)value; return 0; }
+		protected virtual int SetValDispMon1LoginScreen(int value) { m_DispMon1LoginScreen = (byte)value; return 0; }
+		protected virtual int SetValDispMon1SecretView(int value) { m_DispMon1SecretView = (byte)value; return 0; }
+		protected virtual int SetValDispMon1SequenceTiming(int value) { m_DispMon1SequenceTiming = (byte)value; return 0; }
+		protected virtual int SetValDispMon1TimeDateDisplay(int value) { m_DispMon1TimeDateDisplay = (byte)value; return 0; }
+		protected virtual int SetValDispMon2CameraTitleDisplay(int value) { m_DispMon2CameraTitleDisplay = (byte)value; return 0; }
+		protected virtual int SetValDispMon2LiveSeqDwellTime(int index, int value) { m_DispMon2LiveSequence[index].DwellTime = (byte)value; return 0; }
+		protected virtual int SetValDispMon2LiveSeqPreset(int index, int value) { m_DispMon2LiveSequence[index].Preset = (ushort)value; return 0; }
+		protected virtual int SetValDispMon2LiveSeqPresetDisp(int index, string value) { m_DispMon2LiveSequence[index].Preset = PresetOfDisp(value); return 0; }
+		protected virtual int SetValDispMon2LiveSeqScreen(int index, int value) { m_DispMon2LiveSequence[index].Screen = (byte)value; return 0; }
+		protected virtual int SetValDispMon2LoginScreen(int value) { m_DispMon2LoginScreen = (byte)value; return 0; }
+		protected virtual int SetValDispMon2SequenceTiming(int value) { m_DispMon2SequenceTiming = (byte)value; return 0; }
+		protected virtual int SetValDispMon2StatusDisplay(int value) { m_DispMon2StatusDisplay = (byte)value; return 0; }
+		protected virtual int SetValDispNetLiveSeq1DwellTime(int index, int value) { m_DispNetLiveSeqScrn1[index].DwellTime = (byte)value; return 0; }
+		protected virtual int SetValDispNetLiveSeq1Preset(int index, int value) { m_DispNetLiveSeqScrn1[index].Preset = (ushort)value; return 0; }
+		protected virtual int SetValDispNetLiveSeq1PresetDisp(int index, string value) { m_DispNetLiveSeqScrn1[index].Preset = PresetOfDisp(value); return 0; }
+		protected virtual int SetValDispNetLiveSeq1Screen(int index, int value) { m_DispNetLiveSeqScrn1[index].Screen = (byte)value; return 0; }
+		protected virtual int SetValDispNetLiveSeq4DwellTime(int index, int value) { m_DispNetLiveSeqScrn4[index].DwellTime = (byte)value; return 0; }
+		protected virtual int SetValDispNetLiveSeq4Screen(int index, int value) { m_DispNetLiveSeqScrn4[index].Screen = (byte)value; return 0; }
+		protected virtual int SetValDispNetMethodSequence(int value) { m_DispNetMethodSequence = (byte)value; return 0; }
+		protected virtual int SetValDispSetScreenCamDisp(int index, int index2, int value) { m_DispSetScreen[index].DisplayCamera[index2] = (byte)value; return 0; }
+		protected virtual int SetValDispSetScreenEnable(int index, int value) { m_DispSetScreen[index].OnOFF = (byte)value; return 0; }
+		protected virtual int SetValEveVideoCamCh(int index, int value) { m_eveAlarmVideo[index].RecChannel = (byte)value; return 0; }
+		protected virtual int SetValEveVideoCamPreset(int index, int index2, int value) { m_eveAlarmVideo[index].Preset[index2] = (ushort)value; return 0; }
+		protected virtual int SetValEveVideoCamPresetDisp(int index, int index2, string value) { m_eveAlarmVideo[index].Preset[index2] = PresetOfDisp(value); return 0; }
+		protected virtual int SetValEveVideoMonitorAction(int index, int index2, int value) { m_eveAlarmVideo[index].MonitorActions[index2] = (byte)value; return 0; }
+		protected virtual int SetValEveVideoOperationMode(int value) { m_EveAlarmVideoOperationMode = (byte)value; return 0; }
+		protected virtual int SetValEveVideoRecCam(int index, int index2, int value) { m_eveAlarmVideo[index].RecOnOff[index2] = (byte)value; return 0; }
+		protected virtual int SetValEveVmdAreaAll(int index, int value) { m_eveAlarmVmd[index].VmdAreaAll = (byte)value; return 0; }
+		protected virtual int SetValEveVmdAreaRectangle(int index, int index2, Rectangle value) { m_eveAlarmVmd[index].VmdArea[index2] = value; return 0; }
+		protected virtual int SetValEveVmdAreaSensitivity(int index, int index2, int value) { m_eveAlarmVmd[index].VmdAreaSensitivity[index2] = (byte)value; return 0; }
+		protected virtual int SetValEveVmdCamCh(int index, int value) { m_eveAlarmVmd[index].RecChannel = (byte)value; return 0; }
+		protected virtual int SetValEveVmdCamDetect(int index, int value) { m_eveAlarmVmd[index].Detect = (byte)value; return 0; }
+		protected virtual int SetValEveVmdCamOutput(int index, int value) { m_eveAlarmVmd[index].OutTrm = (byte)value; return 0; }
+		protected virtual int SetValEveVmdCamPreset(int index, int index2, int value) { m_eveAlarmVmd[index].Preset[index2] = (ushort)value; return 0; }
+		protected virtual int SetValEveVmdCamPresetDisp(int index, int index2, string value) { m_eveAlarmVmd[index].Preset[index2] = PresetOfDisp(value); return 0; }
+		protected virtual int SetValEveVmdMonitorAction(int index, int index2, int value) { m_eveAlarmVmd[index].MonitorActions[index2] = (byte)value; return 0; }
+		protected virtual int SetValEveVmdOperationMode(int value) { m_EveAlarmVmdOperationMode = (byte)value; return 0; }
+		protected virtual int SetValEveVmdRecCam(int index, int index2, int value) { m_eveAlarmVmd[index].RecOnOff[index2] = (byte)value; return 0; }
+		protected virtual int SetValNetCamCtrlComp(int index, int value) { m_NetCamCtrlComp[index] = (byte)value; return 0; }
+		protected virtual int SetValNetCamCtrlType(int index, int value) { m_NetCamCtrlType[index] = (byte)value; return 0; }
+		protected virtual int SetValNetPSDataAlarmData(int value) { m_NetPSDataAlarmData = (byte)value; return 0; }
+		protected virtual int SetValNetPSDataBaudRate(int value) { m_NetPSDataBaudRate = (byte)value; return 0; }
+		protected virtual int SetValNetPSDataCameraNumberSetup(int index, int value) { m_NetPSDataCameraNumberSetup[index] = (ushort)value; return 0; }
+		protected virtual int SetValNetPSDataDataBit(int value) { m_NetPSDataDataBit = (byte)value; return 0; }
+		protected virtual int SetValNetPSDataParity(int value) { m_NetPSDataParity = (byte)value; return 0; }
+		protected virtual int SetValNetPSDataRetryTiming(int value) { m_NetPSDataRetryTiming = (byte)value; return 0; }
+		protected virtual int SetValNetPSDataStopBit(int value) { m_NetPSDataStopBit = (byte)value; return 0; }
+		protected virtual int SetValNetPSDataUnitAddressController(int value) { m_NetPSDataUnitAddressController = (byte)value; return 0; }
+		protected virtual int SetValNetPSDataUnitAddressSystem(int value) { m_NetPSDataUnitAddressSystem = (byte)value; return 0; }
+		protected virtual int SetValNetRS485BaudRate(int value) { m_NetRS485BaudRate = (byte)value; return 0; }
+		protected virtual int SetValNetRS485ControlCameraCh(int index, int value) { m_NetRS485ControlCameraCh[index] = (byte)value; return 0; }
+		protected virtual int SetValNetRS485DataBit(int value) { m_NetRS485DataBit = (byte)value; return 0; }
+		protected virtual int SetValNetRS485Parity(int value) { m_NetRS485Parity = (byte)value; return 0; }
+		protected virtual int SetValNetRS485Protocol(int value) { m_NetRS485Protocol = (byte)value; return 0; }
+		protected virtual int SetValNetRS485StopBit(int value) { m_NetRS485StopBit = (byte)value; return 0; }
+		protected virtual int SetValNetTrnsLiveVideoQualityRecResolution(int value) { m_NetTrnsLiveVideoQualityRecResolution = (byte)value; return 0; }
+		protected virtual int SetValNetTrnsLiveVideoRateQVGA(int value) { m_NetTrnsLiveVideoRateQVGA = (byte)value; return 0; }
+		protected virtual int SetValNetTrnsLiveVideoRateRecResolution(int value) { m_NetTrnsLiveVideoRateRecResolution = (byte)value; return 0; }
+		protected virtual int SetValNetTrnsLiveVideoResolution(int value) { m_NetTrnsLiveVideoResolution = (byte)value; return 0; }
+		protected virtual int SetValSchCamEvtPostQuality(int index, int index2, int value) { m_schRecCam[index, index2].EventPostQuality = (byte)value; return 0; }
+		protected virtual int SetValSchCamEvtPreQuality(int index, int index2, int value) { m_schRecCam[index, index2].EventPreQuality = (byte)value; return 0; }
+		protected virtual int SetValSchCamManualQuality(int index, int index2, int value) { m_schRecCam[index, index2].ManualQuality = (byte)value; return 0; }
+		protected virtual int SetValSchCamResolution(int index, int value) { m_SchCamResolution[index] = (byte)value; return 0; }
+		protected virtual int SetValSchCamScheduleQuality(int index, int index2, int value) { m_schRecCam[index, index2].ScheduleQuality = (byte)value; return 0; }
+		protected virtual int SetValUsrBaseFrontPanelAutoLogin(int value) { m_UsrBaseFrontPanelAutoLogin = (byte)value; return 0; }
+		protected virtual int SetValUsrBaseFrontPanelAutoLoginUser(string value) { m_UsrBaseFrontPanelAutoLoginUser = value; return 0; }
+		protected virtual int SetValUsrBaseFrontPanelAutoLogout(int value) { m_UsrBaseFrontPanelAutoLogout = (byte)value; return 0; }
+		protected virtual int SetValUsrBaseFrontPanelQuickLogin(int value) { m_UsrBaseFrontPanelQuickLogin = (byte)value; return 0; }
+		protected virtual int SetValUsrBasePSDataPSDuser(string value) { m_UsrBasePSDataPSDuser = value; return 0; }
+		protected virtual int SetValEveTermTrmPreset(int index, int index2, int value) { m_eveAlarmTrmCmd[index].Preset[index2] = (ushort)value; return 0; }
+		protected virtual int SetValEveTermTrmPresetDisp(int index, int index2, string value) { m_eveAlarmTrmCmd[index].Preset[index2] = PresetOfDisp(value); return 0; }
+		protected virtual int SetValEveSiteCamPreset(int index, int index2, int value) { m_eveAlarmSite[index].Preset[index2] = (ushort)value; return 0; }
+		protected virtual int SetValEveSiteCamPresetDisp(int index, int index2, string value) { m_eveAlarmSite[index].Preset[index2] = PresetOfDisp(value); return 0; }
 	}
 }

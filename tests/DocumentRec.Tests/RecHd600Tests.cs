@@ -30,6 +30,20 @@ namespace DocumentRec.Tests
         }
 
         [Fact]
+        public void Hd600SerialAndAutoLoginSettingsRoundTrip()
+        {
+            RecPropertiesHd600v10x p = Init<RecPropertiesHd600v10x>();
+            int protocol = -1;
+            string user = null;
+            Assert.Equal(0, p.SetValue(AcIndex.NET_RS485_PROTOCOL, 2));
+            Assert.Equal(0, p.SetValue(AcIndex.USER_BASE_AUTO_LOGIN_USER, "guest"));
+            Assert.Equal(0, p.GetValue(AcIndex.NET_RS485_PROTOCOL, ref protocol));
+            Assert.Equal(0, p.GetValue(AcIndex.USER_BASE_AUTO_LOGIN_USER, ref user));
+            Assert.Equal(2, protocol);
+            Assert.Equal("guest", user);
+        }
+
+        [Fact]
         public void Hd600CameraTablesPackModelAndCompressionAndGiveThePort()
         {
             RecPropertiesHd600v10x p = Init<RecPropertiesHd600v10x>();
