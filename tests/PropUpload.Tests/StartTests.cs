@@ -22,6 +22,7 @@ namespace PropUpload.Tests
         public void StartFillsTheCameraWordTextsAndShowsTheWindow()
         {
             string folder = Path.Combine(Path.GetTempPath(), "PropUploadStart_" + Guid.NewGuid().ToString("N"));
+            string configHome = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", folder);
             // The card chosen before: the loopback card.
             Directory.CreateDirectory(Path.Combine(folder, "Lorvolin/AdminConsole2"));
@@ -49,6 +50,7 @@ namespace PropUpload.Tests
                 Application.Idle -= closeWhenIdle;
                 console.Kill();
                 console.Dispose();
+                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", configHome);
                 Directory.Delete(folder, true);
             }
 
