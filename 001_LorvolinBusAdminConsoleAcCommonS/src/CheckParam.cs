@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 
 namespace Lorvolin.Bus.AdminConsole.AcCommon
@@ -28,6 +29,8 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon
         {
             /// <summary>文字種の組み合わせを問わない</summary>
             NoCheck = 0,
+            /// <summary>英大文字、英小文字、数字、記号のうち 3 種以上を混在させる</summary>
+            Mix3 = 3,
         }
 
         /// <summary>
@@ -141,7 +144,7 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon
         /// <param name="ngWord">含んではならない語 (ユーザー名など、空なら判定しない)</param>
         /// <param name="bCheckNgWord">NG ワードを判定する</param>
         /// <param name="passwordType">文字種条件</param>
-        /// <returns>0: 有効、1: 空、2: 使えない文字を含む、3: NG ワードを含む</returns>
+        /// <returns>0: 有効、1: 空、2: 使えない文字を含む、3: NG ワードを含む、4: 文字種の組み合わせが条件を満たさない</returns>
         public static int PasswordEffectCheck(string strPassword, string ngWord, bool bCheckNgWord, ePasswordType passwordType)
         {
             if (string.IsNullOrEmpty(strPassword))
@@ -156,6 +159,12 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon
                 0 <= strPassword.IndexOf(ngWord, StringComparison.OrdinalIgnoreCase))
             {
                 return 3;
+            }
+            if (ePasswordType.Mix3 == passwordType &&
+                3 > (strPassword.Any(char.IsUpper) ? 1 : 0) + (strPassword.Any(char.IsLower) ? 1 : 0)
+                    + (strPassword.Any(char.IsDigit) ? 1 : 0) + (strPassword.All(char.IsLetterOrDigit) ? 0 : 1))
+            {
+                return 4;
             }
             return 0;
         }

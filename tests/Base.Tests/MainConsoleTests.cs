@@ -209,6 +209,13 @@ namespace Base.Tests
         }
 
         [Fact]
+        public void CsvConversion_RefusesAnXmlThatIsNoRecorderSettings()
+        {
+            Assert.Equal(-2, new BinaryConvert().BinaryConvertText(Path.Combine(SharedInstance.DataPath, "AdminConsoleConfig.xml"), m_dir, 6, 1));
+            Assert.Empty(Directory.GetFiles(m_dir, "*.csv"));
+        }
+
+        [Fact]
         public void ChangeLoginUser_SavesTheNewUserAndPassword()
         {
             MainForm form = NewMainForm();
@@ -260,6 +267,29 @@ namespace Base.Tests
 
             Field<TextBox>(form, "txtNewPasswd").Text = "Abcdef1";
             Field<TextBox>(form, "txtConfirmNewPasswd").Text = "Abcdef1";
+            Assert.False(Field<Button>(form, "btnOK").Enabled);
+        }
+
+        [Fact]
+        public void ChangeLoginUser_CurrentPasswordTakesThePasswordSymbols()
+        {
+            ChangeAppAccountForm form = new ChangeAppAccountForm("Second#42", 301000037);
+            m_forms.Add(form);
+            KeyPressEventArgs key = new KeyPressEventArgs('#');
+            Call(Field<TextBox>(form, "txtCurPasswd"), "OnKeyPress", key);
+            Assert.False(key.Handled);
+        }
+
+        [Fact]
+        public void ChangeLoginUser_NewPasswordNeedsThreeKindsOfCharacters()
+        {
+            ChangeAppAccountForm form = new ChangeAppAccountForm("admin12345", 301000037);
+            m_forms.Add(form);
+            Field<TextBox>(form, "txtCurPasswd").Text = "admin12345";
+            Field<TextBox>(form, "txtUserName").Text = "operator";
+            Field<TextBox>(form, "txtNewPasswd").Text = "abcdefg12";
+            Field<TextBox>(form, "txtConfirmNewPasswd").Text = "abcdefg12";
+            Assert.Equal(System.Drawing.Color.LightPink, Field<TextBox>(form, "txtNewPasswd").BackColor);
             Assert.False(Field<Button>(form, "btnOK").Enabled);
         }
 

@@ -68,6 +68,11 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
             {
                 XmlDocument doc = new XmlDocument();
                 doc.Load(fileName);
+                // Only PropRecCom's settings XML, elements under <xml_data><setupdata>.
+                if (null == PropRecCom.Xml_get_Node(doc, "<xml_data><setupdata>"))
+                {
+                    return m_nResult = -2;
+                }
                 PropRecCom.XmlDecodePassword(doc);
 
                 StringBuilder sb = new StringBuilder();

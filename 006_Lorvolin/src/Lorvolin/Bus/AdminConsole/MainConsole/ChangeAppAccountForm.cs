@@ -111,7 +111,7 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
 
             // The current password gets no range or colour hook; only its length and its match on
             // OK are checked.
-            txtCurPasswd.SetInputMode(AcTextBoxExtInputModes.ValidCharacterCode, SaCommonDefine.ValidSpecialStringsPSSCTAccessUserName);
+            txtCurPasswd.SetInputMode(AcTextBoxExtInputModes.ValidCharacterCode, SaCommonDefine.ValidSpecialStringsPSSCTAccessPassword);
             txtCurPasswd.MaxLength = 32;
 
             txtNewPasswd.SetInputMode(AcTextBoxExtInputModes.ValidCharacterCode, SaCommonDefine.ValidSpecialStringsPSSCTAccessPassword);
