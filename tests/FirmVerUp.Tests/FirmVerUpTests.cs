@@ -39,7 +39,8 @@ namespace FirmVerUp.Tests
                 "camera   127.0.0.232 80 0 SW155       2.05 F0232 02-00-00-00-02-32 admin Cam12345",
                 "recorder 127.0.0.233 80 0 ND400       3.20 F0233 02-00-00-00-02-33 admin Cam12345",
                 "camera   127.0.0.234 80 0 NP304       1.10 F0234 02-00-00-00-02-34 admin Other1234",
-                "camera   127.0.0.235 80 0 NP304       1.30 F0235 02-00-00-00-02-35 admin Cam12345" });
+                "camera   127.0.0.235 80 0 NP304       1.30 F0235 02-00-00-00-02-35 admin Cam12345",
+                "camera   127.0.0.236 80 0 NP304       1.10 F0236 02-00-00-00-02-36 admin Cam12345" });
             Host = DeviceStub.DeviceStubHost.Start(conf, Path.Combine(Folder, "state"));
 
             SharedInstance.Wording = new WordingCtrl();
@@ -427,6 +428,26 @@ namespace FirmVerUp.Tests
                 Assert.Equal("2.30", m_fx.Host.Devices.Single(d => d.Address.ToString() == "127.0.0.232").Version);
                 Assert.Equal("1.10", m_fx.Host.Devices.Single(d => d.Address.ToString() == "127.0.0.234").Version);
                 Assert.Equal("3.20", m_fx.Host.Devices.Single(d => d.Address.ToString() == "127.0.0.233").Version);
+                form.Dispose();
+            }
+        }
+
+        // Issue 13: a device entered with Add is updated by Start, and its row shows the new version.
+        [Fact]
+        public void AddedDevice_Start_ShowsNewVersion()
+        {
+            string fw = Path.Combine(m_fx.Folder, "fw13");
+            Directory.CreateDirectory(fw);
+            File.WriteAllText(Path.Combine(fw, "NP304_V1.30.img"), "np304 1.30");
+            using (TestMainForm form = new TestMainForm())
+            using (Answerer answerer = new Answerer(f => f is AcDeviceInfoForm ? FillDevice(f, "127.0.0.236", null, "admin") : DialogResult.OK))
+            {
+                form.Show();
+                form.Add();
+                form.ScanFolder(fw);
+                form.StartChecked();
+                Answerer.PumpUntil(() => "1.30" == form.Row("127.0.0.236").SubItems[4].Text);
+                Assert.Equal("1.30", m_fx.Host.Devices.Single(d => d.Address.ToString() == "127.0.0.236").Version);
                 form.Dispose();
             }
         }

@@ -507,6 +507,7 @@ public partial class MainForm : CmnMainFormWithDeviceList
                         myDevInfo.Https = form_info.HttpState;
 
                         ListViewItem lvItem = CreateListViewByDevInfo(count++, myDevInfo as DeviceInfoBasic);
+                        lvItem.Tag = new TargetDeviceInfoVersionUp(myDevInfo);
                         rows.Add(lvItem);
 
                         m_IPv4ListItemHash.Add(checkip, lvItem);
