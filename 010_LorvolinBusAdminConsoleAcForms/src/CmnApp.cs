@@ -46,6 +46,15 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         }
 
         /// <summary>
+        /// Makes the per-user files at once: the tools' starts load the option XML before they
+        /// call CreateWorkDirectory.
+        /// </summary>
+        public CmnApp()
+        {
+            CreateWorkDirectory();
+        }
+
+        /// <summary>
         /// Tells whether the main console runs; the tools start only from it.
         /// </summary>
         /// <returns>true when a MainConsole process runs</returns>

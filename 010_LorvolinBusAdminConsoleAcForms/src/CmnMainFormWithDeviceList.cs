@@ -699,7 +699,7 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             mItem.Enabled = this.ExistErrorTerminatedDevices;
             cms.Items.Add(mItem);
 
-            cms.Show(this, this.PointToClient(this.btnStart.PointToScreen(this.btnStart.Location)));
+            cms.Show(this, this.PointToClient(this.btnStart.Parent.PointToScreen(this.btnStart.Location)));
         }
 
         protected virtual void btnClose_Click(object sender, System.EventArgs e)

@@ -259,6 +259,47 @@ namespace LogDownload.Tests
             Assert.Equal(2, rows);
         }
 
+        // Job 4 on a new profile (no per-user folder yet): the start makes the option XML it reads and
+        // shows the devices of the list file; where there is more than the loopback card it asks for one.
+        [Fact]
+        public void Job4_StartsWithTheListFileGiven_OnANewProfile()
+        {
+            int rows = -1;
+            string list = m_fx.WriteList("127.0.0.171", "127.0.0.172");
+            string configHome = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(m_fx.Folder, "newProfile"));
+            Action<Form> answer = f =>
+            {
+                if (f is SelectNetworkCardForm)
+                {
+                    foreach (ListViewItem nic in ((ListView)f.Controls.Find("lstVwNic", true)[0]).Items)
+                    {
+                        nic.Selected = "lo" == nic.Text;
+                    }
+                    Answerer.Click(f, "btnOK");
+                    return;
+                }
+                if (f is MainForm)
+                {
+                    rows = f.Controls.OfType<ListView>().Single().Items.Count;
+                }
+                f.Close();
+            };
+            try
+            {
+                using (Answerer answerer = new Answerer(f => f is MainForm || f.Modal, answer, answer))
+                {
+                    typeof(MainForm).Assembly.EntryPoint.Invoke(null, new object[] { new string[] { "False", "English", list, "0", "0", "0" } });
+                    Assert.IsAssignableFrom<MainForm>(answerer.Shown.Last());
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", configHome);
+            }
+            Assert.Equal(2, rows);
+        }
+
         // Without a choice in the arguments Start asks with StartForm; Cancel downloads nothing.
         [Fact]
         public void StartAsksWhatToCollect_WhenTheArgumentsChooseNothing()
