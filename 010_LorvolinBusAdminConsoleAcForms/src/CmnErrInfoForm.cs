@@ -20,7 +20,7 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             Dummy = 0,
             ButtonClose = 30000108,         // 閉じるボタン
             Title = 110212002,              // エラー
-            ColumnTarget = 600116001,       // IPアドレス
+            ColumnTarget = 110230003,       // IPアドレス
             ColumnError = 110215002,        // エラー内容
         }
 

@@ -40,7 +40,7 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             ProgressMessageLoadingSetupFile = 30001006, // ファイルロードのプログレスのメッセージ
             DirSendLog = 110000050,                 // 結果の保存先フォルダ名（デスクトップ）
             ColumnNo = 130000121,                   // 番号
-            ColumnIPAddr = 600116001,               // IPアドレス
+            ColumnIPAddr = 110230003,               // IPアドレス
             ColumnModel = 130000122,                // 機器種別
             ColumnMacAddr = 130000124,              // MACアドレス
             ColumnVersion = 130000139,              // バージョン
