@@ -252,7 +252,7 @@ namespace Base.Tests
         }
 
         [Fact]
-        public void ChangeLoginUser_KeepsOkOffUntilTheLengthsAreMet()
+        public void ChangeLoginUser_KeepsOkOffUntilTheLengthsAndKindsAreMet()
         {
             ChangeAppAccountForm form = new ChangeAppAccountForm("admin12345", 301000037);
             m_forms.Add(form);
@@ -268,6 +268,12 @@ namespace Base.Tests
             Field<TextBox>(form, "txtNewPasswd").Text = "Abcdef1";
             Field<TextBox>(form, "txtConfirmNewPasswd").Text = "Abcdef1";
             Assert.False(Field<Button>(form, "btnOK").Enabled);
+
+            // Long enough, but only two kinds of characters (the form's three-kinds rule).
+            Field<TextBox>(form, "txtNewPasswd").Text = "abcdefg12";
+            Field<TextBox>(form, "txtConfirmNewPasswd").Text = "abcdefg12";
+            Assert.Equal(System.Drawing.Color.LightPink, Field<TextBox>(form, "txtNewPasswd").BackColor);
+            Assert.False(Field<Button>(form, "btnOK").Enabled);
         }
 
         [Fact]
@@ -278,19 +284,6 @@ namespace Base.Tests
             KeyPressEventArgs key = new KeyPressEventArgs('#');
             Call(Field<TextBox>(form, "txtCurPasswd"), "OnKeyPress", key);
             Assert.False(key.Handled);
-        }
-
-        [Fact]
-        public void ChangeLoginUser_NewPasswordNeedsThreeKindsOfCharacters()
-        {
-            ChangeAppAccountForm form = new ChangeAppAccountForm("admin12345", 301000037);
-            m_forms.Add(form);
-            Field<TextBox>(form, "txtCurPasswd").Text = "admin12345";
-            Field<TextBox>(form, "txtUserName").Text = "operator";
-            Field<TextBox>(form, "txtNewPasswd").Text = "abcdefg12";
-            Field<TextBox>(form, "txtConfirmNewPasswd").Text = "abcdefg12";
-            Assert.Equal(System.Drawing.Color.LightPink, Field<TextBox>(form, "txtNewPasswd").BackColor);
-            Assert.False(Field<Button>(form, "btnOK").Enabled);
         }
 
         [Fact]
