@@ -426,9 +426,9 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool get_uhMpegTransmit(ref bool m_nImageCompression)
         {
-            // The result is true only when the stored mode is exactly the JPEG code. Every other
-            // mode code reads as false.
-            m_nImageCompression = (CamNP1000Ext.get_ubMpeg_100(257) == (int)DEF_100.IMG_JPEG) ? true : false;
+            // The result is false only when the stored mode is exactly the JPEG code. Every other
+            // mode code reads as true.
+            m_nImageCompression = (CamNP1000Ext.get_ubMpeg_100(257) != (int)DEF_100.IMG_JPEG) ? true : false;
             return true;
         }
 
