@@ -492,9 +492,12 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool get_ucVmdAlm(ref VmdAlarm m_VmdAlarm)
         {
-            // The stored alarm value is read but not used, and Enable is always returned as false.
-            CamNS202Ext.get_ucVmdAlarm_202(257);
+            // Any nonzero stored alarm value reads as Enable true.
             m_VmdAlarm.Enable = false;//初期値をfalseにしておく
+            if (CamNS202Ext.get_ucVmdAlarm_202(257) != 0)
+            {
+                m_VmdAlarm.Enable = true;
+            }
             return true;
         }
         [return: MarshalAs(UnmanagedType.U1)]
