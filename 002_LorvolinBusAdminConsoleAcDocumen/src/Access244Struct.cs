@@ -439,9 +439,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         /// <summary>自動録画を取得</summary>
         public static bool get_ucVmdAlm(ref VmdAlarm m_VmdAlarm)
         {
-            // The camera value is fetched, but the reported state is always disabled.
-            CamNS244Ext.get_ucVmdAlarm_244(ACCESS_244);
-            m_VmdAlarm.Enable = false;
+            // Any nonzero camera value counts as enabled.
+            m_VmdAlarm.Enable = (CamNS244Ext.get_ucVmdAlarm_244(ACCESS_244) != 0);
             return true;
         }
 
