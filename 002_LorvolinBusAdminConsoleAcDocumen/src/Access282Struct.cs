@@ -526,9 +526,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 		/// <param name="m_VmdAlarm">VMDアラーム</param>
         public static bool get_ucVmdAlm(ref VmdAlarm m_VmdAlarm)
 		{
-			// The alarm value read here is discarded and Enable is always returned as false.
-			CamNF284Ext.get_ucVmdAlarm_284(257);
-			m_VmdAlarm.Enable = false;
+			// Any non-zero alarm value read here is returned as Enable true.
+			m_VmdAlarm.Enable = (CamNF284Ext.get_ucVmdAlarm_284(257) != 0x00) ? true : false;
 			return true;
 		}
 
