@@ -521,10 +521,9 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         /// <returns></returns>
         public static bool get_ucVmdAlm(ref VmdAlarm m_VmdAlarm, int i)
         {
-            // The index argument is not used: channel 0 is always read. A native 0 reads as
-            // enabled, while put_ucVmdAlm writes 1 for enabled, so a value written and read back
-            // comes out inverted.
-            if (0 == CamNT304Ext.get_siteAlm_304(0x0101, 0))
+            // Channel i is read; any nonzero native value reads as enabled, matching
+            // put_ucVmdAlm, which writes 1 for enabled.
+            if (0 != CamNT304Ext.get_siteAlm_304(0x0101, i))
             {
                 m_VmdAlarm.Enable = true;
             }
