@@ -683,8 +683,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         /// <returns>成否</returns>
         public static bool get_ucVmdAlm(ref VmdAlarm m_VmdAlarm)
         {
-            CamNS950Ext.get_ucVmdAlarm_950(Desig_Cam);
-            m_VmdAlarm.Enable = false;
+            m_VmdAlarm.Enable = (CamNS950Ext.get_ucVmdAlarm_950(Desig_Cam) != 0);
             return true;
         }
                 
