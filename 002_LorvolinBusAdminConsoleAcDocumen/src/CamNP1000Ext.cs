@@ -747,7 +747,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 		}
 
 		/// <summary>
-		/// For any valid v, the video code at 205 is set to 0 when mode 207 is 1 and to 3
+		/// Only v = 1 changes the video code at 205: to 0 when mode 207 is 1 and to 3
 		/// otherwise. The version-120 flag at 6344 is then set to v.
 		/// </summary>
 		public static unsafe void put_ubQvga_100(int no, int v)
@@ -758,13 +758,16 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 			}
 			else
 			{
-				if (*(byte*)((long)m_pSysD100 + no * 10392 + 207) == 1)
+				if (v != 0)
 				{
-					*(sbyte*)((long)m_pSysD100 + no * 10392 + 205) = 0;
-				}
-				else
-				{
-					*(sbyte*)((long)m_pSysD100 + no * 10392 + 205) = 3;
+					if (*(byte*)((long)m_pSysD100 + no * 10392 + 207) == 1)
+					{
+						*(sbyte*)((long)m_pSysD100 + no * 10392 + 205) = 0;
+					}
+					else
+					{
+						*(sbyte*)((long)m_pSysD100 + no * 10392 + 205) = 3;
+					}
 				}
 				if (SaCamStdafx2.Get_camVersion(no) >= 120)
 				{
