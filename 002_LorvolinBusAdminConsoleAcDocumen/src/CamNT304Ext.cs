@@ -2023,13 +2023,13 @@ public partial class CamNT304Ext
     else
     {
       ss = SaCamStdafx2.Del_K(no, ss);
-      // A string without ':' makes IndexOf return -1, and Substring(0, -1) then throws. Only "h:m"
+      // A string without ':' makes IndexOf return -1 and is logged as invalid. Only "h:m"
       // input reaches the range check.
       int num = ss.IndexOf(":", 0);
       int length = ss.Length;
-      string value = ss.Substring(0, num);
+      string value = num < 0 ? "" : ss.Substring(0, num);
       string value2 = ss.Substring(num + 1, length - num - 1);
-      if (SaCamStdafx2.CheckStringNum(value) && SaCamStdafx2.CheckStringNum(value2))
+      if (num >= 0 && SaCamStdafx2.CheckStringNum(value) && SaCamStdafx2.CheckStringNum(value2))
       {
         // Hours are 0..23 and minutes are 0..59. A valid time returns with no log entry.
         ushort hour = Convert.ToUInt16(value);
@@ -2075,9 +2075,9 @@ public partial class CamNT304Ext
       ss = SaCamStdafx2.Del_K(no, ss);
       int num = ss.IndexOf(":", 0);
       int length = ss.Length;
-      string value = ss.Substring(0, num);
+      string value = num < 0 ? "" : ss.Substring(0, num);
       string value2 = ss.Substring(num + 1, length - num - 1);
-      if (SaCamStdafx2.CheckStringNum(value) && SaCamStdafx2.CheckStringNum(value2))
+      if (num >= 0 && SaCamStdafx2.CheckStringNum(value) && SaCamStdafx2.CheckStringNum(value2))
       {
         ushort hour = Convert.ToUInt16(value);
         int min = Convert.ToUInt16(value2);
@@ -2398,8 +2398,8 @@ public partial class CamNT304Ext
   }
   
   /// <summary>
-  /// The file is rewritten in place with its first 3 bytes dropped. At most 10000 bytes are read,
-  /// so anything beyond that is lost on rewrite.
+  /// The file is rewritten in place with its first 3 bytes dropped. The whole file is read
+  /// before the rewrite.
   /// </summary>
   public static int ConvertToUpLoadFile(string @file)
   {
@@ -2408,7 +2408,7 @@ public partial class CamNT304Ext
     BinaryReader binaryReader = new BinaryReader(File.Open(@file, FileMode.Open));
     try
     {
-      array = binaryReader.ReadBytes(10000);
+      array = binaryReader.ReadBytes((int)binaryReader.BaseStream.Length);
     }
     catch (EndOfStreamException ex)
     {
