@@ -111,7 +111,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             this.SetValue((int)PropMnoSwitch.DeviceProperty.SntpServerAddress, string.Empty);
             this.SetValue((int)PropMnoSwitch.DeviceProperty.SntpPollInterval, 60);
 
-            m_bInitialized = false;
+            m_bInitialized = true;
         }
 
         //**************************************************************
