@@ -364,7 +364,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                 SaCamStdafx2.set_ss_camType(257, camType);
                 SaCamStdafx2.set_ss_camVersion(257, ss_camVersion);
                 Access100Struct.CopyToBuff(ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, 257);
-                m_bEnableImgCompMpeg4 = CamNP1000Ext.get_ubMpeg_100(257) == 0;
+                m_bEnableImgCompMpeg4 = CamNP1000Ext.get_ubMpeg_100(257) != 0;
             }
             else if (this.ModelNo == (int)ModelNoType.ModelNoNS202)
             {
