@@ -681,12 +681,12 @@ public partial class PropCamera : RegistCameraInfo
 				Access304Struct.get_sCameraName( ref str, i );
 				m_ntCam.NtCamMode[i].Title = str;
 				//VMD警報
-				if( CamNT304Ext.get_siteAlm_304( Access304.CAM_INF_SIZE, 0 ) == 0 ) {		// N3000-157対応
-					// サイト共通設定の値を取得する
+				if( CamNT304Ext.get_siteAlm_304( Access304.CAM_INF_SIZE, i ) != 0 ) {		// N3000-157対応
+					// チャンネル毎の設定値を取得する
 					vmd_alarm.Enable = true;
 				}
 				else {
-					// A nonzero site alarm value gives a disabled VMD alarm.
+					// A zero site alarm value gives a disabled VMD alarm.
 					vmd_alarm.Enable = false;
 				}
 
