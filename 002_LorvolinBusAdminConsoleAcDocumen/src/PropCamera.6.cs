@@ -750,7 +750,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             {
               object obj2 = this.GetValue(60, index);
               if (null != obj2 && (bool) obj1 != (bool) obj2)
-                this.SetValue(60, index, (object) (bool) obj2);
+                this.SetValue(60, index, (object) (bool) obj1);
             }
           }
         }
