@@ -405,8 +405,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     && (true == src.IsSupportProperty(60))
                     && (true == this.IsSupportProperty(60)))
                 {
-                    // The item count comes from the target camera. With a limit of 0 the loop
-                    // copies nothing.
+                    // The item count comes from the target camera.
                     nMax = this.GetMaximumPropertyItemCount(60);
                     for (j = 0; j < nMax; ++j)
                     {
@@ -840,6 +839,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                 case 63:
                     return 4;
 
+                case 60:
                 case 62:
                     return 4;
 
