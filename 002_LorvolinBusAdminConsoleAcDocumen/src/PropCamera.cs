@@ -891,7 +891,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
 				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
 
-				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.get_ucDisplayFormat( ref m_nFmtViewDate );
+				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.get_ucDisplayFormat( ref m_nFmtViewTime );
 			}
 			else if ( ModelNo == 6 )
 			{
@@ -899,7 +899,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				
 				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
 
-				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.get_ucDisplayFormat( ref m_nFmtViewDate );
+				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.get_ucDisplayFormat( ref m_nFmtViewTime );
 			}
 			else
 			{
@@ -1013,7 +1013,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				
 				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
 
-				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.put_ucDisplayFormat( m_nFmtViewDate );
+				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.put_ucDisplayFormat( m_nFmtViewTime );
 
 				camVersion = Version;
 				
@@ -1026,7 +1026,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				
 				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
 
-				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.put_ucDisplayFormat( m_nFmtViewDate );
+				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.put_ucDisplayFormat( m_nFmtViewTime );
 
 				camVersion = Version;
 				
