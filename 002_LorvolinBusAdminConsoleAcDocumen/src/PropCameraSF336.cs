@@ -208,9 +208,9 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                         {
                             if (false == IsValidPropertyValue(PropCamera.eSetupProperty.MpegResolution, (int)mpegResolution))
                             {
-                                // The fallback here is VGA, even though VGA is not in either list
-                                // built above.
-                                this.SetValue(PropCamera.eSetupProperty.MpegResolution, (int)SystemAdmin.eSaImageCaptureSizeKinds.VGA);
+                                // The fallback here is QVGA, which appears in both lists built
+                                // above.
+                                this.SetValue(PropCamera.eSetupProperty.MpegResolution, (int)SystemAdmin.eSaImageCaptureSizeKinds.QVGA);
                             }
                         }
                     }
@@ -422,7 +422,6 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                             validList.Add((int)SystemAdmin.eSaMpeg4MaxBitRateKinds.M2_5);
                             validList.Add((int)SystemAdmin.eSaMpeg4MaxBitRateKinds.M3);
                             validList.Add((int)SystemAdmin.eSaMpeg4MaxBitRateKinds.M4);
-                            validList.Add((int)SystemAdmin.eSaMpeg4MaxBitRateKinds.unlimited);
                         }
                         
                         //レートコントロールがONの場合は無制限をサポートする。
