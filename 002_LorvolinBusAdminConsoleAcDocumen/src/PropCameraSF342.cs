@@ -161,10 +161,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
                         // The current value is checked against the option list for this property,
                         // and a value not found there is overwritten.
-                        object target = GetValue((int)PropCamera.w.JpegImageCaptureMode);
-                        if (null != target && !IsValidPropertyValue((int)PropCamera.w.JpegImageCaptureMode, (int)target))
+                        object target = GetValue((int)PropCamera.w.JpegResolution);
+                        if (null != target && !IsValidPropertyValue((int)PropCamera.w.JpegResolution, (int)target))
                         {
-                            SetValue((int)PropCamera.w.JpegImageCaptureMode, SystemAdmin.eSaImageCaptureSizeKinds.SIZE_1280_960);
+                            SetValue((int)PropCamera.w.JpegResolution, SystemAdmin.eSaImageCaptureSizeKinds.SIZE_1280_960);
                         }
                     }
                 }
