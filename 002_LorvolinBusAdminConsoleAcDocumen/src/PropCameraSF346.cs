@@ -190,13 +190,13 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                         // Each pass replaces the list when the key exists and adds it otherwise,
                         // so the key always holds a fresh read-only list built from the current
                         // values.
-                        if (modelCheck == m_OptionsByModel[(SystemAdmin.ModelCamera)ModelNo].ContainsKey(eDevicesPropertyIndex.JpegResolution))
+                        if (modelCheck == m_OptionsByModel[(SystemAdmin.ModelCamera)ModelNo].ContainsKey(eDevicesPropertyIndex.ImageCaptureMode))
                         {
-                            m_OptionsByModel[(SystemAdmin.ModelCamera)ModelNo][eDevicesPropertyIndex.JpegResolution] = new System.Collections.ObjectModel.ReadOnlyCollection<int>(objList);
+                            m_OptionsByModel[(SystemAdmin.ModelCamera)ModelNo][eDevicesPropertyIndex.ImageCaptureMode] = new System.Collections.ObjectModel.ReadOnlyCollection<int>(objList);
                         }
                         else
                         {
-                            m_OptionsByModel[(SystemAdmin.ModelCamera)ModelNo].Add(eDevicesPropertyIndex.JpegResolution, new System.Collections.ObjectModel.ReadOnlyCollection<int>(objList));
+                            m_OptionsByModel[(SystemAdmin.ModelCamera)ModelNo].Add(eDevicesPropertyIndex.ImageCaptureMode, new System.Collections.ObjectModel.ReadOnlyCollection<int>(objList));
                         }
 
                         // The check runs after the new list is stored, so IsValidPropertyValue
