@@ -580,7 +580,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             // 画質変更：2008/11/06-01 ここから
             valueOptions.Add((int)SystemAdmin.eSaImageQualityKinds.Mpeg4Quality);
             // The list order is the order the choices are stored in.
-            valueOptions.Add((int)SystemAdmin.eSaImageQualityKinds.FohQuality);
+            valueOptions.Add((int)SystemAdmin.eSaImageQualityKinds.FohQualityPlus);
             valueOptions.Add((int)SystemAdmin.eSaImageQualityKinds.SohQualityPlus);
             valueOptions.Add((int)SystemAdmin.eSaImageQualityKinds.SohQuality);
             valueOptions.Add((int)SystemAdmin.eSaImageQualityKinds.SohQualityMinus);
