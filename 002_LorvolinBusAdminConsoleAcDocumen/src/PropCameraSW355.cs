@@ -527,12 +527,11 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 						}
 
 						object valueMpegBandwidth2 = this.GetValue( (int)PropCamera.p.MpegBandwidth2 );
-						// The fallback is 1 Mbps, which is also the stream 2 default set in
-						// Initialize.
+						// The fallback is 1024 Kbps, which the stream 2 list always contains.
 						if ( ( null != valueMpegBandwidth2 ) && !( IsValidPropertyValue( (int)PropCamera.p.MpegBandwidth2, (int)valueMpegBandwidth2 ) ) )
 						{
 							//値を変更して良いﾌﾟﾛﾊﾟﾃｨをここでのみ使用
-							(this as PropCamera).SetValue( (int)PropCamera.p.MpegBandwidth2, SystemAdmin.eSaMpeg4MaxBitRateKinds.mmpeg4mBandwidth1Mbps );
+							(this as PropCamera).SetValue( (int)PropCamera.p.MpegBandwidth2, SystemAdmin.eSaMpeg4MaxBitRateKinds.fmpeg4fBandwidth1024KbpsLine );
 						}
 					}
 				}
