@@ -346,10 +346,9 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             copyTargetObject.m_setupVerSum = this.m_setupVerSum;
             // 操作関数ポインタ用のハッシュテーブル
             if (null != m_fGetValue) {
-                // Hashtable.Clone is shallow. The target gets its own table, but keys and values
-                // are shared, so each stored delegate keeps the target object it was created with.
-                // Tables that are null here stay as they were on the target.
-                copyTargetObject.m_fGetValue = (Hashtable)m_fGetValue.Clone();
+                // The target builds its own table, so its delegates are bound to the target and
+                // not to this instance. Tables that are null here stay as they were on the target.
+                copyTargetObject.CreateGetValueTable();
             }
 
             if (null != m_tblCamMaker) {
@@ -365,7 +364,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
             // 操作関数ポインタ用のハッシュテーブル
             if (null != m_fSetValue) {
-                copyTargetObject.m_fSetValue = (Hashtable)m_fSetValue.Clone();
+                copyTargetObject.CreateSetValueTable();
             }
             // The change flag travels with the copy, so a duplicate of an edited object also
             // reports IsChanged.
@@ -470,8 +469,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         public virtual RecProperties Copy()
         {
             // Always builds a plain RecProperties; a derived type keeps its own type only by
-            // overriding this method. InitFuncs is not run on the new instance; its tables come
-            // from the clones made in Copy.
+            // overriding this method. InitFuncs is not run on the new instance; Copy builds its get
+            // and set tables and clones the others.
             RecProperties copyTargetObject = new RecProperties();
 
             Copy(copyTargetObject);
