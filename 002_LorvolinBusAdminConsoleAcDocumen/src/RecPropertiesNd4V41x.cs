@@ -704,7 +704,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 			int val2 = (val == true) ? (int)1 : (int)0;	// On:1 Off:0
 
 			// 値取得可能値か確認(1:On 0:Off)
-			return(this.CheckOption(0x00000171, val2));
+			return(this.CheckOption(0x000001D0, val2));
 		}
 
 		#endregion
