@@ -63,7 +63,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
       public static void ssCharCopy(ref string pt, string ss, int max)
       {
-         int length = 0;
+         int length = max;
          if (ss.Length < max)
          {
             length = ss.Length;
@@ -79,10 +79,9 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
       {
          UnicodeEncoding encoding = new UnicodeEncoding();
          int byteCount = encoding.GetByteCount(ss);
-         // One byte is held back from max, yet two terminator bytes are written after the copied
-         // bytes. A truncated copy can also stop halfway through a UTF-16 code unit when max-1 is
-         // odd.
-         int num2 = max - 1;
+         // Two bytes are held back from max for the two terminator bytes, and a truncated copy is
+         // kept to whole UTF-16 code units.
+         int num2 = (max - 2) & ~1;
          if (byteCount > num2)
          {
             byteCount = num2;
@@ -96,8 +95,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
          // The copy loop leaves index equal to byteCount, so the terminator lands right after the
          // last copied byte.
          pt[index] = 0;
-         // UTF-16 text needs two zero bytes to terminate; both land after the copied bytes, so the
-         // buffer must hold at least max+1 bytes when the string fills the limit.
+         // UTF-16 text needs two zero bytes to terminate; both land after the copied bytes and
+         // still fit within max bytes.
          pt[index + 1] = 0;
          IDisposable disposable = encoding as IDisposable;
          if (disposable != null)
@@ -140,13 +139,18 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
       {
          UTF8Encoding encoding = new UTF8Encoding();
          int byteCount = encoding.GetByteCount(ss);
-         int num2 = max - 1;
-         // The cut is by byte count, so a multi-byte UTF-8 character can be split at the limit.
+         int num2 = max - 2;
+         // The cut is by byte count and then moved back to the start of a character, so a
+         // multi-byte UTF-8 character is not split at the limit.
          if (byteCount > num2)
          {
             byteCount = num2;
          }
          byte[] bytes = encoding.GetBytes(ss);
+         while ((byteCount > 0) && (byteCount < bytes.Length) && ((bytes[byteCount] & 0xC0) == 0x80))
+         {
+            byteCount--;
+         }
          int index = 0;
          for (; index < byteCount; index++)
          {
