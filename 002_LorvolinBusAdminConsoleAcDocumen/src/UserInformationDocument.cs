@@ -979,24 +979,26 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument {
 			// エスケーブシーケンスを追加する。
 			string str = m_pattenChar;
 
-			// Each listed character gets two backslash characters put in front of it, so "a.b"
-			// becomes "a\\.b" with two literal backslashes. The added backslashes are not in the
+			// A backslash in the list is doubled first, so it stays a literal backslash. Then
+			// each listed character gets one backslash character put in front of it, so "a.b"
+			// becomes "a\.b" with one literal backslash. The added backslashes are not in the
 			// list, so later replacements never escape them again, and each character is escaped
-			// once whatever its position in this sequence. Characters not listed, such as a
-			// backslash or "-", pass through unchanged.
-			str = str.Replace( "$" , "\\\\$"  );
-			str = str.Replace( "." , "\\\\."  );
-			str = str.Replace( "^" , "\\\\^"  );
-			str = str.Replace( "{" , "\\\\{"  );
-			str = str.Replace( "}" , "\\\\}"  );
-			str = str.Replace( "[" , "\\\\["  );
-			str = str.Replace( "]" , "\\\\]"  );
-			str = str.Replace( "(" , "\\\\("  );
-			str = str.Replace( ")" , "\\\\)"  );
-			str = str.Replace( "|" , "\\\\|"  );
-			str = str.Replace( "*" , "\\\\*"  );
-			str = str.Replace( "+" , "\\\\+"  );
-			str = str.Replace( "?" , "\\\\?"  );
+			// once whatever its position in this sequence. Characters not listed, such as "-",
+			// pass through unchanged.
+			str = str.Replace( "\\" , "\\\\" );
+			str = str.Replace( "$" , "\\$"  );
+			str = str.Replace( "." , "\\."  );
+			str = str.Replace( "^" , "\\^"  );
+			str = str.Replace( "{" , "\\{"  );
+			str = str.Replace( "}" , "\\}"  );
+			str = str.Replace( "[" , "\\["  );
+			str = str.Replace( "]" , "\\]"  );
+			str = str.Replace( "(" , "\\("  );
+			str = str.Replace( ")" , "\\)"  );
+			str = str.Replace( "|" , "\\|"  );
+			str = str.Replace( "*" , "\\*"  );
+			str = str.Replace( "+" , "\\+"  );
+			str = str.Replace( "?" , "\\?"  );
 
 			return str;
 		}
