@@ -50,7 +50,7 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
             this.txtCurPasswd.LimitedMode = true;
             this.txtCurPasswd.Location = new System.Drawing.Point(237, 88);
             this.txtCurPasswd.Margin = new System.Windows.Forms.Padding(2);
-            this.txtCurPasswd.MaxLength = 8;
+            this.txtCurPasswd.MaxLength = 32;
             this.txtCurPasswd.Name = "txtCurPasswd";
             this.txtCurPasswd.ShortcutsEnabled = false;
             this.txtCurPasswd.Size = new System.Drawing.Size(416, 20);
@@ -68,7 +68,7 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
             this.txtConfirmNewPasswd.LimitedMode = true;
             this.txtConfirmNewPasswd.Location = new System.Drawing.Point(237, 154);
             this.txtConfirmNewPasswd.Margin = new System.Windows.Forms.Padding(2);
-            this.txtConfirmNewPasswd.MaxLength = 8;
+            this.txtConfirmNewPasswd.MaxLength = 32;
             this.txtConfirmNewPasswd.Name = "txtConfirmNewPasswd";
             this.txtConfirmNewPasswd.PairTxtPassword = null;
             this.txtConfirmNewPasswd.PairTxtUserPassword = null;
@@ -138,7 +138,7 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
             this.txtNewPasswd.LimitedMode = true;
             this.txtNewPasswd.Location = new System.Drawing.Point(237, 121);
             this.txtNewPasswd.Margin = new System.Windows.Forms.Padding(2);
-            this.txtNewPasswd.MaxLength = 8;
+            this.txtNewPasswd.MaxLength = 32;
             this.txtNewPasswd.Name = "txtNewPasswd";
             this.txtNewPasswd.PairTxtPassword = null;
             this.txtNewPasswd.PairTxtUserPassword = null;
@@ -172,7 +172,7 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
             this.txtUserName.LimitedMode = true;
             this.txtUserName.Location = new System.Drawing.Point(237, 55);
             this.txtUserName.Margin = new System.Windows.Forms.Padding(2);
-            this.txtUserName.MaxLength = 14;
+            this.txtUserName.MaxLength = 32;
             this.txtUserName.Name = "txtUserName";
             this.txtUserName.PairTxtPassword = null;
             this.txtUserName.PairTxtUserPassword = null;

@@ -95,8 +95,8 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
             this.m_strCurUser = strCurUser;
             this.m_strCurPass = strCurPass;
 
-            // These run after InitializeComponent, so they replace the designer limits: the 14 and
-            // 8 character MaxLength become 32, and the 0 minimums become 5 and 8.
+            // These run after InitializeComponent, so they replace the designer limits: the 0
+            // minimums become 5 and 8.
             txtUserName.SetInputMode(AcTextBoxExtInputModes.ValidCharacterCode, SaCommonDefine.ValidSpecialStringsPSSCTAccessUserName);
             txtUserName.InputTarget = 0;
             txtUserName.MaxLength = 32;
