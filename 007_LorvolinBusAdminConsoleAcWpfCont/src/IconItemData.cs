@@ -61,8 +61,8 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
         /// <returns>結果</returns>
         public bool SearchPathInCanvas(Canvas parent, Brush color)
         {
-            // Returns true once some Path was filled; a nested canvas that returns true stops the
-            // walk of this level, so later siblings stay uncoloured.
+            // Returns true once some Path was filled; every sibling at this level is walked,
+            // nested canvases included.
             bool sts = false;
 
             foreach (UIElement child in parent.Children)
@@ -81,12 +81,11 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
                 if (canvas != null)
                 {
 
-                    // This assignment can overwrite a true set by an earlier Path sibling with
-                    // false from an empty nested canvas.
-                    sts = SearchPathInCanvas(canvas, color);
-                    if (sts)
+                    // A nested canvas that filled a Path marks this level as filled too; an empty
+                    // one leaves the result of earlier siblings as it was.
+                    if (SearchPathInCanvas(canvas, color))
                     {
-                        break;
+                        sts = true;
                     }
                 }
             }
