@@ -74,11 +74,6 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
                                                 string captionText);
 
         /// <summary>
-        /// WaitForCloseModelessDlgで使うデリゲートタイプ.
-        /// </summary>
-        private delegate void DelegateWaitForCloseModelessDlg();
-
-        /// <summary>
         /// ToolTipオブジェクト
         /// </summary>
         private ToolTip m_toolTip = new ToolTip();
@@ -205,10 +200,16 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         /// </summary>
         public void WaitForCloseModelessDlg()
         {
-            // デリゲートを使う必要があるか確認
+            // ワーカースレッドからの呼び出しか確認
             if (InvokeRequired)
             {
-                Invoke(new DelegateWaitForCloseModelessDlg(WaitForCloseModelessDlg));
+                AutoResetEvent ev = this.ModelessEvent;
+                if (ev != null)
+                {
+                    // 呼び出し元スレッドでクローズ通知を待つ
+                    ev.WaitOne();
+                    ModelessEvent = null;
+                }
                 return;
             }
 
@@ -574,6 +575,11 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             if (m_tooltipDic == null)
             {
                 m_tooltipDic = new Dictionary<Control, string>();
+            }
+            if (m_tooltipDic.ContainsKey(ctrl))
+            {
+                m_tooltipDic[ctrl] = strTipText;
+                return;
             }
             m_tooltipDic.Add(ctrl, strTipText);
 
