@@ -128,7 +128,7 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         /// </summary>
         private bool flagExistErrorTerminatedDevices;
         /// <summary>
-        /// Set by MouseDown when Clicks is 2 and cleared after the double-click toggle. While it is
+        /// Set by MouseDown when Clicks is 2 and cleared before the double-click toggle. While it is
         /// set, ItemCheck inverts the change the list itself requests.
         /// </summary>
         private bool _doubleClicked; // ダブルクリックフラグ
@@ -352,14 +352,15 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
 
         #region デバイスをダブルクリックしてチェックボックスをON・OFF出来るように
         /// <summary>
-        /// Toggles the first selected item. The _doubleClicked flag is cleared last, so ItemCheck
-        /// inverts the requested change only during the double-click sequence.
+        /// Toggles the first selected item. The _doubleClicked flag is cleared before the toggle, so
+        /// ItemCheck inverts only the list's own change during the double-click sequence.
         /// </summary>
         protected virtual void lstVwDevices_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             try
             {
                 ListView lv = (ListView)sender;
+                _doubleClicked = false;
                 if (lv.SelectedItems.Count >= 1)
                 {
                     // Any exception here is swallowed so that the flag reset below still runs.
