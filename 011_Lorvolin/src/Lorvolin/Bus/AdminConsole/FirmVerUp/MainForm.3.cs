@@ -562,6 +562,13 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 
 			//カメラの検索(monitor)
 			bool ret = DetectDevices(SystemAdmin.eSaDeviceKinds.CAMERA, new ProtocolBootP.DelegateCallbackDetectDevice(CallbackDetectDeviceCamera), new ProtocolBootP.DelegateCallbackDetectDeviceProgress(this.CallbackDetectDeviceProgress), this);
+			if (!ret)
+			{
+				m_bDetectDeviceFlag[1] = true;
+				MainApp.MainForm.ShowErrMsg( string.Format( CmnForm.GetWord( 170200014 ), CmnForm.GetWord( 110000084 ) ),
+				                             CmnForm.GetWord( 110212002 ) );
+				return;
+			}
 
 			// The progress form cannot be cancelled. Its range of 0 to 10000 matches the units
 			// added up in CallbackDetectDeviceProgress.
@@ -677,6 +684,10 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                 m_bDetectDeviceFlag[1] = true;
 
                 SharedInstance.AppLog.Write( "Leave Detect camera CallbackCam.\n" + ex.ToString() );
+
+                HideProgressForm();
+                MainApp.MainForm.ShowErrMsg( string.Format( CmnForm.GetWord( 170200014 ), CmnForm.GetWord( 110000084 ) ),
+                                             CmnForm.GetWord( 110212002 ) );
             }
             finally
             {
@@ -769,7 +780,11 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                 if (0 != CheckParam.IpValid(ConvertIp.ToInt(srcdevInfo.IpAddress.GetAddressBytes()), 0, 0, 1))
                 {
                     returnFlg = true;
-                    lstVwDevices.Items[idx].Checked = false;
+                    int nInvalidIp = ConvertIp.ToInt(srcdevInfo.IpAddress.GetAddressBytes());
+                    if (m_IPv4ListItemHash.ContainsKey(nInvalidIp))
+                    {
+                        ((ListViewItem)m_IPv4ListItemHash[nInvalidIp]).Checked = false;
+                    }
                 }
                 idx++;
             }
@@ -824,7 +839,11 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                 if (0 != CheckParam.IpValid(ConvertIp.ToInt(srcdevInfo.IpAddress.GetAddressBytes()), 0, 0, 1))
                 {
                     returnFlg = true;
-                    lstVwDevices.Items[idx].Checked = false;
+                    int nInvalidIp = ConvertIp.ToInt(srcdevInfo.IpAddress.GetAddressBytes());
+                    if (m_IPv4ListItemHash.ContainsKey(nInvalidIp))
+                    {
+                        ((ListViewItem)m_IPv4ListItemHash[nInvalidIp]).Checked = false;
+                    }
                 }
                 idx++;
             }
