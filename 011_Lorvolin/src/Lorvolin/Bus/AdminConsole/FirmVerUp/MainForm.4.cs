@@ -480,6 +480,9 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                 // closes the progress form the same way as the normal path.
                 base.ShowErrMsg(110212002, 110212002);
                 lstVwFileAllErrForm();
+                // Ensures the check handler is attached exactly once again.
+                lstVwDevices.ItemChecked -= this.eventListViewItemChecked;
+                lstVwDevices.ItemChecked += this.eventListViewItemChecked;
 
                 MainApp.MainForm.EnableProgressFromClose(true);
                 // This start-time text is overwritten on the next line before it is used.
