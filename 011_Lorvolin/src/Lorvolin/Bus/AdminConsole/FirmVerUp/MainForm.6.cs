@@ -643,7 +643,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                             if (iDeviceType == (int)DeviceCtrl.eDEV_TYPE_ID.DEV_TYPE_ID_REC)
                             {
                                 bool bCheckModel = false;
-                                for (int j = 0; j < 22; j++)
+                                for (int j = 0; j < 20; j++)
                                 {
                                     // レコーダがサポートする機種かチェックする（別の機種も書き込める機種はYesを返却する）
                                     bCheckModel = DeviceCtrl.IsFriendFirmwareType((SystemAdmin.eSaDeviceKinds)iDeviceType, iModelNo, j);
@@ -804,13 +804,17 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                                             // Unlike the camera and recorder tables, a decoder
                                             // file with version 0.0 (empty or unparsable) always
                                             // replaces the current pick. A higher major also
-                                            // replaces it. A higher minor with an equal major does
-                                            // not.
+                                            // replaces it, as does a higher minor with an equal
+                                            // major.
                                             if (sou3 == 0 && sou4 == 0)
                                             {
                                                 m_DecTypeMaxVersion[j] = item;
                                             }
                                             else if (sou1 < sou3)
+                                            {
+                                                m_DecTypeMaxVersion[j] = item;
+                                            }
+                                            else if (sou1 == sou3 && sou2 < sou4)
                                             {
                                                 m_DecTypeMaxVersion[j] = item;
                                             }
@@ -855,8 +859,10 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                     int num = (int)targets.Length;
                     if (0 >= num)
                     {
-                        // Returning here when there are no devices skips HideProgressForm and
-                        // reattaching ItemChecked further down.
+                        // With no devices, ItemChecked is reattached and the progress form is
+                        // hidden before returning.
+                        this.lstVwDevices.ItemChecked += eventListViewItemChecked;
+                        MainApp.MainForm.HideProgressForm();
                         return;
                     }
                     for (int i = 0; i < num; i++)
