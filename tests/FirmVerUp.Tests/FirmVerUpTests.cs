@@ -446,7 +446,7 @@ namespace FirmVerUp.Tests
                 form.Add();
                 form.ScanFolder(fw);
                 form.StartChecked();
-                Answerer.PumpUntil(() => "1.30" == form.Row("127.0.0.236").SubItems[4].Text);
+                Answerer.PumpUntil(() => "1.30" == form.Row("127.0.0.236").SubItems[4].Text && answerer.Captions.Contains(Answerer.Word(130000115)));
                 Assert.Equal("1.30", m_fx.Host.Devices.Single(d => d.Address.ToString() == "127.0.0.236").Version);
                 form.Dispose();
             }
