@@ -403,9 +403,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 		#region 動体検知アラーム設定の取得／登録
 
 		/// <summary>
-		/// Fills m_VmdAlarm.Enable for the model. Only NP1000 and NT304 take the value from the
-		/// buffer. The other handled models read nothing into the result and always report the
-		/// alarm as disabled.
+		/// Fills m_VmdAlarm.Enable for the model from the buffer; any nonzero stored value reads as
+		/// enabled. NF302 has no alarm value and always reports the alarm as disabled.
 		/// </summary>
 		public int GetVmdAlarm(ref VmdAlarm m_VmdAlarm)
 		{
@@ -418,10 +417,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				Access244Struct.CopyToBuff(ref SetupInf0, ref SetupInf1
 					,Definition.ACCESS_TEMP_ONLY );
 
-				// The return value is discarded; Enable is forced to false below no matter what
-				// the buffer holds.
-				CamNS244Ext.get_ucVmdAlarm_244(Definition.ACCESS_TEMP_ONLY);
-				m_VmdAlarm.Enable = false;
+				m_VmdAlarm.Enable = (CamNS244Ext.get_ucVmdAlarm_244(Definition.ACCESS_TEMP_ONLY) != 0);
 				
 
 			}
@@ -455,8 +451,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 					,Definition.ACCESS_TEMP_ONLY );
 
 				//2006/07/05 NS358は動体検知フラグが4択となっているため。
-				CamNS202Ext.get_ucVmdAlarm_202(Definition.ACCESS_TEMP_ONLY);
-				m_VmdAlarm.Enable = false;
+				m_VmdAlarm.Enable = (CamNS202Ext.get_ucVmdAlarm_202(Definition.ACCESS_TEMP_ONLY) != 0);
 
 			}
 
@@ -489,8 +484,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 					,Definition.ACCESS_TEMP_ONLY );
 
 				//2006/07/05 NS358は動体検知フラグが4択となっているため。
-				CamNF284Ext.get_ucVmdAlarm_284(Definition.ACCESS_TEMP_ONLY);
-				m_VmdAlarm.Enable = false;
+				m_VmdAlarm.Enable = (CamNF284Ext.get_ucVmdAlarm_284(Definition.ACCESS_TEMP_ONLY) != 0);
 
 			}
 			//--NF302
@@ -515,8 +509,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 					,Definition.ACCESS_TEMP_ONLY );
 
 				//2006/07/05 NS358は動体検知フラグが4択となっているため。
-				CamNS950Ext.get_ucVmdAlarm_950(Definition.ACCESS_TEMP_ONLY);
-				m_VmdAlarm.Enable = false;
+				m_VmdAlarm.Enable = (CamNS950Ext.get_ucVmdAlarm_950(Definition.ACCESS_TEMP_ONLY) != 0);
 
 			}
 			else
