@@ -973,6 +973,8 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
             {
                 this.ShowErrMsg(110212002, 110212002);
                 this.lstVwFileAllErrForm();
+                this.lstVwDevices.ItemChecked -= eventListViewItemChecked;
+                this.lstVwDevices.ItemChecked += eventListViewItemChecked;
                 MainApp.MainForm.HideProgressForm();
             }
         }
