@@ -259,6 +259,33 @@ namespace FirmVerUp.Tests
             }
         }
 
+        // A search that cannot start (the chosen card is gone) shows the search error and leaves no
+        // progress form that cannot be closed.
+        [Fact]
+        public void Search_CardGone_ShowsErrorAndNoProgressForm()
+        {
+            int nicNo = MainApp.NicNo;
+            NetworkInterfaceInfo[] nics = null;
+            Network.GetNetworkCardInfo(ref nics);
+            using (TestMainForm form = new TestMainForm())
+            using (Answerer answerer = new Answerer(f => DialogResult.OK))
+            {
+                form.Show();
+                MainApp.NicNo = nics.Length;
+                try
+                {
+                    form.Search();
+                }
+                finally
+                {
+                    MainApp.NicNo = nicNo;
+                }
+                Assert.Contains(Answerer.Word(110212002), answerer.Captions);
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is ProgressForm);
+                form.Dispose();
+            }
+        }
+
         // Job 2: the ND400 scan pings the range and adds only the recorders of model 3 that answer.
         [Fact]
         public void Job2_ND400Scan_AddsTheRecorderOfTheRange()
