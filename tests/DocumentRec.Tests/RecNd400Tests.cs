@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using Lorvolin.Bus.AdminConsole.AcDocument;
 using Xunit;
 
@@ -48,6 +49,20 @@ namespace DocumentRec.Tests
             Assert.Equal(14, adminName.MaxLen);
             Assert.Equal(8, adminPass.MaxLen);
             Assert.False(adminName.UseSystemPassChar);
+        }
+
+        [Fact]
+        public void RegexCharMakesACharacterClassOfJustTheListedCharacters()
+        {
+            RecPropertiesNd4V10x rec = NewDocument();
+
+            Regex title = new Regex("^[" + Text(rec, TerminalDataNumber.CamNetTitle).RegexChar + "]+$");
+            Assert.True(title.IsMatch("[\\]^{|}"));
+            Assert.False(title.IsMatch("a"));
+
+            Regex address = new Regex("^[" + Text(rec, TerminalDataNumber.CamNetAddress).RegexChar + "]+$");
+            Assert.True(address.IsMatch("-."));
+            Assert.False(address.IsMatch("\\"));
         }
 
         [Fact]
