@@ -459,11 +459,11 @@ namespace FirmVerUp.Tests
             }
         }
 
-        // Issue 13: a device entered with Add is updated by Start, and its row shows the new version.
+        // A device entered with Add is updated by Start, and its row shows the new version.
         [Fact]
         public void AddedDevice_Start_ShowsNewVersion()
         {
-            string fw = Path.Combine(m_fx.Folder, "fw13");
+            string fw = Path.Combine(m_fx.Folder, "fwAdded");
             Directory.CreateDirectory(fw);
             File.WriteAllText(Path.Combine(fw, "NP304_V1.30.img"), "np304 1.30");
             using (TestMainForm form = new TestMainForm())
