@@ -661,35 +661,35 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                                         {
 
                                             FirmVerUpInfo firm999 = (FirmVerUpInfo)m_RecTypeMaxVersion[j];
-                                            string dastVer = string.Empty;
-                                            int sou = 0;
-                                            int sou1 = 0;
-                                            int sou2 = 0;
-                                            int sou3 = 0;
-                                            dastVer = firm999.m_Version;
-                                            if (0 < dastVer.Length)
+                                            string version = string.Empty;
+                                            int selMajor = 0;
+                                            int selMinor = 0;
+                                            int fileMajor = 0;
+                                            int fileMinor = 0;
+                                            version = firm999.m_Version;
+                                            if (0 < version.Length)
                                             {
-                                                DeviceCtrl.SplitVersion(dastVer, ref sou, ref sou1);
+                                                DeviceCtrl.SplitVersion(version, ref selMajor, ref selMinor);
                                             }
-                                            dastVer = item.m_Version;
-                                            if (0 < dastVer.Length)
+                                            version = item.m_Version;
+                                            if (0 < version.Length)
                                             {
-                                                DeviceCtrl.SplitVersion(dastVer, ref sou2, ref sou3);
+                                                DeviceCtrl.SplitVersion(version, ref fileMajor, ref fileMinor);
                                             }
                                             // The file replaces the current pick when its major
                                             // version is higher, or when the major is equal and
                                             // the minor is higher. An empty version string leaves
                                             // both parts at 0, so it never beats a file that has a
                                             // real version.
-                                            if (sou < sou2)
+                                            if (selMajor < fileMajor)
                                             {
                                                 m_RecTypeMaxVersion[j] = item;
                                             }
-                                            else if (sou == sou2 && sou1 < sou3)
+                                            else if (selMajor == fileMajor && selMinor < fileMinor)
                                             {
                                                 m_RecTypeMaxVersion[j] = item;
                                             }
-                                            else if (sou == sou2 && sou1 == sou3 && firm999.m_fileName == item.m_fileName)
+                                            else if (selMajor == fileMajor && selMinor == fileMinor && firm999.m_fileName == item.m_fileName)
                                             {
                                                 DateTime dtfirm999 = File.GetLastWriteTime(firm999.m_fullPath);
                                                 DateTime dtitem = File.GetLastWriteTime(item.m_fullPath);
@@ -732,30 +732,30 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                                         else
                                         {
                                             FirmVerUpInfo firm999 = (FirmVerUpInfo)m_CamTypeMaxVersion[j];
-                                            string dastVer = string.Empty;
-                                            int sou1 = 0;
-                                            int sou2 = 0;
-                                            int sou3 = 0;
-                                            int sou4 = 0;
-                                            dastVer = firm999.m_Version;
-                                            if (0 < dastVer.Length)
+                                            string version = string.Empty;
+                                            int selMajor = 0;
+                                            int selMinor = 0;
+                                            int fileMajor = 0;
+                                            int fileMinor = 0;
+                                            version = firm999.m_Version;
+                                            if (0 < version.Length)
                                             {
-                                                DeviceCtrl.SplitVersion(dastVer, ref sou1, ref sou2);
+                                                DeviceCtrl.SplitVersion(version, ref selMajor, ref selMinor);
                                             }
-                                            dastVer = item.m_Version;
-                                            if (0 < dastVer.Length)
+                                            version = item.m_Version;
+                                            if (0 < version.Length)
                                             {
-                                                DeviceCtrl.SplitVersion(dastVer, ref sou3, ref sou4);
+                                                DeviceCtrl.SplitVersion(version, ref fileMajor, ref fileMinor);
                                             }
-                                            if (sou1 < sou3)
-                                            {
-                                                m_CamTypeMaxVersion[j] = item;
-                                            }
-                                            else if (sou1 == sou3 && sou2 < sou4)
+                                            if (selMajor < fileMajor)
                                             {
                                                 m_CamTypeMaxVersion[j] = item;
                                             }
-                                            else if (sou1 == sou3 && sou2 == sou4 && firm999.m_fileName == item.m_fileName)
+                                            else if (selMajor == fileMajor && selMinor < fileMinor)
+                                            {
+                                                m_CamTypeMaxVersion[j] = item;
+                                            }
+                                            else if (selMajor == fileMajor && selMinor == fileMinor && firm999.m_fileName == item.m_fileName)
                                             {
                                                 DateTime dtfirm999 = File.GetLastWriteTime(firm999.m_fullPath);
                                                 DateTime dtitem = File.GetLastWriteTime(item.m_fullPath);
@@ -915,35 +915,35 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                             }
                             else
                             {
-                                int big1 = 0;
-                                int big2 = 0;
-                                int big3 = 0;
-                                int big4 = 0;
+                                int devMajor = 0;
+                                int devMinor = 0;
+                                int fileMajor = 0;
+                                int fileMinor = 0;
                                 verinf = fileItem.m_Version;
                                 if (0 < verinf.Length)
                                 {
-                                    DeviceCtrl.SplitVersion(verinf, ref big3, ref big4);
+                                    DeviceCtrl.SplitVersion(verinf, ref fileMajor, ref fileMinor);
                                 }
                                 verinf = targets[i].Version;
                                 if (0 < verinf.Length)
                                 {
-                                    DeviceCtrl.SplitVersion(verinf, ref big1, ref big2);
+                                    DeviceCtrl.SplitVersion(verinf, ref devMajor, ref devMinor);
                                 }
                                 // The device is checked for update when the file version is 0.0
                                 // (unknown) or newer than the device version. For example, device
                                 // 1.05 against file 1.10 is checked, while device 1.10 against
                                 // file 1.10 is left unchecked.
-                                if (big3 == 0 && big4 == 0)
+                                if (fileMajor == 0 && fileMinor == 0)
                                 {
                                     this.lstVwDevicesCheckForm(targets, i, true);
                                 }
-                                else if (big1 < big3)
+                                else if (devMajor < fileMajor)
                                 {
                                     this.lstVwDevicesCheckForm(targets, i, true);
                                 }
-                                else if (big1 == big3)
+                                else if (devMajor == fileMajor)
                                 {
-                                    if (big2 < big4)
+                                    if (devMinor < fileMinor)
                                     {
                                         this.lstVwDevicesCheckForm(targets, i, true);
                                     }
@@ -952,7 +952,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                                         this.lstVwDevicesCheckForm(targets, i, false);
                                     }
                                 }
-                                else if (big1 > big3 || big2 > big4)
+                                else if (devMajor > fileMajor || devMinor > fileMinor)
                                 {
                                     this.lstVwDevicesCheckForm(targets, i, false);
                                 }
