@@ -60,14 +60,14 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 				var deviceInfo = new TargetDeviceInfo();
 
 				// ネットワークバイトオーダーをホストバイトオーダーに置換
-				var iUTF8 = (int) (( ipVal & 0xFF000000L) >> 24) +
+				var ipNetworkOrder = (int) (( ipVal & 0xFF000000L) >> 24) +
 				            ((ipVal &        0x00FF0000) >>  8) + 
 				            ((ipVal &        0x0000FF00) <<  8) + 
 				            ((ipVal &        0x000000FF) << 24);
 
 				// The swapped value is handed to ConvertIp, so ipVal stays in host order and the
 				// increment below steps to the next address.
-				argIpAddress = new IPAddress(ConvertIp.ToByteArray(iUTF8));
+				argIpAddress = new IPAddress(ConvertIp.ToByteArray(ipNetworkOrder));
 				deviceInfo.IpAddress = argIpAddress;
 
 				targetInfo[i] = deviceInfo;
