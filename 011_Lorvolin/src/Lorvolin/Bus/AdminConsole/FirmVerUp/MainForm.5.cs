@@ -123,11 +123,11 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 					// never reach the list.
 					if (DeviceInfoBasic.ChangeModelNo(getInfoArray[i].name, ref devType, ref modelno))
 					{
-						if (devType == 0)
+						if (devType == (int)eSaDeviceKinds.Recorder)
 						{
 							// Only device type 0 with model number 3 is added; every other
 							// recorder model found by the scan is ignored.
-							if (modelno == 3)//レコーダ機限定
+							if (modelno == (int)ModelRecorder.ND400)//レコーダ機限定
 							{
 								var info = new DeviceInfoBasic();
 								info.MacAddr = ConvertMAC.ToByteArry(getInfoArray[i].mac);
@@ -139,7 +139,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 								// than from the name the device reported.
 								DeviceInfoBasic.ChangeModelNoToModelName((eSaDeviceKinds)info.DevType, info.ModelNo, ref tmpMdlName);
 								info.ModelName = tmpMdlName;
-								if (devType == 0) //レコーダ
+								if (devType == (int)eSaDeviceKinds.Recorder) //レコーダ
 								{
 									// Index 2 of the default credential arrays holds the recorder
 									// login, matching the order filled in ReadAdminConsoleConfig.
@@ -182,7 +182,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 			var strValue = string.Empty;
 
 			//同時アクセス数
-			m_ProcessNumber = 4;
+			m_ProcessNumber = PROCESS_NUM_INITIAL;
 			// The concurrency setting is kept within 1 to 8; any other number falls back to 4.
 			if (MainApp.ConfigXml.GetXmlText2(OPTION_COMMON + "/" + PROCESS_NUMBER, ref strValue) && !string.IsNullOrEmpty(strValue))
 			{
@@ -190,7 +190,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 				// rather than falling back.
 				m_ProcessNumber = Convert.ToInt32(strValue);
 				if (m_ProcessNumber < 1 || m_ProcessNumber > 8) 
-					m_ProcessNumber = 4;
+					m_ProcessNumber = PROCESS_NUM_INITIAL;
 			}
 
 			//ping checkbox
@@ -199,7 +199,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 			// Only the exact text "1" turns a flag on; any other value leaves it off.
 			if (MainApp.ConfigXml.GetXmlText2(OPTION_COMMON + "/" + PING_CHECK, ref strValue) && !string.IsNullOrEmpty(strValue))
 			{
-				if (strValue == "1")
+				if (strValue == CHECK_ON_VALUE)
 				{
 					m_ChkBoxPing = true;
 				}
@@ -210,7 +210,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 			m_ND400Detect = false;
 			if (MainApp.ConfigXml.GetXmlText2(OPTION_COMMON + "/" + ND400_DETECT, ref strValue) && !string.IsNullOrEmpty(strValue))
 			{
-				if (strValue == "1")
+				if (strValue == CHECK_ON_VALUE)
 				{
 					m_ND400Detect = true;		//探索する
 				}
@@ -294,7 +294,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 			m_CountryIsCh = false;
 			if (MainApp.ConfigXml.GetXmlText2(CH_CHECKFLAG, ref strValue) && !string.IsNullOrEmpty(strValue))
 			{
-				if (strValue == "1")
+				if (strValue == CHECK_ON_VALUE)
 				{
 					m_CountryIsCh = true;
 				}
@@ -305,7 +305,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 			m_ForceBrowseIE = false;
 			if (MainApp.ConfigXml.GetXmlText2(OPTION_COMMON + '/' + FORCE_BROWSE_IE, ref strValue) && !string.IsNullOrEmpty(strValue))
 			{
-				if (strValue == "1")
+				if (strValue == CHECK_ON_VALUE)
 				{
 					m_ForceBrowseIE = true;
 				}
@@ -314,12 +314,12 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 			//カメラ・EVR再起動回数
 			strValue = string.Empty;
 			// Restart count is kept within 1 to 20, defaulting to 5.
-			m_CamEvrCount = 5;
+			m_CamEvrCount = CAM_EVR_COUNT_INITIAL;
 			if (MainApp.ConfigXml.GetXmlText2(OPTION_COMMON + "/" + CAM_EVR_COUNT, ref strValue) && !string.IsNullOrEmpty(strValue))
 			{
 				m_CamEvrCount = Convert.ToInt32(strValue);
 				if (m_CamEvrCount < 1 || m_CamEvrCount > 20)
-					m_CamEvrCount = 5;
+					m_CamEvrCount = CAM_EVR_COUNT_INITIAL;
 			}
 
 			//カメラ・EVR再起動間隔
@@ -352,22 +352,22 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 			//pingチェックボックス
 			if (m_ChkBoxPing == true)
 			{
-				strValue = "1";
+				strValue = CHECK_ON_VALUE;
 			}
 			else
 			{
-				strValue = "0";
+				strValue = CHECK_OFF_VALUE;
 			}
 			if (!MainApp.ConfigXml.SetXmlText(OPTION_COMMON + "/" + PING_CHECK, strValue)) isError = true;
 
 			// ND400探索設定の探索／停止設定
 			if (m_ND400Detect == true)
 			{
-				strValue = "1";
+				strValue = CHECK_ON_VALUE;
 			}
 			else
 			{
-				strValue = "0";
+				strValue = CHECK_OFF_VALUE;
 			}
 			if (!MainApp.ConfigXml.SetXmlText(OPTION_COMMON + "/" + ND400_DETECT, strValue)) isError = true;
 
@@ -401,11 +401,11 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 			//ブラウザ切替制御
 			if (m_ForceBrowseIE == true)
 			{
-				strValue = "1";
+				strValue = CHECK_ON_VALUE;
 			}
 			else
 			{
-				strValue = "0";
+				strValue = CHECK_OFF_VALUE;
 			}
 			if (!MainApp.ConfigXml.SetXmlText(OPTION_COMMON + '/' + FORCE_BROWSE_IE, strValue)) isError = true;
 
@@ -567,7 +567,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 						eErrDetails extUnitNo = (eErrDetails)imgVersionUpFile.GetDllErrDetail(nRet);
 						// Error detail 3035 clears everything instead of showing a message; if
 						// ClearAll returns false the selection is abandoned.
-						if((int)extUnitNo == 3035)
+						if(extUnitNo == eErrDetails.eVerupExtUnitNotSupport)
 						{
 							if (!ClearAll()) return;
 						}
@@ -593,7 +593,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 			if (resultInfo.DeviceType == eSaDeviceKinds.Recorder)//レコーダ機限定
 			{
 				// Model number 10 is shown under the name of model 22.
-				if (10 == resultInfo.ModelNo)
+				if ((int)ModelRecorder.HD600 == resultInfo.ModelNo)
 				{
 					lblModel.Text = SharedInstance.GetModelName(eSaDeviceKinds.Recorder, 22);
 				}
@@ -904,7 +904,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 				eErrDetails fileErrDetail = (eErrDetails)imgVersionUpFile.GetDllErrDetail(nRet);
 				// Error detail 3015 is let through so the OS file is still read; any other failure
 				// stops here.
-				if((int)fileErrDetail != 3015)
+				if(fileErrDetail != eErrDetails.eUnsupportModelCode)
 				{
 					ShowFileErrorMessage(fileErrDetail);
 					return;
@@ -992,7 +992,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 				var fileErrDetail = (eErrDetails)imgVersionUpFile.GetDllErrDetail(nRet);
 				// Error detail 3015 is let through here as well; resultInfo.Version is read just
 				// below.
-				if((int)fileErrDetail != 3015)
+				if(fileErrDetail != eErrDetails.eUnsupportModelCode)
 				{
 					ShowFileErrorMessage(fileErrDetail);
 					return;
