@@ -91,7 +91,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp {
                         }
                     } else {
                         // change list element
-                        ApplyResultToDeviceList(ti, 10, del);
+                        ApplyResultToDeviceList(ti, (int)eListViewIndex.ResultMessage, del);
                         // change progress element
                         MainApp.MainForm.SetDeviceStateOnProgressForm((SystemAdmin.eSaDeviceKinds)(ti.DevType), ti.ModelNo, ConvertIp.ToInt(ti.IpAddress),
                                                                       DeviceStates.Failed, ChangeErrorText(ti.Result));
@@ -175,12 +175,12 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp {
                         for (int i = 0; i < tagDevInfos.Length; i++) {
                             if (orgDevInfos[i].IpAddress == ti.IpAddress) {
                                 var del = new SystemAdmin.DelegateIsSuccess(DeviceCtrl.IsSuccess);
-                                MainApp.MainForm.ApplyResultToDeviceList(ti, 10, del);
+                                MainApp.MainForm.ApplyResultToDeviceList(ti, (int)eListViewIndex.ResultMessage, del);
                                 // change progress element
                                 MainApp.MainForm.SetDeviceStateOnProgressForm((SystemAdmin.eSaDeviceKinds)(ti.DevType), ti.ModelNo, ConvertIp.ToInt(ti.IpAddress),
                                                                           DeviceStates.Failed, ChangeErrorText(ti.Result));
                                 // i counts the targets, not the list rows: the row is found by the address.
-                                lstVwFileErrForm(m_IPv4ListItemHash[ConvertIp.ToInt(ti.IpAddress)].Index, 10, strErrMsg);
+                                lstVwFileErrForm(m_IPv4ListItemHash[ConvertIp.ToInt(ti.IpAddress)].Index, (int)eListViewIndex.ResultMessage, strErrMsg);
                             }
                         }
                     }
@@ -293,10 +293,10 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp {
                         m_IPv4ListItemHash.TryGetValue(ConvertIp.ToInt(bak.IpAddress), out row);
                         writer.WriteLine(string.Join("\t", new string[] {
                             ConvertIp.ToString(bak.IpAddress.GetAddressBytes()),
-                            (null != row) ? row.SubItems[2].Text : bak.ModelName,
+                            (null != row) ? row.SubItems[(int)DeviceListColumn.ModelName].Text : bak.ModelName,
                             ConvertMAC.ToString(bak.MacAddr, "-"),
                             bak.Version,
-                            (null != row) ? row.SubItems[4].Text : bak.Version,
+                            (null != row) ? row.SubItems[(int)DeviceListColumn.Version].Text : bak.Version,
                             bak.SerialNo,
                             (null != row) ? row.SubItems[(int)eListViewIndex.ResultMessage].Text : ChangeErrorText(bak.Result) }));
                     }

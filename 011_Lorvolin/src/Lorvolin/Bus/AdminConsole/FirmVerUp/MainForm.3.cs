@@ -176,7 +176,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                 // Any change to the connection data makes the previous result stale. The icon and
                 // result column are cleared so the row waits to be processed again.
                 item.ImageIndex = -1;
-                item.SubItems[10].Text = string.Empty;
+                item.SubItems[(int)eListViewIndex.ResultMessage].Text = string.Empty;
                 item.ForeColor = this.m_OkTextColor;
 
                 if (m_IsSendCamMode)
@@ -206,10 +206,10 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 
             // The model column is written from devInfo, so it shows the cleared name after an
             // address change.
-            item.SubItems[2].Text	= devInfo.ModelName;
-            item.SubItems[1].Text	= ConvertIp.ToString( frm.IPv4AddrFrom );
-            item.SubItems[7].Text	= Convert.ToString( frm.HttpPortNo );
-            item.SubItems[6].Text	= frm.UserName;
+            item.SubItems[(int)DeviceListColumn.ModelName].Text	= devInfo.ModelName;
+            item.SubItems[(int)DeviceListColumn.IPAddr].Text	= ConvertIp.ToString( frm.IPv4AddrFrom );
+            item.SubItems[(int)DeviceListColumn.HttpPortNo].Text	= Convert.ToString( frm.HttpPortNo );
+            item.SubItems[(int)DeviceListColumn.UserName].Text	= frm.UserName;
 
             // The icons are redrawn after the row text changes so they match the new address and
             // model.

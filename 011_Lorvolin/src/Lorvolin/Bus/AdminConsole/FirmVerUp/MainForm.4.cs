@@ -417,7 +417,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 
                         base.ProgressIncrementPercent(base.ProgressBarEachIncrementPercent);
 
-                        lstVwFileErrForm(row, 10, strErrorCode);
+                        lstVwFileErrForm(row, (int)eListViewIndex.ResultMessage, strErrorCode);
 
                     }       //End of for
 

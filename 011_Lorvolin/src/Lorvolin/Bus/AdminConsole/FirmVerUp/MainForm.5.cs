@@ -630,7 +630,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 				var modelNo = -1;
 				// Column 2 holds the model name and column 4 the installed version; only rows
 				// whose model number matches the file are ticked, all others are cleared.
-				if (DeviceInfoBasic.ChangeModelNo(lstVwDevices.Items[i].SubItems[2].Text, ref devType, ref modelNo))//機種
+				if (DeviceInfoBasic.ChangeModelNo(lstVwDevices.Items[i].SubItems[(int)DeviceListColumn.ModelName].Text, ref devType, ref modelNo))//機種
 				{
 					if (m_nModelNo == modelNo)
 					{
@@ -642,7 +642,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 						var fileMajor = 0;
 						var fileMinor = 0;
 						//デバイスバージョン
-						sDeviceVer = lstVwDevices.Items[i].SubItems[4].Text;
+						sDeviceVer = lstVwDevices.Items[i].SubItems[(int)DeviceListColumn.Version].Text;
 						// An empty version string leaves major and minor at 0.
 						if (0 < sDeviceVer.Length)
 						{
@@ -667,7 +667,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 							int nECheckRes = 0;
 							int nECheckStep = -1;
 
-							string sModelName = lstVwDevices.Items[i].SubItems[2].Text;
+							string sModelName = lstVwDevices.Items[i].SubItems[(int)DeviceListColumn.ModelName].Text;
 
 							// A non-zero result marks a generation change, and nECheckStep selects
 							// which rule table applies below.

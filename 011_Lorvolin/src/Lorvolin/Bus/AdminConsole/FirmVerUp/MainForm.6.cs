@@ -200,10 +200,10 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
             // index.
             int iNo = int.Parse(item.Text) - 1;
             this.lstVwDevices.Items[iNo].Checked = check;
-            this.lstVwDevices.Items[iNo].SubItems[2].Text = devInfs[i].ModelName;
-            this.lstVwDevices.Items[iNo].SubItems[3].Text = ConvertMAC.ToString(devInfs[i].MacAddr, "-");
-            this.lstVwDevices.Items[iNo].SubItems[4].Text = devInfs[i].Version;
-            this.lstVwDevices.Items[iNo].SubItems[5].Text = devInfs[i].SerialNo;
+            this.lstVwDevices.Items[iNo].SubItems[(int)DeviceListColumn.ModelName].Text = devInfs[i].ModelName;
+            this.lstVwDevices.Items[iNo].SubItems[(int)DeviceListColumn.MacAddr].Text = ConvertMAC.ToString(devInfs[i].MacAddr, "-");
+            this.lstVwDevices.Items[iNo].SubItems[(int)DeviceListColumn.Version].Text = devInfs[i].Version;
+            this.lstVwDevices.Items[iNo].SubItems[(int)DeviceListColumn.SerialNo].Text = devInfs[i].SerialNo;
             string maxVer = string.Empty;
             // In batch mode, column 9 shows the path of the newest file for the device's type and
             // model, or "-" when there is none. In choice mode it always shows "-".
@@ -886,7 +886,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                                     fileItem = (FirmVerUpInfo)m_CamTypeMaxVersion[targets[i].ModelNo];
                                     if (this.V999UploadDeviceCtrlProc(targets, fileItem, i, iRetModelContents))
                                     {
-                                        this.lstVwFileErrForm(i, 10, word);
+                                        this.lstVwFileErrForm(i, (int)eListViewIndex.ResultMessage, word);
                                         continue;
                                     }
                                 }
@@ -960,7 +960,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                         }
                         // Runs for every row, including those with no model name, so the error
                         // column is always rewritten. word is reset at the top of each pass.
-                        this.lstVwFileErrForm(i, 10, word);
+                        this.lstVwFileErrForm(i, (int)eListViewIndex.ResultMessage, word);
                     }
                     this.lstVwDevices.ItemChecked += eventListViewItemChecked;
                 }
