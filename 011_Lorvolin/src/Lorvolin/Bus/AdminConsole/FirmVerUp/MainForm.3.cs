@@ -123,9 +123,6 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 			frm.Icon = global::FirmVerUp.Properties.Resources.Main;
             ListViewItem item = this.lstVwDevices.SelectedItems[0];
             TargetDeviceInfo devInfo = (TargetDeviceInfo)item.Tag;
-            // This is the focus index handed back to the dialog after a clash, so the operator
-            // lands on the field to correct.
-            const int OFFSET = 1; 
 
             frm.Text = CmnForm.GetWord( 130000121 ) + item.Text;	// IPアドレス情報設定
 
@@ -156,7 +153,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 
                 ShowErrMsg( 140000001,
                             140000000 );
-                frm.FocusCtrl = OFFSET;
+                frm.FocusCtrl = AcDeviceInfoForm.FocusControl.txtIPv4From;
             }
 
             // The old key is removed before the new one is added. This keeps exactly one hash
@@ -646,9 +643,9 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 
                 // 200 is the success code here. The error box appears only when both the camera
                 // search and the extra detection found nothing.
-                if (  200 != nRet && nND400 == 0 )
+                if (  BootpCamera.Success != nRet && nND400 == 0 )
                 {
-                    if ( 200 != nRet )
+                    if ( BootpCamera.Success != nRet )
                     {
                         int nErrDetail = DeviceCtrl.GetDllErrDetail( nRet );
 
@@ -656,7 +653,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                         string strCaption   = null;
                         // Detail 2015 uses the shared word table and its own caption. Every other
                         // detail uses the generic search-failure caption.
-                        if ( 2015 == nErrDetail )
+                        if ( BootpCamera.ErrNic == nErrDetail )
                         {
                             strErr     = CmnApp.WordCtrl.GetWord( 110212002 );
                             strCaption = string.Format( CmnApp.WordCtrl.GetWord( 170200033 ),
@@ -709,12 +706,12 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
             {
                 // Types 1 and 2 use slot 0, type 0 uses slot 2 or 3 depending on the model, and
                 // types 4 and -1 use slot 4. Any other type keeps its own login.
-                if (devInfo.DevType == 1 || devInfo.DevType == 2)
+                if (devInfo.DevType == (int)SystemAdmin.eSaDeviceKinds.Camera || devInfo.DevType == (int)SystemAdmin.eSaDeviceKinds.HCM)
                 {
                     devInfo.UserName = AuthUserIdDef[0];
                     devInfo.Password = AuthPasswordDef[0];
                 }
-                else if (devInfo.DevType == 0)
+                else if (devInfo.DevType == (int)SystemAdmin.eSaDeviceKinds.Recorder)
                 {
                     if (DeviceInfoBasic.IsModelRecorderNx((SystemAdmin.ModelRecorder)devInfo.ModelNo) || DeviceInfoBasic.IsModelDecoder((SystemAdmin.ModelRecorder)devInfo.ModelNo))
                     {
@@ -727,7 +724,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                         devInfo.Password = AuthPasswordDef[2];
                     }
                 }
-                else if (devInfo.DevType == 4 || devInfo.DevType == -1)
+                else if (devInfo.DevType == (int)SystemAdmin.eSaDeviceKinds.PROP_MNO_SWITCH || devInfo.DevType == (int)SystemAdmin.eSaDeviceKinds.DEVICE_UNKNOWN)
                 {
                     devInfo.UserName = AuthUserIdDef[4];
                     devInfo.Password = AuthPasswordDef[4];
