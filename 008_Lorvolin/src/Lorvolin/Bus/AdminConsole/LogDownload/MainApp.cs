@@ -478,16 +478,16 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
                 // Get valid NIC settings.
                 NetworkInterfaceInfo[] sNicInfo = null;
                 // Only the results 200 and 2019 let startup continue.
-                int nCardCount = Network.GetNetworkCardInfo(ref sNicInfo);
+                int nRet = Network.GetNetworkCardInfo(ref sNicInfo);
                 // Failed to get card info
-                if (200 != nCardCount
-                    && 2019 != nCardCount)
+                if ((int)CMerr.SUCCEEDED != nRet
+                    && (int)CMerr.GETNETWORKINFO_NO_INTERFACE != nRet)
                 {
                     throw new AdminConsoleException((int)eRET.ERR_GET_NETWORK_CARD_INFO);
                 }
                 // With 2019 no card is chosen and the PC address is left as 0. The saved NIC
                 // settings are then neither read nor rewritten.
-                if (2019 != nCardCount)
+                if ((int)CMerr.GETNETWORKINFO_NO_INTERFACE != nRet)
                 {
                     // PCの搭載IP種別取得 2017/08/07
                     SharedInstance.UseNicNo = -1;

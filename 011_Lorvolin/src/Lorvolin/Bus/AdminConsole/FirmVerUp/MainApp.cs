@@ -222,14 +222,14 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                 // 【ネットワークカード情報の取得】
                 NetworkInterfaceInfo[] pNetInfo = null;
                 int nRet = Network.GetNetworkCardInfo(ref pNetInfo);
-                if (200 != nRet &&
-                   2019 != nRet)
+                if ((int)CMerr.SUCCEEDED != nRet &&
+                   (int)CMerr.GETNETWORKINFO_NO_INTERFACE != nRet)
                 {
                     throw new AdminConsoleException((int)eRET.ERR_GET_NETWORK_CARD_INFO);
                 }
 
 				// 【自身のIPアドレスの取得】
-				if (2019 != nRet)
+				if ((int)CMerr.GETNETWORKINFO_NO_INTERFACE != nRet)
                 {
                     // ネットワークカードが複数存在する場合も
                     // 最初に選択したネットワークカードのIPアドレスを使用する
