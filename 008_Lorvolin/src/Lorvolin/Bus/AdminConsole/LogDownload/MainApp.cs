@@ -317,13 +317,13 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
                     throw new AdminConsoleException((int)eRET.ErrXmlOpen);
                 }
 
-                String strExth = "";
+                String strEvaluation = "";
                 SharedInstance.EvaluationFlag = String.Empty;
                 // EvaluationFlag stays empty unless the config holds non-empty Evaluation text.
-                m_sXmlCtrl.GetXmlText2(EVALUATION_OUT, ref strExth);
-                if (!String.IsNullOrEmpty(strExth))
+                m_sXmlCtrl.GetXmlText2(EVALUATION_OUT, ref strEvaluation);
+                if (!String.IsNullOrEmpty(strEvaluation))
                 {
-                    SharedInstance.EvaluationFlag = strExth;
+                    SharedInstance.EvaluationFlag = strEvaluation;
                 }
                 
                 // load of option
@@ -431,27 +431,27 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
                     // In this case, the application has already been activated.
                     throw new AdminConsoleException((int)eRET.ErrRunDuplicated);
                 }
-                string sCompList1 = "";
-                string sCompList2 = "";
-                string sCompList3 = "";
-                string sCompList4 = "";
+                string listFile = "";
+                string setupFlag = "";
+                string logFlag = "";
+                string oneShotFlag = "";
                 // Passing a list file (three or more arguments) skips the Main Console check.
                 // Arguments four to six are optional and stay empty when absent. With fewer than
                 // three arguments the Main Console must be alive.
                 if (2 < args.Length)
                 {
-                    sCompList1 = args[(int)eCmdLineArgs.ListFile];
+                    listFile = args[(int)eCmdLineArgs.ListFile];
                     if (3 < args.Length)
                     {
-                        sCompList2 = args[(int)eCmdLineArgs.Download_Setup];
+                        setupFlag = args[(int)eCmdLineArgs.Download_Setup];
                     }
                     if (4 < args.Length)
                     {
-                        sCompList3 = args[(int)eCmdLineArgs.Download_Log];
+                        logFlag = args[(int)eCmdLineArgs.Download_Log];
                     }
                     if (5 < args.Length)
                     {
-                        sCompList4 = args[(int)eCmdLineArgs.Download_1Shot];
+                        oneShotFlag = args[(int)eCmdLineArgs.Download_1Shot];
                     }
                 }
                 else
@@ -568,7 +568,7 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
                 // 1要求の処理中ダウンロードスレッド起動数(ExecutiveParallelCount/DownloadLog)
                 DeviceCtrl.ExecutiveParallelCount = System.Convert.ToInt32(sData, null);
                 // Each of the four strings is empty when its argument was not passed.
-                s_Mainform = new MainForm(sCompList1, sCompList2, sCompList3, sCompList4);
+                s_Mainform = new MainForm(listFile, setupFlag, logFlag, oneShotFlag);
                 Application.Run(s_Mainform);
             }
             catch (AdminConsoleException err)
