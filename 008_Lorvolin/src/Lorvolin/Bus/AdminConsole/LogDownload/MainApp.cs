@@ -634,15 +634,13 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
             // アプリ共通の単語
             SharedInstance.Wording = new WordingCtrl();
 
-            string[] strsCommonWordFiles;
-            string[] reister_words = new string[] {
+            string[] strsCommonWordFiles = new string[] {
                 System.IO.Path.Combine(SharedInstance.DataPath, "words_Common.csv"),
                 System.IO.Path.Combine(SharedInstance.DataPath, "words_prop_editor.csv"),
                 System.IO.Path.Combine(SharedInstance.DataPath, "words_prop_editor_nx.csv"),
                 System.IO.Path.Combine(SharedInstance.DataPath, "words_SendCameraCGI.csv"),
                 strWordFileName
             };
-            strsCommonWordFiles = reister_words;
 
             if (0 != SharedInstance.Wording.LoadFile(nLangID, strsCommonWordFiles))
             {
