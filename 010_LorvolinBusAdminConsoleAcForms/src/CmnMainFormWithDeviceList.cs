@@ -1523,7 +1523,7 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
                     lstVwDevices.Columns[i].ImageIndex = 0;
                 }
 
-                this.lstVwDevices.Columns[0].Tag = (SortOrder)SortOrder.Ascending;
+                this.lstVwDevices.Columns[0].Tag = SortOrder.Ascending;
                 this.lstVwDevices.ListViewItemSorter = new ListViewItemComparer(0, (SortOrder)this.lstVwDevices.Columns[0].Tag, this._sortKeyDeviceList);
                 this.lstVwDevices.Columns[0].ImageIndex = 3;
             }

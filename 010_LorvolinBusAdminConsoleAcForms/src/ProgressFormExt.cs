@@ -507,7 +507,7 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
           if (typeof(TargetDeviceInfoVersionUp) == devInf.GetType())
           {
             TargetDeviceInfoVersionUp devInfVerUp =
-              (TargetDeviceInfoVersionUp)(object)devInf;
+              (TargetDeviceInfoVersionUp)devInf;
             version = devInfVerUp.PreVersion;
           }
           else

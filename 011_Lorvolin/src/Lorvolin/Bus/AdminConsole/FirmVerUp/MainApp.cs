@@ -286,9 +286,9 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                         }
                     }
 
-                    MainApp.MyIpAddr.IpAddr = pNetInfo[(int)NicNo].IPv4Address;
-                    s_nMySubnetMask = pNetInfo[(int)NicNo].SubnetMask;
-                    s_nMyGatewayAddr = pNetInfo[(int)NicNo].GatewayAddress;
+                    MainApp.MyIpAddr.IpAddr = pNetInfo[NicNo].IPv4Address;
+                    s_nMySubnetMask = pNetInfo[NicNo].SubnetMask;
+                    s_nMyGatewayAddr = pNetInfo[NicNo].GatewayAddress;
                     szNicNo = SharedInstance.UseNicNo.ToString();
 
                     ConfigXml.SetXmlText("NetworkSetting/NicNo", szNicNo);

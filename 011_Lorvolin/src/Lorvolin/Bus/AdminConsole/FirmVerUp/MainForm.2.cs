@@ -156,7 +156,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp {
                 rtn = -1;
                 if (0 < nTargetCnt) {
                     // set progress-bar parameters to division of processing
-                    ProgressBarEachIncrementPercent = (int)(10000f / (float)nTargetCnt);
+                    ProgressBarEachIncrementPercent = (int)(10000f / nTargetCnt);
                     // A copy of each device's state is kept before UpdateFirmware, because the
                     // call writes its results into the tagDevInfos entries.
                     m_bakTargetDeviceInfos = new TargetDeviceInfo[tagDevInfos.Length];
@@ -207,7 +207,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp {
                 rtn = -1;
                 if (0 < nTargetCnt) {
                     // set progress-bar parameters to division of processing
-                    ProgressBarEachIncrementPercent = (int)(10000f / (float)nTargetCnt);
+                    ProgressBarEachIncrementPercent = (int)(10000f / nTargetCnt);
                     m_bakTargetDeviceInfos = new TargetDeviceInfo[tagDevInfos.Length];
                     for (int i = 0; i < tagDevInfos.Length; i++) {
                         TargetDeviceInfo tmp = new TargetDeviceInfo(tagDevInfos[i]);

@@ -446,7 +446,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 
                     for (int i = 0; i < oTargetDeviceInfos.Length; i++)
                     {
-                        TargetDeviceInfo tdi = new TargetDeviceInfo((DeviceInfoBasic)oTargetDeviceInfos[i]);
+                        TargetDeviceInfo tdi = new TargetDeviceInfo(oTargetDeviceInfos[i]);
                         m_bakTargetDeviceInfos[i] = tdi;
                     }
                     // The log file name is built from the run start time, so runs started at

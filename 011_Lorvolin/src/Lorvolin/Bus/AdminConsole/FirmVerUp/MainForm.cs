@@ -506,7 +506,7 @@ public partial class MainForm : CmnMainFormWithDeviceList
                         myDevInfo.Password = form_info.Password;
                         myDevInfo.Https = form_info.HttpState;
 
-                        ListViewItem lvItem = CreateListViewByDevInfo(count++, myDevInfo as DeviceInfoBasic);
+                        ListViewItem lvItem = CreateListViewByDevInfo(count++, myDevInfo);
                         lvItem.Tag = new TargetDeviceInfoVersionUp(myDevInfo);
                         rows.Add(lvItem);
 
