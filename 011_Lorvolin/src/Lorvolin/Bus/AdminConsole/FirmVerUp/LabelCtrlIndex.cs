@@ -6,11 +6,11 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
     /// </summary>
     public enum LabelCtrlIndex
     {
-        DATE_FINISH = 0,
-        START_TIME = 1,
-        FINISH_TIME = 2,
-        DEVICE_COUNT = 3,
-        SUCCEDED_COUNT = 4,
-        FAILED_COUNT = 5
+        IP_ADDRESS = 0,
+        MODEL_NAME = 1,
+        MAC_ADDRESS = 2,
+        VERSION = 3,
+        SERIAL_NO = 4,
+        ERROR_DETAIL = 5
     }
 }

@@ -53,12 +53,12 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 
                 MainApp.MainForm.SetProgressBarRange(0, 10000);
 
-                MainApp.MainForm.SetProgressControlText(CmnDefine.eControls.Label, (int)LabelCtrlIndex.DATE_FINISH, CmnForm.GetWord(110230003));
-                MainApp.MainForm.SetProgressControlText(CmnDefine.eControls.Label, (int)LabelCtrlIndex.START_TIME, CmnForm.GetWord(130000122));
-                MainApp.MainForm.SetProgressControlText(CmnDefine.eControls.Label, (int)LabelCtrlIndex.FINISH_TIME, CmnForm.GetWord(130000124));
-                MainApp.MainForm.SetProgressControlText(CmnDefine.eControls.Label, (int)LabelCtrlIndex.DEVICE_COUNT, CmnForm.GetWord(130000139), 150);
-                MainApp.MainForm.SetProgressControlText(CmnDefine.eControls.Label, (int)LabelCtrlIndex.SUCCEDED_COUNT, CmnForm.GetWord(130000116));
-                MainApp.MainForm.SetProgressControlText(CmnDefine.eControls.Label, (int)LabelCtrlIndex.FAILED_COUNT, CmnForm.GetWord(110215002));
+                MainApp.MainForm.SetProgressControlText(CmnDefine.eControls.Label, (int)LabelCtrlIndex.IP_ADDRESS, CmnForm.GetWord(110230003));
+                MainApp.MainForm.SetProgressControlText(CmnDefine.eControls.Label, (int)LabelCtrlIndex.MODEL_NAME, CmnForm.GetWord(130000122));
+                MainApp.MainForm.SetProgressControlText(CmnDefine.eControls.Label, (int)LabelCtrlIndex.MAC_ADDRESS, CmnForm.GetWord(130000124));
+                MainApp.MainForm.SetProgressControlText(CmnDefine.eControls.Label, (int)LabelCtrlIndex.VERSION, CmnForm.GetWord(130000139), 150);
+                MainApp.MainForm.SetProgressControlText(CmnDefine.eControls.Label, (int)LabelCtrlIndex.SERIAL_NO, CmnForm.GetWord(130000116));
+                MainApp.MainForm.SetProgressControlText(CmnDefine.eControls.Label, (int)LabelCtrlIndex.ERROR_DETAIL, CmnForm.GetWord(110215002));
 
                 foreach (TargetDeviceInfo deviceInfo in oTargetDeviceInfos)
                 {
