@@ -37,12 +37,12 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp {
             MainApp.MainForm.DisposeProgressForm();
             MainApp.MainForm.ShowProgressForm(CmnDefine.ProgressFormStyle.ModelessProgressBarStyle, 600116015, 600116014);
             MainApp.MainForm.SetProgressBarRange(0, 10000);
-            MainApp.MainForm.SetProgressControlText(CmnDefine.eControls.msgText, 0, CmnForm.GetWord(110230003));
-            MainApp.MainForm.SetProgressControlText(CmnDefine.eControls.msgText, 1, CmnForm.GetWord(130000122));
-            MainApp.MainForm.SetProgressControlText(CmnDefine.eControls.msgText, 2, CmnForm.GetWord(130000124));
-            MainApp.MainForm.SetProgressControlText(CmnDefine.eControls.msgText, 3, CmnForm.GetWord(130000139), 150);
-            MainApp.MainForm.SetProgressControlText(CmnDefine.eControls.msgText, 4, CmnForm.GetWord(130000116));
-            MainApp.MainForm.SetProgressControlText(CmnDefine.eControls.msgText, 5, CmnForm.GetWord(110215002));
+            MainApp.MainForm.SetProgressControlText(CmnDefine.eControls.msgText, (int)LabelCtrlIndex.IP_ADDRESS, CmnForm.GetWord(110230003));
+            MainApp.MainForm.SetProgressControlText(CmnDefine.eControls.msgText, (int)LabelCtrlIndex.MODEL_NAME, CmnForm.GetWord(130000122));
+            MainApp.MainForm.SetProgressControlText(CmnDefine.eControls.msgText, (int)LabelCtrlIndex.MAC_ADDRESS, CmnForm.GetWord(130000124));
+            MainApp.MainForm.SetProgressControlText(CmnDefine.eControls.msgText, (int)LabelCtrlIndex.VERSION, CmnForm.GetWord(130000139), 150);
+            MainApp.MainForm.SetProgressControlText(CmnDefine.eControls.msgText, (int)LabelCtrlIndex.SERIAL_NO, CmnForm.GetWord(130000116));
+            MainApp.MainForm.SetProgressControlText(CmnDefine.eControls.msgText, (int)LabelCtrlIndex.ERROR_DETAIL, CmnForm.GetWord(110215002));
 
             foreach(TargetDeviceInfo objDevInf in tagDevInfos) {
                 AddDeviceOnProgressForm((SystemAdmin.eSaDeviceKinds)(objDevInf.DevType), objDevInf.ModelNo, ConvertIp.ToInt(objDevInf.IpAddress));
