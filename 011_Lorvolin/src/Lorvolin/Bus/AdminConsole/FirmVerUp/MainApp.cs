@@ -100,7 +100,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
             SharedInstance.SVTTool = false;
             SharedInstance.AppLog = new AppLogCtrl(Path.Combine(SharedInstance.DataPath, "VersionUpAction.log"), true);
 
-            Mutex mt = new System.Threading.Mutex(false, "LORVOLIN_DEVICE_VER_UP_MAIN");
+            Mutex mutexApp = new System.Threading.Mutex(false, "LORVOLIN_DEVICE_VER_UP_MAIN");
 
             MainApp objSelf = new MainApp();	// 自分自身のオブジェクト
             try
@@ -173,9 +173,9 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                 {
                     // SetupFileに言語IDがない場合にはこのやり方。
                     // システムの言語IDが日本語か否かで決める
-                    System.Globalization.CultureInfo tmpInfo = System.Globalization.CultureInfo.CurrentCulture;
+                    System.Globalization.CultureInfo currentCulture = System.Globalization.CultureInfo.CurrentCulture;
 
-                    if (1041 == tmpInfo.LCID)
+                    if (1041 == currentCulture.LCID)
                     {
                         nLanguage = (int)WordingCtrl.LanguageType.Japanese;
                     }
@@ -198,7 +198,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
 
                 // 【起動されしアプリケーションの確認】
                 // 「メイン」から起動されているかどうかの判断
-                if (!mt.WaitOne(0, false))
+                if (!mutexApp.WaitOne(0, false))
                 {
                     throw new AdminConsoleException((int)eRET.ErrRunDuplicated);
                 }
@@ -382,7 +382,7 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
             }
             finally
             {
-                mt.Close();
+                mutexApp.Close();
             }
         }
 

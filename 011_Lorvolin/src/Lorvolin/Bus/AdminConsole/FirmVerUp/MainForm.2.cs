@@ -547,13 +547,13 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp {
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e) {
             DialogResult dRes;
             if (SettingModifyFlag) {
-                int pass = 140000016;
+                int wordIdMessageText = 140000016;
                 if (m_IsSendCamMode) {
-                    pass = 140000017;
+                    wordIdMessageText = 140000017;
                 }
                 // Button3 (Cancel) is the default. Yes saves first, and if that save fails or is
                 // cancelled the form stays open.
-                dRes = ShowConfirmMsg(pass, 110211010, MessageBoxButtons.YesNoCancel, MessageBoxDefaultButton.Button3);
+                dRes = ShowConfirmMsg(wordIdMessageText, 110211010, MessageBoxButtons.YesNoCancel, MessageBoxDefaultButton.Button3);
                 if (DialogResult.Cancel == dRes) {
                     e.Cancel = true;
                 } else if (DialogResult.Yes == dRes) {
