@@ -136,12 +136,12 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
         private void MainForm_Load(object sender, EventArgs e)
         {
             //Check product version.
-            string uspString = string.Empty;
+            string versionCheck = string.Empty;
 
-            MainApp.ConfigXml.GetXmlText("VersionCheck", ref uspString);
+            MainApp.ConfigXml.GetXmlText("VersionCheck", ref versionCheck);
             // The online check runs only when the config value is exactly "1", and its dialog
             // opens only when the server version is newer.
-            if (uspString == "1")
+            if (versionCheck == "1")
             {
                 string appVersion = string.Empty;
                 string getVersion = string.Empty;
@@ -287,12 +287,12 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
         private void btnChangeUser_Click(object sender, EventArgs e)
         {
 
-            AuthenticationDataClass ac = new AuthenticationDataClass();
-            ac.Load(SharedInstance.AppDataPath);
+            AuthenticationDataClass authData = new AuthenticationDataClass();
+            authData.Load(SharedInstance.AppDataPath);
 
-            String currntPAss = ac.PSSCT.Password;
+            String currentPassword = authData.PSSCT.Password;
 
-            ChangeAppAccountForm changeAppAcc = new ChangeAppAccountForm(currntPAss, (Int32)eWordIDs.lblTitleChangeLoginUser);
+            ChangeAppAccountForm changeAppAcc = new ChangeAppAccountForm(currentPassword, (Int32)eWordIDs.lblTitleChangeLoginUser);
             changeAppAcc.Icon = global::MainConsole.Properties.Resources.AC;
             // Only Cancel discards the change; any other result saves the new user and password.
             if(DialogResult.Cancel == changeAppAcc.ShowDialog())
@@ -302,10 +302,10 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
             }
 
 
-            ac.PSSCT.User = changeAppAcc.NewUserName;
-            ac.PSSCT.Password = changeAppAcc.NewPassword;
+            authData.PSSCT.User = changeAppAcc.NewUserName;
+            authData.PSSCT.Password = changeAppAcc.NewPassword;
 
-            ac.Save(SharedInstance.AppDataPath);
+            authData.Save(SharedInstance.AppDataPath);
 
             changeAppAcc.Dispose();
         }

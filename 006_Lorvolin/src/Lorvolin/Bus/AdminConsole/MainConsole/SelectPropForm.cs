@@ -540,14 +540,14 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
             ToolStripItem csvMenuItem = (ToolStripItem)sender;
             // OwnerItem is the model heading built in CsvInfoAdd; both tags are boxed ints, so
             // these casts need the clicked item to sit in that heading's dropdown.
-            int sel1 = (int)csvMenuItem.OwnerItem.Tag; // model
-            int sel2 = (int)csvMenuItem.Tag; // language
+            int model = (int)csvMenuItem.OwnerItem.Tag;
+            int language = (int)csvMenuItem.Tag;
 
             BinaryConvert convertBin = new BinaryConvert();
 
             // The CSV output goes to the folder of the chosen input file.
             string writePath = Path.GetDirectoryName(csvFileDlg.FileName);
-            convertBin.BinaryConvertText(csvFileDlg.FileName, writePath,sel1, sel2);
+            convertBin.BinaryConvertText(csvFileDlg.FileName, writePath,model, language);
             convertBin.BinaryConvertResult();
         }
         #endregion
