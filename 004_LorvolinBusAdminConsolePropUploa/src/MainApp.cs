@@ -190,18 +190,18 @@ namespace Lorvolin.Bus.AdminConsole.PropUpload
             mutexApp = new Mutex(false, "LORVOLIN_DEVICE_UPLOAD_MAIN");
             const string EVALUATION_OUT = "Evaluation";
 
-            MainApp mainAp = new MainApp();
-            mainAp.FileNameXML = Path.Combine(SharedInstance.AppDataPath, "AdminConsoleOption.xml");
+            MainApp mainApp = new MainApp();
+            mainApp.FileNameXML = Path.Combine(SharedInstance.AppDataPath, "AdminConsoleOption.xml");
 
             try
             {
                 SharedInstance.AppLog.Write("PropUpload Ver." + System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString());
-                if (!s_xmlDoc.Load(mainAp.SetupFileName))
+                if (!s_xmlDoc.Load(mainApp.SetupFileName))
                 {
                     throw new AdminConsoleException((int)eRET.ErrXmlOpen);
                 }
                 m_sXmlCtrl = new XmlCtrl();
-                if (!ConfigXml.Load(mainAp.SetupFileName))
+                if (!ConfigXml.Load(mainApp.SetupFileName))
                 {
                     throw new AdminConsoleException((int)eRET.ErrXmlOpen);
                 }
@@ -218,7 +218,7 @@ namespace Lorvolin.Bus.AdminConsole.PropUpload
 
                 // Initialize optionxml
                 m_sXmlCtrlOption = new XmlCtrl();
-                if (!OptionXml.Load(mainAp.FileNameXML))
+                if (!OptionXml.Load(mainApp.FileNameXML))
                 {
                     throw new AdminConsoleException((int)eRET.ErrXmlOpen);
                 }
@@ -257,7 +257,7 @@ namespace Lorvolin.Bus.AdminConsole.PropUpload
                 }
 
                 // System2の動作環境以外であれば、終了 -997
-                if(0 > mainAp.CheckSystemRequire())
+                if(0 > mainApp.CheckSystemRequire())
                 {
                     throw new AdminConsoleException((int)eRET.ErrNotEnoughSystemFile);
                 }
@@ -296,7 +296,7 @@ namespace Lorvolin.Bus.AdminConsole.PropUpload
                     OptionXml.SetXmlText(XML_PATH_LANGUAGE, Convert.ToString(language));
                 }
                 SharedInstance.Language = (WordingCtrl.LanguageType)language;
-                if (0 != mainAp.SetupWordEnvironment((int)SharedInstance.Language, mainAp.STR_WORD_FILE))
+                if (0 != mainApp.SetupWordEnvironment((int)SharedInstance.Language, mainApp.STR_WORD_FILE))
                 {
                     throw new AdminConsoleException((int)eRET.ErrReadWordFile);
                 }
@@ -318,7 +318,7 @@ namespace Lorvolin.Bus.AdminConsole.PropUpload
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
 
-                if (!mainAp.CreateWorkDirectory())
+                if (!mainApp.CreateWorkDirectory())
                 {
                     //Syetem Error -994
                     throw new AdminConsoleException((int)eRET.ErrSystem);

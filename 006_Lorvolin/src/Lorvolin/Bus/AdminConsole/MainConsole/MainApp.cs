@@ -123,8 +123,8 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
             Mutex mutexApp = new Mutex(false, "LORVOLIN_ADMIN_CONSOLE_MAIN");
             const string EVALUATION_OUT = "Evaluation";
 
-            MainApp mainAp = new MainApp();
-            mainAp.FileNameXML = Path.Combine(SharedInstance.AppDataPath, "AdminConsoleOption.xml");
+            MainApp mainApp = new MainApp();
+            mainApp.FileNameXML = Path.Combine(SharedInstance.AppDataPath, "AdminConsoleOption.xml");
 
             try
             {
@@ -136,20 +136,20 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
                 }
                 SharedInstance.AppLog.EnableLogging = SharedInstance.EnableLog;
 
-                if (0 > mainAp.CheckSystemRequire())
+                if (0 > mainApp.CheckSystemRequire())
                 {
                     throw new AdminConsoleException((int)eRET.ErrNotEnoughSystemFile);
                 }
 
                 // The tools read the option XML and the authentication data from here, so the
                 // menu, which starts first, makes the folder.
-                if (!mainAp.CreateWorkDirectory())
+                if (!mainApp.CreateWorkDirectory())
                 {
                     throw new AdminConsoleException((int)eRET.ErrSystem);
                 }
 
                 m_sXmlCtrl = new XmlCtrl();
-                if (!ConfigXml.Load(mainAp.SetupFileName))
+                if (!ConfigXml.Load(mainApp.SetupFileName))
                 {
                     throw new AdminConsoleException((int)eRET.ErrXmlOpen);
                 }
@@ -180,7 +180,7 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
                 }
 
                 m_sXmlCtrlOption = new XmlCtrl();
-                if (!OptionXml.Load(mainAp.FileNameXML))
+                if (!OptionXml.Load(mainApp.FileNameXML))
                 {
                     throw new AdminConsoleException((int)eRET.ErrXmlOpen);
                 }
@@ -217,7 +217,7 @@ namespace Lorvolin.Bus.AdminConsole.MainConsole
                     OptionXml.SetXmlText(XML_PATH_LANGUAGE, Convert.ToString(language));
                 }
                 SharedInstance.Language = (WordingCtrl.LanguageType)language;
-                if (0 != mainAp.SetupWordEnvironment((int)SharedInstance.Language, mainAp.STR_WORD_FILE))
+                if (0 != mainApp.SetupWordEnvironment((int)SharedInstance.Language, mainApp.STR_WORD_FILE))
                 {
                     throw new AdminConsoleException((int)eRET.ErrReadWordFile);
                 }

@@ -295,8 +295,8 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
             // duplicate-run message can use the loaded wording. Any error thrown before that point
             // ends the run without a duplicate check.
             Mutex sMutex = new Mutex(false, "LORVOLIN_DEVICE_DOWNLOAD_LOG_MAIN");
-            MainApp appApp = new MainApp();
-            appApp.FileNameXML = System.IO.Path.Combine(SharedInstance.AppDataPath, "AdminConsoleOption.xml");
+            MainApp mainApp = new MainApp();
+            mainApp.FileNameXML = System.IO.Path.Combine(SharedInstance.AppDataPath, "AdminConsoleOption.xml");
             try
             {
                 // This is written before the first argument sets EnableLogging, so it follows the
@@ -305,14 +305,14 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
 
                 // The same config file is read twice, once as XmlDoc for SetupFile and once as
                 // XmlCtrl for ConfigXml. Either failure stops startup with ErrXmlOpen.
-                if (!s_xmlDoc.Load(appApp.SetupFileName))
+                if (!s_xmlDoc.Load(mainApp.SetupFileName))
                 {
                     // XML Access Error
                     throw new AdminConsoleException((int)eRET.ErrXmlOpen);
                 }
                 // load of exth
                 m_sXmlCtrl = new XmlCtrl();
-                if (!m_sXmlCtrl.Load(appApp.SetupFileName))
+                if (!m_sXmlCtrl.Load(mainApp.SetupFileName))
                 {
                     throw new AdminConsoleException((int)eRET.ErrXmlOpen);
                 }
@@ -328,7 +328,7 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
                 
                 // load of option
                 m_sXmlCtrlOption = new XmlCtrl();
-                if (!m_sXmlCtrlOption.Load(appApp.FileNameXML))
+                if (!m_sXmlCtrlOption.Load(mainApp.FileNameXML))
                 {
                     throw new AdminConsoleException((int)eRET.ErrXmlOpen);
                 }
@@ -368,7 +368,7 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
                     SharedInstance.AppLog.EnableLogging = SharedInstance.EnableLog;
                 }
 
-                if (0 > appApp.CheckSystemRequire())
+                if (0 > mainApp.CheckSystemRequire())
                 {
                     throw new AdminConsoleException((int)eRET.ErrNotEnoughSystemFile);
                 }
@@ -417,7 +417,7 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
                 SharedInstance.Language = (LanguageType)langid;
 
                 // Loading and message display checking of the word file
-                if (0 != appApp.SetupWordEnvironment((int)SharedInstance.Language, appApp.STR_WORD_FILE))
+                if (0 != mainApp.SetupWordEnvironment((int)SharedInstance.Language, mainApp.STR_WORD_FILE))
                 {
                     // Failed to open the word file.
                     throw new AdminConsoleException((int)eRET.ErrReadWordFile);
@@ -469,7 +469,7 @@ namespace Lorvolin.Bus.AdminConsole.LogDownload
                 // network card dialog below. Windows Forms throws if it is called later.
                 Application.SetCompatibleTextRenderingDefault(false);
 
-                if (!appApp.CreateWorkDirectory())
+                if (!mainApp.CreateWorkDirectory())
                 {
                     // System error
                     throw new AdminConsoleException((int)eRET.ErrSystem);
