@@ -344,16 +344,16 @@ namespace Lorvolin.Bus.AdminConsole.PropUpload
 
                 //ネットワーク情報取得
                 NetworkInterfaceInfo[] networks = null;
-                int nRetwork = 0;
-                nRetwork = Network.GetNetworkCardInfo(ref networks);
-                if ((int)CMerr.SUCCEEDED != nRetwork
-                    && (int)AcCommon.CMerr.GETNETWORKINFO_NO_INTERFACE != nRetwork)
+                int nRet = 0;
+                nRet = Network.GetNetworkCardInfo(ref networks);
+                if ((int)CMerr.SUCCEEDED != nRet
+                    && (int)AcCommon.CMerr.GETNETWORKINFO_NO_INTERFACE != nRet)
                 {
                     //ネットワーク情報取得エラー -992
                     throw new AdminConsoleException((int)eRET.ERR_GET_NETWORK_CARD_INFO);
                 }
 
-                if ((int)AcCommon.CMerr.GETNETWORKINFO_NO_INTERFACE != nRetwork)
+                if ((int)AcCommon.CMerr.GETNETWORKINFO_NO_INTERFACE != nRet)
                 {
                     //ネットワーク情報から、使用するNIC情報を取得
                     SharedInstance.UseNicNo = -1;
