@@ -599,7 +599,7 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             {
                 foreach (ListViewItem lvItem in this.lstVwDevices.Items)
                 {
-                    if (2 == lvItem.ImageIndex)
+                    if ((int)CommonImageIndex.StateNG == lvItem.ImageIndex)
                     {
                         this.flagExistErrorTerminatedDevices = true;
                         break;
@@ -748,13 +748,13 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             if (isSuccess(deviceInfo.Result))
             {
                 lvItem.ForeColor = this.m_OkTextColor;
-                lvItem.ImageIndex = 1;
+                lvItem.ImageIndex = (int)CommonImageIndex.StateOK;
             }
             else
             {
                 this.flagExistErrorTerminatedDevices = true; // エラー終了デバイスあり
                 lvItem.ForeColor = System.Drawing.Color.Red;
-                lvItem.ImageIndex = 2;
+                lvItem.ImageIndex = (int)CommonImageIndex.StateNG;
             }
             string strResult = ChangeErrorText(deviceInfo.Result);
             lvItem.SubItems[nColNoResult].Text = strResult;
@@ -798,13 +798,13 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             if (isSuccess(deviceInfo.Result))
             {
                 lvItem.ForeColor = this.m_OkTextColor;
-                lvItem.ImageIndex = 1;
+                lvItem.ImageIndex = (int)CommonImageIndex.StateOK;
             }
             else
             {
                 this.flagExistErrorTerminatedDevices = true; // エラー終了デバイスあり
                 lvItem.ForeColor = System.Drawing.Color.Red;
-                lvItem.ImageIndex = 2;
+                lvItem.ImageIndex = (int)CommonImageIndex.StateNG;
             }
             lvItem.SubItems[3].Text = ConvertMAC.ToString(deviceInfo.MacAddr, "-");
             lvItem.SubItems[4].Text = deviceInfo.Version;
@@ -881,7 +881,7 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
                 else if (TargetDevice.Error == typ)
                 {
                     // Error selects only rows showing the error icon (ImageIndex 2).
-                    if (2 != this.lstVwDevices.Items[nIdx].ImageIndex) { continue; }
+                    if ((int)CommonImageIndex.StateNG != this.lstVwDevices.Items[nIdx].ImageIndex) { continue; }
                 }
                 else if (TargetDevice.EnabledDevice == typ)
                 {
@@ -1366,7 +1366,7 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             // エラー終了デバイスの有無確認
             foreach (ListViewItem lvItem in this.lstVwDevices.Items)
             {
-                if (2 == lvItem.ImageIndex)
+                if ((int)CommonImageIndex.StateNG == lvItem.ImageIndex)
                 {
                     haveErr = true;
                     break;
@@ -1448,7 +1448,7 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             for (int i = 0, nCntCol = lstVwDevices.Columns.Count; i < nCntCol; i++)
             {
                 // Clears the sort icons on every header before the clicked one gets its arrow.
-                lstVwDevices.Columns[i].ImageIndex = 0;
+                lstVwDevices.Columns[i].ImageIndex = (int)CommonImageIndex.Dummy;
             }
 
             if (this._sortColumnDeviceList != e.Column)
@@ -1495,11 +1495,11 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             int nImgIdx = 0;
             if (SortOrder.Ascending == this._sortOrderDeviceList)
             {
-                nImgIdx = 3;    // 上向き三角
+                nImgIdx = (int)CommonImageIndex.SortAscending;    // 上向き三角
             }
             else
             {
-                nImgIdx = 4;    // 下向き三角
+                nImgIdx = (int)CommonImageIndex.SortDescending;    // 下向き三角
             }
 
             this._sortColumnDeviceList = e.Column;
@@ -1520,12 +1520,12 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
                 // ソート状態のアイコンをクリア
                 for (int i = 0, nCntCol = lstVwDevices.Columns.Count; i < nCntCol; i++)
                 {
-                    lstVwDevices.Columns[i].ImageIndex = 0;
+                    lstVwDevices.Columns[i].ImageIndex = (int)CommonImageIndex.Dummy;
                 }
 
                 this.lstVwDevices.Columns[0].Tag = SortOrder.Ascending;
                 this.lstVwDevices.ListViewItemSorter = new ListViewItemComparer(0, (SortOrder)this.lstVwDevices.Columns[0].Tag, this._sortKeyDeviceList);
-                this.lstVwDevices.Columns[0].ImageIndex = 3;
+                this.lstVwDevices.Columns[0].ImageIndex = (int)CommonImageIndex.SortAscending;
             }
         }
         #endregion
