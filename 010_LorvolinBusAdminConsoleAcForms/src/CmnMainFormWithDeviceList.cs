@@ -806,13 +806,13 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
                 lvItem.ForeColor = System.Drawing.Color.Red;
                 lvItem.ImageIndex = (int)CommonImageIndex.StateNG;
             }
-            lvItem.SubItems[3].Text = ConvertMAC.ToString(deviceInfo.MacAddr, "-");
-            lvItem.SubItems[4].Text = deviceInfo.Version;
-            lvItem.SubItems[2].Text = deviceInfo.ModelName;
-            lvItem.SubItems[5].Text = serialNo;
+            lvItem.SubItems[(int)DeviceListColumn.MacAddr].Text = ConvertMAC.ToString(deviceInfo.MacAddr, "-");
+            lvItem.SubItems[(int)DeviceListColumn.Version].Text = deviceInfo.Version;
+            lvItem.SubItems[(int)DeviceListColumn.ModelName].Text = deviceInfo.ModelName;
+            lvItem.SubItems[(int)DeviceListColumn.SerialNo].Text = serialNo;
 
             string strResult = ChangeErrorText(deviceInfo.Result);
-            lvItem.SubItems[10].Text = strResult;
+            lvItem.SubItems[(int)DeviceListColumn.Result].Text = strResult;
 
             if (null != lvItem.Tag)
             {
