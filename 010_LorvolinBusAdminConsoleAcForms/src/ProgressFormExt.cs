@@ -523,7 +523,7 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
 
         // Model name from the device info is skipped for DevType 2, which keeps the name set when
         // the row was added.
-        if (2 != devInf.DevType)
+        if ((int)SystemAdmin.eSaDeviceKinds.HCM != devInf.DevType)
         {
           lstVwItem.SubItems[(int)DeviceListColumn.ModelName].Text = devInf.ModelName;
         }
