@@ -259,96 +259,75 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
                     res = null;
                     break;
                 case (int)NavigationMenuID.Home:
-                    IconItemData icon = new IconItemData(IconItemData.IconKind.Navigation_Home, color);
-                    res = icon.Icon;
+                    res = new IconItemData(IconItemData.IconKind.Navigation_Home, color).Icon;
                     break;
                 case (int)NavigationMenuID.IpSetting:
-                    IconItemData iconItemData = new IconItemData(IconItemData.IconKind.Navigation_IpSetting, color);
-                    res = iconItemData.Icon;
+                    res = new IconItemData(IconItemData.IconKind.Navigation_IpSetting, color).Icon;
                     break;
                 case (int)NavigationMenuID.AdminUser:
-                    IconItemData iconItemData2 = new IconItemData(IconItemData.IconKind.Navigation_AdminUser, color);
-                    res = iconItemData2.Icon;
+                    res = new IconItemData(IconItemData.IconKind.Navigation_AdminUser, color).Icon;
                     break;
                 case (int)NavigationMenuID.CamSetting:
-                    IconItemData iconItemData3 = new IconItemData(IconItemData.IconKind.Navigation_CamSetting, color);
-                    res = iconItemData3.Icon;
+                    res = new IconItemData(IconItemData.IconKind.Navigation_CamSetting, color).Icon;
                     break;
                 case (int)NavigationMenuID.RecSetting:
-                    IconItemData iconItemData4 = new IconItemData(IconItemData.IconKind.Navigation_RecSetting, color);
-                    res = iconItemData4.Icon;
+                    res = new IconItemData(IconItemData.IconKind.Navigation_RecSetting, color).Icon;
                     break;
                 case (int)NavigationMenuID.CgiListSend:
-                    IconItemData iconItemData5 = new IconItemData(IconItemData.IconKind.Navigation_CgiListSend, color);
-                    res = iconItemData5.Icon;
+                    res = new IconItemData(IconItemData.IconKind.Navigation_CgiListSend, color).Icon;
                     break;
                 case (int)NavigationMenuID.CaCertificate:
-                    IconItemData iconItemData6 = new IconItemData(IconItemData.IconKind.Navigation_CaCertificate, color);
-                    res = iconItemData6.Icon;
+                    res = new IconItemData(IconItemData.IconKind.Navigation_CaCertificate, color).Icon;
                     break;
                 case (int)NavigationMenuID.Download:
-                    IconItemData iconItemData7 = new IconItemData(IconItemData.IconKind.Navigation_Download, color);
-                    res = iconItemData7.Icon;
+                    res = new IconItemData(IconItemData.IconKind.Navigation_Download, color).Icon;
                     break;
                 case (int)NavigationMenuID.Upload:
-                    IconItemData iconItemData8 = new IconItemData(IconItemData.IconKind.Navigation_Upload, color);
-                    res = iconItemData8.Icon;
+                    res = new IconItemData(IconItemData.IconKind.Navigation_Upload, color).Icon;
                     break;
                 case (int)NavigationMenuID.FirmVerUp:
-                    IconItemData iconItemData9 = new IconItemData(IconItemData.IconKind.Navigation_FirmVerUp, color);
-                    res = iconItemData9.Icon;
+                    res = new IconItemData(IconItemData.IconKind.Navigation_FirmVerUp, color).Icon;
                     break;
                 case (int)NavigationMenuID.Initialize:
                 // Both initialise entries deliberately share the Initialize icon.
                 case (int)NavigationMenuID.Initialize_pro:
-                    IconItemData iconItemData10 = new IconItemData(IconItemData.IconKind.Navigation_Initialize, color);
-                    res = iconItemData10.Icon;
+                    res = new IconItemData(IconItemData.IconKind.Navigation_Initialize, color).Icon;
                     break;
                 case (int)NavigationMenuID.ReworkWizard:
-                    IconItemData iconItemData11 = new IconItemData(IconItemData.IconKind.Navigation_Rework, color);
-                    res = iconItemData11.Icon;
+                    res = new IconItemData(IconItemData.IconKind.Navigation_Rework, color).Icon;
                     break;
 
                 case (int)NavigationMenuID.ExtensionSoftware:
-                    IconItemData iconItemData14 = new IconItemData(IconItemData.IconKind.Navigation_ExtSoftware, color);
-                    res = iconItemData14.Icon;
+                    res = new IconItemData(IconItemData.IconKind.Navigation_ExtSoftware, color).Icon;
                     break;
                 case (int)NavigationMenuID.CamStatusDisp:
-                    IconItemData iconItemData15 = new IconItemData(IconItemData.IconKind.Navigation_CamStatusDisp, color);
-                    res = iconItemData15.Icon;
+                    res = new IconItemData(IconItemData.IconKind.Navigation_CamStatusDisp, color).Icon;
                     break;
                 //機能拡張 子１～５
                 case (int)NavigationMenuID.ExtensionInstall:
-                    IconItemData iconItemData16 = new IconItemData(IconItemData.IconKind.Navigation_ExtSoftInstall, color);
-                    res = iconItemData16.Icon;
+                    res = new IconItemData(IconItemData.IconKind.Navigation_ExtSoftInstall, color).Icon;
                     break;
                 case (int)NavigationMenuID.ExtensionKeyIssue:
-                    IconItemData iconItemData17 = new IconItemData(IconItemData.IconKind.Navigation_ExtSoftKeyIssue, color);
-                    res = iconItemData17.Icon;
+                    res = new IconItemData(IconItemData.IconKind.Navigation_ExtSoftKeyIssue, color).Icon;
                     break;
                 case (int)NavigationMenuID.ExtensionKeyEntry:
-                    IconItemData iconItemData18 = new IconItemData(IconItemData.IconKind.Navigation_ExtSoftKeyEntry, color);
-                    res = iconItemData18.Icon;
+                    res = new IconItemData(IconItemData.IconKind.Navigation_ExtSoftKeyEntry, color).Icon;
                     break;
                 case (int)NavigationMenuID.ExtensionSetting:
-                    IconItemData iconItemData19 = new IconItemData(IconItemData.IconKind.Navigation_ExtSoftSetting, color);
-                    res = iconItemData19.Icon;
+                    res = new IconItemData(IconItemData.IconKind.Navigation_ExtSoftSetting, color).Icon;
                     break;
                 case (int)NavigationMenuID.ExtensionUnInstall:
-                    IconItemData iconItemData20 = new IconItemData(IconItemData.IconKind.Navigation_ExtSoftUnInstall, color);
-                    res = iconItemData20.Icon;
+                    res = new IconItemData(IconItemData.IconKind.Navigation_ExtSoftUnInstall, color).Icon;
                     break;
 
                 case (int)NavigationMenuID.ThumbnailSettings:
                     // ThumbnailSettings uses the Navigation_CameraSettings key, which is the same
                     // resource as CamSetting.
-                    IconItemData iconItemData21 = new IconItemData(IconItemData.IconKind.Navigation_CameraSettings, color);
-                    res = iconItemData21.Icon;
+                    res = new IconItemData(IconItemData.IconKind.Navigation_CameraSettings, color).Icon;
                     break;
 
                 case (int)NavigationMenuID.AreaSettings:
-                    IconItemData iconItemData22 = new IconItemData(IconItemData.IconKind.Navigation_AreaSettings, color);
-                    res = iconItemData22.Icon;
+                    res = new IconItemData(IconItemData.IconKind.Navigation_AreaSettings, color).Icon;
                     break;
             }
             return res;
