@@ -27,8 +27,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             if (SaRecStdAfx3.m_ether_rec == ((__s_eth_rec_inf[]) null))
             {
                SaRecStdAfx3.m_ether_rec = new __s_eth_rec_inf[258];
-               int num2 = SaRecStdAfx3.m_ether_rec.Length;
-               for (int index = 0; index < num2; index++)
+               int count = SaRecStdAfx3.m_ether_rec.Length;
+               for (int index = 0; index < count; index++)
                {
                   SaRecStdAfx3.m_ether_rec[index] = new __s_eth_rec_inf();
                }
@@ -174,10 +174,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
          {
             return "";
          }
-         int index = ss.Length;
-         for (int startIndex = 0; startIndex < index; startIndex++)
+         int length = ss.Length;
+         for (int index = 0; index < length; index++)
          {
-            char ch = ss[startIndex];
+            char ch = ss[index];
             if ((ch < '0') || (ch > '9'))
             {
                if (er.IndexOf(ch) < 0)
@@ -186,16 +186,16 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                }
             }
          }
-         int num5 = 0;
-         while (num5 < ss.Length)
+         int position = 0;
+         while (position < ss.Length)
          {
-            if ((ss[num5] < '0') || (ss[num5] > '9'))
+            if ((ss[position] < '0') || (ss[position] > '9'))
             {
-               ss = ss.Remove(num5, 1);
+               ss = ss.Remove(position, 1);
             }
             else
             {
-               num5++;
+               position++;
             }
          }
          return ss;
@@ -207,33 +207,33 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
       /// </summary>
       public static string get_val(string ss, int x)
       {
-         string str = "";
+         string digits = "";
          if (ss == null)
          {
             return "";
          }
          // The trailing "/" ends the last run, so a number at the very end of ss is still counted.
          ss = ss.Insert(ss.Length, "/");
-         int num2 = 0;
-         int num3 = ss.Length;
-         for (int startIndex = 0; startIndex < num3; startIndex++)
+         int runs = 0;
+         int length = ss.Length;
+         for (int startIndex = 0; startIndex < length; startIndex++)
          {
             if ((ss[startIndex] >= '0') && (ss[startIndex] <= '9'))
             {
-               str = str.Insert(str.Length, ss.Substring(startIndex, 1));
+               digits = digits.Insert(digits.Length, ss.Substring(startIndex, 1));
             }
-            else if (str.Length != 0)
+            else if (digits.Length != 0)
             {
-               num2++;
-               if (x == num2)
+               runs++;
+               if (x == runs)
                {
-                  return str;
+                  return digits;
                }
-               str = "";
+               digits = "";
             }
             else
             {
-               str = "";
+               digits = "";
             }
          }
          return "";
@@ -286,19 +286,19 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
          }
          // Only a CRLF ends the line. A value on a line that ends in a bare LF, or on the last
          // line with no line break, gives null.
-         int num2 = ss.IndexOf("\r\n", index + 1);
-         if (num2 < 0)
+         int lineEnd = ss.IndexOf("\r\n", index + 1);
+         if (lineEnd < 0)
          {
             return null;
          }
-         int num3 = num2;
-         int num4 = index + 1;
-         if (num2 > num4)
+         int closeQuote = lineEnd;
+         int valueStart = index + 1;
+         if (lineEnd > valueStart)
          {
-            while (ss[num3] != '"')
+            while (ss[closeQuote] != '"')
             {
-               num3--;
-               if (num3 <= num4)
+               closeQuote--;
+               if (closeQuote <= valueStart)
                {
                   break;
                }
@@ -306,11 +306,11 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
          }
          // A line with only one quote walks back to just after the opening quote and gives an
          // empty string, not null.
-         if (num3 < (index + 1))
+         if (closeQuote < (index + 1))
          {
             return null;
          }
-         return ss.Substring(index + 1, (num3 - index) - 1);
+         return ss.Substring(index + 1, (closeQuote - index) - 1);
       }
 
       public static string get_Item_ss2(string ss, string s1)
@@ -330,17 +330,17 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
          }
          index = s1.Length + index;
          // The last line must still end in LF, or the result is null.
-         int num2 = ss.IndexOf("\n", index);
-         if (num2 < 0)
+         int lineEnd = ss.IndexOf("\n", index);
+         if (lineEnd < 0)
          {
             return null;
          }
-         int num3 = num2 - 1;
-         if (ss[num3] == '\r')
+         int beforeLf = lineEnd - 1;
+         if (ss[beforeLf] == '\r')
          {
-            num2 = num3;
+            lineEnd = beforeLf;
          }
-         return ss.Substring(index, num2 - index);
+         return ss.Substring(index, lineEnd - index);
       }
 
       /// <summary>
@@ -364,16 +364,16 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             return null;
          }
          index = s1.Length + index;
-         int num2 = ss.IndexOf("\n", index);
-         if (num2 < 0)
+         int lineEnd = ss.IndexOf("\n", index);
+         if (lineEnd < 0)
          {
             return null;
          }
-         if (ss[num2 - 1] == '\r')
+         if (ss[lineEnd - 1] == '\r')
          {
-            num2--;
+            lineEnd--;
          }
-         ss = ss.Remove(index, num2 - index);
+         ss = ss.Remove(index, lineEnd - index);
          return ss.Insert(index, val);
       }
 
@@ -394,32 +394,32 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
          pa = pa + "\r\n";
          // The added LF ends the last token, so a token at the very end of ss is still found.
          ss = ss + "\n";
-         int num3 = 0;
-         bool flag = false;
-         int num4 = 0;
+         int tokenStart = 0;
+         bool inToken = false;
+         int tokenCount = 0;
          for (int startIndex = 0; startIndex < ss.Length; startIndex++)
          {
-            int num5 = 0;
-            while ((num5 < pa.Length) && (ss[startIndex] != pa[num5]))
+            int sep = 0;
+            while ((sep < pa.Length) && (ss[startIndex] != pa[sep]))
             {
-               num5++;
+               sep++;
             }
-            if (num5 >= pa.Length)
+            if (sep >= pa.Length)
             {
-               if (!flag)
+               if (!inToken)
                {
-                  num3 = startIndex;
-                  num4++;
-                  flag = true;
+                  tokenStart = startIndex;
+                  tokenCount++;
+                  inToken = true;
                }
             }
-            else if (flag)
+            else if (inToken)
             {
-               if (num4 == ct)
+               if (tokenCount == ct)
                {
-                  return ss.Substring(num3, startIndex - num3);
+                  return ss.Substring(tokenStart, startIndex - tokenStart);
                }
-               flag = false;
+               inToken = false;
             }
          }
          return "";
@@ -439,34 +439,34 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
          {
             return null;
          }
-         string str = pa + "\r\n";
-         string str2 = ss + "\n";
+         string separators = pa + "\r\n";
+         string text = ss + "\n";
          int startIndex = 0;
-         bool flag = false;
-         int num2 = 0;
-         for (int index = 0; index < str2.Length; index++)
+         bool inToken = false;
+         int tokenCount = 0;
+         for (int index = 0; index < text.Length; index++)
          {
-            int num3 = 0;
-            while ((num3 < str.Length) && (str2[index] != str[num3]))
+            int sep = 0;
+            while ((sep < separators.Length) && (text[index] != separators[sep]))
             {
-               num3++;
+               sep++;
             }
-            if (num3 >= str.Length)
+            if (sep >= separators.Length)
             {
-               if (!flag)
+               if (!inToken)
                {
                   startIndex = index;
-                  num2++;
-                  flag = true;
+                  tokenCount++;
+                  inToken = true;
                }
             }
-            else if (flag)
+            else if (inToken)
             {
-               if (num2 == ct)
+               if (tokenCount == ct)
                {
-                  return str2.Remove(startIndex, index - startIndex).Insert(startIndex, val);
+                  return text.Remove(startIndex, index - startIndex).Insert(startIndex, val);
                }
-               flag = false;
+               inToken = false;
             }
          }
          return "";
@@ -523,19 +523,19 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
       /// </summary>
       public unsafe static void DW_bigend(uint* dt)
       {
-         byte num3 = *((byte*) dt);
+         byte byte0 = *((byte*) dt);
          *((byte*) dt) = *(((byte*) dt) + 3);
-         *(((byte*) dt) + 3) = num3;
-         byte num2 = *(((byte*) dt) + 1);
+         *(((byte*) dt) + 3) = byte0;
+         byte byte1 = *(((byte*) dt) + 1);
          *(((byte*) dt) + 1) = *(((byte*) dt) + 2);
-         *(((byte*) dt) + 2) = num2;
+         *(((byte*) dt) + 2) = byte1;
       }
 
       public unsafe static void W_bigend(ushort* dt)
       {
-         byte num2 = *((byte*) dt);
+         byte byte0 = *((byte*) dt);
          *((byte*) dt) = *(((byte*) dt) + 1);
-         *(((byte*) dt) + 1) = num2;
+         *(((byte*) dt) + 1) = byte0;
       }
 
       /// <summary>
@@ -608,9 +608,9 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
          {
             return -1;
          }
-         int num3 = 0;
+         int value = 0;
          // Shift for the first digit, e.g. length 3 gives 8, so "1A2" is 0x100+0xA0+0x2.
-         int num4 = (length * 4) - 4;
+         int shift = (length * 4) - 4;
          for (int index = 0; index < length; index++)
          {
             char ch = ss[index];
@@ -618,10 +618,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             {
                return -1;
             }
-            num3 = (Uri.FromHex(ch) << num4) + num3;
-            num4 -= 4;
+            value = (Uri.FromHex(ch) << shift) + value;
+            shift -= 4;
          }
-         return num3;
+         return value;
       }
 
       public static int __ss_hex_check(string ss)
@@ -635,8 +635,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
          {
             return -1;
          }
-         int num3 = 0;
-         int num4 = (length * 4) - 4;
+         int value = 0;
+         int shift = (length * 4) - 4;
          for (int index = 0; index < length; index++)
          {
             char ch = ss[index];
@@ -644,10 +644,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             {
                return -1;
             }
-            num3 = (Uri.FromHex(ch) << num4) + num3;
-            num4 -= 4;
+            value = (Uri.FromHex(ch) << shift) + value;
+            shift -= 4;
          }
-         return num3;
+         return value;
       }
 
       /// <summary>
@@ -659,8 +659,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
          string str;
          if (x > 9)
          {
-            int num = x / 10;
-            str = Convert.ToString(num, null) + Convert.ToString((int) (x - (num * 10)), null);
+            int tens = x / 10;
+            str = Convert.ToString(tens, null) + Convert.ToString((int) (x - (tens * 10)), null);
          }
          else
          {
@@ -708,10 +708,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             IPHostEntry hostEntry = Dns.GetHostEntry(host);
             for (int index = 0; index < hostEntry.AddressList.Length; index++)
             {
-               string str2 = hostEntry.AddressList[index].ToString();
-               if (str2.IndexOf(":") < 0)
+               string address = hostEntry.AddressList[index].ToString();
+               if (address.IndexOf(":") < 0)
                {
-                  return str2;
+                  return address;
                }
             }
             return "";
@@ -726,24 +726,24 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             Debug.WriteLine(string.Format(null, "Message : {0}", args));
             return "";
          }
-         catch (ArgumentNullException exception2)
+         catch (ArgumentNullException exception)
          {
-            object[] objArray2 = new object[] { "ArgumentNullException caught!!!" };
-            Debug.WriteLine(string.Format(null, "{0}", objArray2));
-            objArray2 = new object[] { exception2.Source };
-            Debug.WriteLine(string.Format(null, "Source : {0}", objArray2));
-            objArray2 = new object[] { ((ArgumentException) exception2).Message };
-            Debug.WriteLine(string.Format(null, "Message : {0}", objArray2));
+            object[] args = new object[] { "ArgumentNullException caught!!!" };
+            Debug.WriteLine(string.Format(null, "{0}", args));
+            args = new object[] { exception.Source };
+            Debug.WriteLine(string.Format(null, "Source : {0}", args));
+            args = new object[] { ((ArgumentException) exception).Message };
+            Debug.WriteLine(string.Format(null, "Message : {0}", args));
             return "";
          }
-         catch (Exception exception3)
+         catch (Exception exception)
          {
-            object[] objArray3 = new object[] { "Exception caught!!!" };
-            Debug.WriteLine(string.Format(null, "{0}", objArray3));
-            objArray3 = new object[] { exception3.Source };
-            Debug.WriteLine(string.Format(null, "Source : {0}", objArray3));
-            objArray3 = new object[] { exception3.Message };
-            Debug.WriteLine(string.Format(null, "Message : {0}", objArray3));
+            object[] args = new object[] { "Exception caught!!!" };
+            Debug.WriteLine(string.Format(null, "{0}", args));
+            args = new object[] { exception.Source };
+            Debug.WriteLine(string.Format(null, "Source : {0}", args));
+            args = new object[] { exception.Message };
+            Debug.WriteLine(string.Format(null, "Message : {0}", args));
             return "";
          }
       }
@@ -871,45 +871,45 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             return true;
          }
          (*((int*) addr)) = 0;
-         int startIndex = ss.IndexOf(".", 0);
-         int index = ss.IndexOf(".", startIndex + 1);
-         int num3 = ss.IndexOf(".", index + 1);
+         int dot1 = ss.IndexOf(".", 0);
+         int dot2 = ss.IndexOf(".", dot1 + 1);
+         int dot3 = ss.IndexOf(".", dot2 + 1);
          int length = ss.Length;
          // Only the first three dots are used, so "1.2.3.4.5" leaves "4.5" as the fourth part, and
          // CheckStringNum decides whether that passes.
-         if (((startIndex < 0) || (index < 0)) || ((num3 < 0) || (length < 0)))
+         if (((dot1 < 0) || (dot2 < 0)) || ((dot3 < 0) || (length < 0)))
          {
             return false;
          }
-         string s = ss.Substring(0, startIndex);
-         string str2 = ss.Substring(startIndex + 1, (index - startIndex) - 1);
-         string str3 = ss.Substring(index + 1, (num3 - index) - 1);
-         string str4 = ss.Substring(num3 + 1, (length - num3) - 1);
-         if (!CheckStringNum(s))
+         string part1 = ss.Substring(0, dot1);
+         string part2 = ss.Substring(dot1 + 1, (dot2 - dot1) - 1);
+         string part3 = ss.Substring(dot2 + 1, (dot3 - dot2) - 1);
+         string part4 = ss.Substring(dot3 + 1, (length - dot3) - 1);
+         if (!CheckStringNum(part1))
          {
             return false;
          }
-         if (!CheckStringNum(str2))
+         if (!CheckStringNum(part2))
          {
             return false;
          }
-         if (!CheckStringNum(str3))
+         if (!CheckStringNum(part3))
          {
             return false;
          }
-         if (!CheckStringNum(str4))
+         if (!CheckStringNum(part4))
          {
             return false;
          }
-         uint num4 = Convert.ToUInt32(s, null);
-         uint num5 = Convert.ToUInt32(str2, null);
-         uint num6 = Convert.ToUInt32(str3, null);
-         uint num7 = Convert.ToUInt32(str4, null);
-         if ((((num4 > 0xff) || (num5 > 0xff)) || (num6 > 0xff)) || (num7 > 0xff))
+         uint octet1 = Convert.ToUInt32(part1, null);
+         uint octet2 = Convert.ToUInt32(part2, null);
+         uint octet3 = Convert.ToUInt32(part3, null);
+         uint octet4 = Convert.ToUInt32(part4, null);
+         if ((((octet1 > 0xff) || (octet2 > 0xff)) || (octet3 > 0xff)) || (octet4 > 0xff))
          {
             return false;
          }
-         (*((int*) addr)) = (int) ((((((num7 * 0x100) + num6) * 0x100) + num5) * 0x100) + num4);
+         (*((int*) addr)) = (int) ((((((octet4 * 0x100) + octet3) * 0x100) + octet2) * 0x100) + octet1);
          return true;
       }
 
@@ -936,43 +936,43 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             return true;
          }
          (*((int*) addr)) = 0;
-         int startIndex = ss.IndexOf(".", 0);
-         int index = ss.IndexOf(".", startIndex + 1);
-         int num3 = ss.IndexOf(".", index + 1);
+         int dot1 = ss.IndexOf(".", 0);
+         int dot2 = ss.IndexOf(".", dot1 + 1);
+         int dot3 = ss.IndexOf(".", dot2 + 1);
          int length = ss.Length;
-         if (((startIndex < 0) || (index < 0)) || ((num3 < 0) || (length < 0)))
+         if (((dot1 < 0) || (dot2 < 0)) || ((dot3 < 0) || (length < 0)))
          {
             return false;
          }
-         string str = ss.Substring(0, startIndex);
-         string s = ss.Substring(startIndex + 1, (index - startIndex) - 1);
-         string str3 = ss.Substring(index + 1, (num3 - index) - 1);
-         string str4 = ss.Substring(num3 + 1, (length - num3) - 1);
-         if (!CheckStringNum(str))
+         string part1 = ss.Substring(0, dot1);
+         string part2 = ss.Substring(dot1 + 1, (dot2 - dot1) - 1);
+         string part3 = ss.Substring(dot2 + 1, (dot3 - dot2) - 1);
+         string part4 = ss.Substring(dot3 + 1, (length - dot3) - 1);
+         if (!CheckStringNum(part1))
          {
             return false;
          }
-         if (!CheckStringNum(s))
+         if (!CheckStringNum(part2))
          {
             return false;
          }
-         if (!CheckStringNum(str3))
+         if (!CheckStringNum(part3))
          {
             return false;
          }
-         if (!CheckStringNum(str4))
+         if (!CheckStringNum(part4))
          {
             return false;
          }
-         uint num4 = Convert.ToUInt32(str, null);
-         uint num5 = Convert.ToUInt32(s, null);
-         uint num6 = Convert.ToUInt32(str3, null);
-         uint num7 = Convert.ToUInt32(str4, null);
-         if ((((num4 > 0xff) || (num5 > 0xff)) || (num6 > 0xff)) || (num7 > 0xff))
+         uint octet1 = Convert.ToUInt32(part1, null);
+         uint octet2 = Convert.ToUInt32(part2, null);
+         uint octet3 = Convert.ToUInt32(part3, null);
+         uint octet4 = Convert.ToUInt32(part4, null);
+         if ((((octet1 > 0xff) || (octet2 > 0xff)) || (octet3 > 0xff)) || (octet4 > 0xff))
          {
             return false;
          }
-         (*((int*) addr)) = (int) ((((((num4 * 0x100) + num5) * 0x100) + num6) * 0x100) + num7);
+         (*((int*) addr)) = (int) ((((((octet1 * 0x100) + octet2) * 0x100) + octet3) * 0x100) + octet4);
          return true;
       }
 
@@ -1010,21 +1010,21 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
       /// </summary>
       public static string DispConvCamVer(string ver)
       {
-         int length = ver.Length;
-         int num2 = 0;
+         int firstDigit = ver.Length;
+         int digit = 0;
          do
          {
-            int index = ver.IndexOf(Convert.ToString(num2, null), 0);
-            if ((index >= 0) && (index < length))
+            int index = ver.IndexOf(Convert.ToString(digit, null), 0);
+            if ((index >= 0) && (index < firstDigit))
             {
-               length = index;
+               firstDigit = index;
             }
-            num2++;
+            digit++;
          }
-         while (num2 < 10);
-         if (length > 0)
+         while (digit < 10);
+         if (firstDigit > 0)
          {
-            ver = ver.Remove(0, length);
+            ver = ver.Remove(0, firstDigit);
          }
          return ver;
       }
