@@ -24,7 +24,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
          {
             // Fills all 258 slots on first access so callers never see null entries. Assigning
             // through the setter replaces this array and skips the filling.
-            if (SaRecStdAfx3.m_ether_rec == ((__s_eth_rec_inf[]) null))
+            if (SaRecStdAfx3.m_ether_rec == null)
             {
                SaRecStdAfx3.m_ether_rec = new __s_eth_rec_inf[258];
                int count = SaRecStdAfx3.m_ether_rec.Length;
@@ -485,17 +485,16 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
       public static string GetTempParam()
       {
          DateTime now = DateTime.Now;
-         DateTime time = new DateTime();
          // Counts the milliseconds since 1 January 00:00 of the current local year, moved to 1970,
          // while keeping today's sub-second part. The largest value, about 3.2e10, overflows the
          // int cast from around late January on, so the result is not unique; it is meant only as
          // a changing value.
-         time = now.AddYears(1970 - now.Year);
+         DateTime time = now.AddYears(1970 - now.Year);
          time = time.AddMonths(1 - time.Month);
-         time = time.AddDays((double) (1 - time.Day));
-         time = time.AddHours((double) -time.Hour);
-         time = time.AddMinutes((double) -time.Minute);
-         time = time.AddSeconds((double) -time.Second);
+         time = time.AddDays(1 - time.Day);
+         time = time.AddHours(-time.Hour);
+         time = time.AddMinutes(-time.Minute);
+         time = time.AddSeconds(-time.Second);
          return Convert.ToString((int) ((now.Ticks - time.Ticks) / 10000L), null);
       }
 
@@ -660,7 +659,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
          if (x > 9)
          {
             int tens = x / 10;
-            str = Convert.ToString(tens, null) + Convert.ToString((int) (x - (tens * 10)), null);
+            str = Convert.ToString(tens, null) + Convert.ToString(x - (tens * 10), null);
          }
          else
          {
@@ -688,8 +687,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
       public static string getIPAddress()
       {
-         string str = GetHost(Dns.GetHostName());
-         return str;
+         return GetHost(Dns.GetHostName());
       }
 
       /// <summary>
@@ -732,7 +730,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             Debug.WriteLine(string.Format(null, "{0}", args));
             args = new object[] { exception.Source };
             Debug.WriteLine(string.Format(null, "Source : {0}", args));
-            args = new object[] { ((ArgumentException) exception).Message };
+            args = new object[] { exception.Message };
             Debug.WriteLine(string.Format(null, "Message : {0}", args));
             return "";
          }
