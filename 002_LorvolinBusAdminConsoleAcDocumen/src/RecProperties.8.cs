@@ -194,7 +194,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 		{
 			// Only a stored value of exactly 1 reads as true; 0, 2 or -1 all read as false. The
 			// other bool getters in this file use the same test.
-			bool st = (1 == (int)m_sysRecStatus);
+			bool st = (1 == m_sysRecStatus);
 			value = st;
 			return 0;
 		}
@@ -354,7 +354,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
 		protected virtual int GetValEveSiteAlmMode(			ref	bool			value)
 		{
-			bool st = (1 == (int)m_eveSiteAlmMode);
+			bool st = (1 == m_eveSiteAlmMode);
 			value = st;
 			return 0;
 		}
@@ -525,7 +525,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 														ref	int				value){return 0x31;}
 		protected virtual int GetValSrvNtp(					ref	bool			value)
 		{
-			bool st = (1 == (int)m_srvNtpMode);
+			bool st = (1 == m_srvNtpMode);
 			value = st;
 			return 0;
 		}
@@ -614,14 +614,14 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
 		protected virtual int GetValSrvFtpAlter(				ref	bool			value)
 		{
-			bool st = (1 == (int)m_srvFtpAlter);
+			bool st = (1 == m_srvFtpAlter);
 			value = st;
 			return 0;
 		}
 
 		protected virtual int GetValSrvMailAttachedPic(		ref	bool			value)
 		{
-			bool st = (1 == (int)m_srvMailPicAttach);
+			bool st = (1 == m_srvMailPicAttach);
 			value = st;
 			return 0;
 		}
@@ -657,7 +657,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
 		protected virtual int GetValSrvProxy(					ref	bool			value)
 		{
-			bool st = (1 == (int)m_srvProxyFlag);
+			bool st = (1 == m_srvProxyFlag);
 			value = st;
 			return 0;
 		}
@@ -682,7 +682,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
 		protected virtual int GetValNetNwLinkCheck(			ref	bool			value)
 		{
-			bool st = (1 == (int)m_netNwLinkCheck);
+			bool st = (1 == m_netNwLinkCheck);
 			value = st;
 			return 0;
 		}
@@ -806,7 +806,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
 		protected virtual int GetValNetDdns(					ref	bool			value)
 		{
-			bool st = (1 == (int)m_netDdnsMode);
+			bool st = (1 == m_netDdnsMode);
 			value = st;
 			return 0;
 		}
@@ -878,14 +878,14 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 		protected virtual int GetValNetTrnsLiveVideoRateQVGA(	ref	int				value){return 0x31;}
 		protected virtual int GetValUsrBaseAuthUser(			ref	bool			value)
 		{
-			bool st = (1 == (int)m_athUserAuth);
+			bool st = (1 == m_athUserAuth);
 			value = st;
 			return 0;
 		}
 
 		protected virtual int GetValUsrBaseAuthHost(			ref	bool			value)
 		{
-			bool st = (1 == (int)m_athHostAuth);
+			bool st = (1 == m_athHostAuth);
 			value = st;
 			return 0;
 		}

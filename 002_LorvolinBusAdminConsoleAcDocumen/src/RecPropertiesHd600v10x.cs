@@ -634,7 +634,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 			base.Copy(theRecProperties);
 			
 			//自分自身のコピー処理を呼び出す
-			this.Copy((RecProperties)theRecProperties);
+			this.Copy(theRecProperties);
 			
 			//領域に格納したものを返す
 			return theRecProperties;
