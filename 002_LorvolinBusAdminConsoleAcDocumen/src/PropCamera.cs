@@ -28,14 +28,14 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				string camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
 				// The camera type and version are written into slot 257 just above, before this
 				// copy, so the slot is set up for this camera when its setup fields are loaded.
 				// This model keeps its setup data in SetupInf0 and SetupInf1 only.
-				MainctrlComponent.CamCNV.Conv_244.SC_244.Access244Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, 257 );
+				MainctrlComponent.CamCNV.Conv_244.SC_244.Access244Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, CAMINDEX );
 
 				// Each getter fills its own part of m_InfoIpAddr from slot 257, so all six must
 				// run after the copy above. Run earlier, they would read whatever an earlier call
@@ -52,13 +52,13 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				string camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
 				// This model spreads its setup data over SetupInf0 to SetupInf3. All four are
 				// passed so the slot holds the whole record.
-				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, 257 );
+				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, CAMINDEX );
 
 				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.get_IpAddr( ref m_InfoIpAddr );
 				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.get_SubNet( ref m_InfoIpAddr );
@@ -74,7 +74,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				// For this model, CopyToBuffAll takes camType and camVersion itself. That is why
 				// this branch has no separate set_ss_camType or set_ss_camVersion calls. SetupInf0
 				// to SetupInf5 are all loaded.
-				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, ref SetupInf4, ref SetupInf5, 257 );
+				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, ref SetupInf4, ref SetupInf5, CAMINDEX );
 
 				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.get_IpAddr( ref m_InfoIpAddr );
 				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.get_SubNet( ref m_InfoIpAddr );
@@ -88,11 +88,11 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				string camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 
 				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.get_IpAddr( ref m_InfoIpAddr );
 				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.get_SubNet( ref m_InfoIpAddr );
@@ -106,11 +106,11 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				string camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, CAMINDEX );
 
 				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.get_IpAddr( ref m_InfoIpAddr );
 				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.get_SubNet( ref m_InfoIpAddr );
@@ -124,11 +124,11 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				string camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 
 				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.get_IpAddr( ref m_InfoIpAddr );
 				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.get_SubNet( ref m_InfoIpAddr );
@@ -142,11 +142,11 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				string camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 
 				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.get_IpAddr( ref m_InfoIpAddr );
 				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.get_SubNet( ref m_InfoIpAddr );
@@ -183,45 +183,45 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				string camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_244.SC_244.Access244Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_244.SC_244.Access244Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, CAMINDEX );
 
-				strTitle = MainctrlComponent.CamCNV.Conv_244.SC_244.CamNS244Ext.get_sCameraName_244(257);
+				strTitle = MainctrlComponent.CamCNV.Conv_244.SC_244.CamNS244Ext.get_sCameraName_244(CAMINDEX);
 			}
 			else if ( ModelNo == 2 )
 			{
 				string camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, CAMINDEX );
 
-				strTitle = MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.CamNP1000Ext.get_bCamName_100(257);
+				strTitle = MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.CamNP1000Ext.get_bCamName_100(CAMINDEX);
 			}
 			else if ( ModelNo == 3 )
 			{
 				string camVersion = Version;
 				
-				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, ref SetupInf4, ref SetupInf5, 257 );
+				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, ref SetupInf4, ref SetupInf5, CAMINDEX );
 
-				strTitle = MainctrlComponent.CamCNV.Conv_202.SC_202.CamNS202Ext.get_sCameraName_202(257);
+				strTitle = MainctrlComponent.CamCNV.Conv_202.SC_202.CamNS202Ext.get_sCameraName_202(CAMINDEX);
 			}
 			else if ( ModelNo == 12 )
 			{
 				string camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 
 				// This model reads the name through Access304Struct into strTitle, with an extra
 				// argument of 0, instead of returning it from an Ext getter like the other
@@ -233,26 +233,26 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				string camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, CAMINDEX );
 
-				strTitle = MainctrlComponent.CamCNV.Conv_984.SC_984.CamNF284Ext.get_sCameraName_284(257);
+				strTitle = MainctrlComponent.CamCNV.Conv_984.SC_984.CamNF284Ext.get_sCameraName_284(CAMINDEX);
 			}
 			else if ( ModelNo == 8 )
 			{
 				string camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 
-				strTitle = MainctrlComponent.CamCNV.Conv_302.SC_302.CamNF302Ext.get_sCameraName_302(257);
+				strTitle = MainctrlComponent.CamCNV.Conv_302.SC_302.CamNF302Ext.get_sCameraName_302(CAMINDEX);
 			}
 			else if ( ModelNo == 6 )
 			{
@@ -261,9 +261,9 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				// Model 6 loads through CopyToBuffAll here, with camType and camVersion passed in,
 				// while GetIpAddrInfo loads the same model through set_ss_camType,
 				// set_ss_camVersion and CopyToBuff.
-				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 
-				strTitle = MainctrlComponent.CamCNV.Conv_950.SC_950.CamNS950Ext.get_sCameraName_950(257);
+				strTitle = MainctrlComponent.CamCNV.Conv_950.SC_950.CamNS950Ext.get_sCameraName_950(CAMINDEX);
 			}
 			else
 			{
@@ -302,40 +302,40 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_244.SC_244.Access244Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_244.SC_244.Access244Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, CAMINDEX );
 
-				MainctrlComponent.CamCNV.Conv_244.SC_244.CamNS244Ext.put_sCameraName_244(257, strTitle);
+				MainctrlComponent.CamCNV.Conv_244.SC_244.CamNS244Ext.put_sCameraName_244(CAMINDEX, strTitle);
 
 				camVersion = Version;
 				
 				// camType is read back from slot 257 after the write, so this object's camType
 				// matches what the slot holds when the setup fields are copied back.
-				camType = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camType(257);
-				string camVersion2 = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camVersion(257);
+				camType = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camType(CAMINDEX);
+				string camVersion2 = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camVersion(CAMINDEX);
 				// Writes slot 257 back into SetupInf0 and SetupInf1. Only after this does the new
 				// title reach the stored setup data.
-				MainctrlComponent.CamCNV.Conv_244.SC_244.Access244Struct.CopyFromBuff( ref SetupInf0, ref SetupInf1, 257 );
+				MainctrlComponent.CamCNV.Conv_244.SC_244.Access244Struct.CopyFromBuff( ref SetupInf0, ref SetupInf1, CAMINDEX );
 			}
 			else if ( ModelNo == 2 )
 			{
 				camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, CAMINDEX );
 
-				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.CamNP1000Ext.put_bCamName_100(257, strTitle);
+				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.CamNP1000Ext.put_bCamName_100(CAMINDEX, strTitle);
 
 				camVersion = Version;
 				
-				camType = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camType(257);
-				string camVersion2 = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camVersion(257);
-				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.CopyFromBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, 257 );
+				camType = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camType(CAMINDEX);
+				string camVersion2 = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camVersion(CAMINDEX);
+				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.CopyFromBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, CAMINDEX );
 			}
 			else if ( ModelNo == 3 )
 			{
@@ -344,16 +344,16 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				string camVersion2 = null;
 				camVersion = Version;
 				
-				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, ref SetupInf4, ref SetupInf5, 257 );
+				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, ref SetupInf4, ref SetupInf5, CAMINDEX );
 
-				MainctrlComponent.CamCNV.Conv_202.SC_202.CamNS202Ext.put_sCameraName_202(257, strTitle);
+				MainctrlComponent.CamCNV.Conv_202.SC_202.CamNS202Ext.put_sCameraName_202(CAMINDEX, strTitle);
 
 				camVersion = Version;
 				
 				// CopyFromBuffAll writes the slot back into all six setup fields in one call, and
 				// passes camType and camVersion2 by ref instead of reading them through
 				// get_ss_camType.
-				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, ref SetupInf4, ref SetupInf5, 257 );
+				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, ref SetupInf4, ref SetupInf5, CAMINDEX );
 			}
 			else if ( ModelNo == 12 )
 			{
@@ -361,60 +361,60 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				
 				// Model 12 loads with CopyToBuffAll when writing, but writes back with
 				// CopyFromBuff after reading camType from the slot, unlike its read branches.
-				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 
 				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.put_sCameraName( strTitle, 0 );
 
 				camVersion = Version;
 				
-				camType = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camType(257);
-				string camVersion2 = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camVersion(257);
-				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.CopyFromBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				camType = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camType(CAMINDEX);
+				string camVersion2 = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camVersion(CAMINDEX);
+				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.CopyFromBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 			}
 			else if ( ModelNo == 0 )
 			{
 				camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, CAMINDEX );
 
-				MainctrlComponent.CamCNV.Conv_984.SC_984.CamNF284Ext.put_sCameraName_284(257, strTitle);
+				MainctrlComponent.CamCNV.Conv_984.SC_984.CamNF284Ext.put_sCameraName_284(CAMINDEX, strTitle);
 
 				camVersion = Version;
 				
 				string camVersion2 = null;
 				// Model 0 loads through CopyToBuff here and writes back through CopyFromBuffAll.
 				// The write-back updates camType by ref.
-				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, 257 );
+				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, CAMINDEX );
 			}
 			else if ( ModelNo == 8 )
 			{
 				camVersion = Version;
 				
-				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 
-				MainctrlComponent.CamCNV.Conv_302.SC_302.CamNF302Ext.put_sCameraName_302(257, strTitle);
+				MainctrlComponent.CamCNV.Conv_302.SC_302.CamNF302Ext.put_sCameraName_302(CAMINDEX, strTitle);
 
 				camVersion = Version;
 				
 				string camVersion2 = null;
-				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 			}
 			else if ( ModelNo == 6 )
 			{
 				camVersion = Version;
 				
-				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 
-				MainctrlComponent.CamCNV.Conv_950.SC_950.CamNS950Ext.put_sCameraName_950(257, strTitle);
+				MainctrlComponent.CamCNV.Conv_950.SC_950.CamNS950Ext.put_sCameraName_950(CAMINDEX, strTitle);
 
 				camVersion = Version;
 				
 				string camVersion2 = null;
-				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 			}
 			else
 			{
@@ -444,10 +444,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_244.SC_244.Access244Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_244.SC_244.Access244Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, CAMINDEX );
 
 				// Only the line speed field in slot 257 changes. Every other setup value goes back
 				// into the SetupInf fields as it was loaded.
@@ -455,101 +455,101 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
 				camVersion = Version;
 				
-				camType = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camType(257);
-				string camVersion2 = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camVersion(257);
-				MainctrlComponent.CamCNV.Conv_244.SC_244.Access244Struct.CopyFromBuff( ref SetupInf0, ref SetupInf1, 257 );
+				camType = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camType(CAMINDEX);
+				string camVersion2 = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camVersion(CAMINDEX);
+				MainctrlComponent.CamCNV.Conv_244.SC_244.Access244Struct.CopyFromBuff( ref SetupInf0, ref SetupInf1, CAMINDEX );
 			}
 			else if ( ModelNo == 2 )
 			{
 				camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, CAMINDEX );
 
 				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.put_ucCrspSpeed(m_nLineSpeed);
 
 				camVersion = Version;
 				
-				camType = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camType(257);
-				string camVersion2 = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camVersion(257);
-				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.CopyFromBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, 257 );
+				camType = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camType(CAMINDEX);
+				string camVersion2 = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camVersion(CAMINDEX);
+				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.CopyFromBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, CAMINDEX );
 			}
 			else if ( ModelNo == 3 )
 			{
 				camVersion = Version;
 				
-				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, ref SetupInf4, ref SetupInf5, 257 );
+				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, ref SetupInf4, ref SetupInf5, CAMINDEX );
 
 				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.put_ucCrspSpeed(m_nLineSpeed);
 
 				camVersion = Version;
 				
 				string camVersion2 = null;
-				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, ref SetupInf4, ref SetupInf5, 257 );
+				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, ref SetupInf4, ref SetupInf5, CAMINDEX );
 			}
 			else if ( ModelNo == 12 )
 			{
 				camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 
 				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.put_ucCrspSpeed( m_nLineSpeed );
 
 				camVersion = Version;
 				
-				camType = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camType(257);
-				string camVersion2 = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camVersion(257);
-				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.CopyFromBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				camType = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camType(CAMINDEX);
+				string camVersion2 = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camVersion(CAMINDEX);
+				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.CopyFromBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 			}
 			else if ( ModelNo == 0 )
 			{
 				camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, CAMINDEX );
 
 				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.put_ucCrspSpeed(m_nLineSpeed);
 
 				camVersion = Version;
 				
 				string camVersion2 = null;
-				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, 257 );
+				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, CAMINDEX );
 			}
 			else if ( ModelNo == 8 )
 			{
 				camVersion = Version;
 				
-				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 
 				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.put_ucCrspSpeed(m_nLineSpeed);
 
 				camVersion = Version;
 				
 				string camVersion2 = null;
-				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 			}
 			else if ( ModelNo == 6 )
 			{
 				camVersion = Version;
 				
-				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 
 				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.put_ucCrspSpeed(m_nLineSpeed);
 
 				camVersion = Version;
 				
 				string camVersion2 = null;
-				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 			}
 			else
 			{
@@ -576,78 +576,78 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				string camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_244.SC_244.Access244Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_244.SC_244.Access244Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, CAMINDEX );
 
-				m_strNtpSvrIpAddr = MainctrlComponent.CamCNV.Conv_244.SC_244.CamNS244Ext.get_sNtpServerAddress_244(257);
+				m_strNtpSvrIpAddr = MainctrlComponent.CamCNV.Conv_244.SC_244.CamNS244Ext.get_sNtpServerAddress_244(CAMINDEX);
 			}
 			else if ( ModelNo == 2 )
 			{
 				string camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, CAMINDEX );
 
-				m_strNtpSvrIpAddr = MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.CamNP1000Ext.get_bNtpSvrAdr_100(257);
+				m_strNtpSvrIpAddr = MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.CamNP1000Ext.get_bNtpSvrAdr_100(CAMINDEX);
 			}
 			else if ( ModelNo == 3 )
 			{
 				string camVersion = Version;
 				
-				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, ref SetupInf4, ref SetupInf5, 257 );
+				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, ref SetupInf4, ref SetupInf5, CAMINDEX );
 
-				m_strNtpSvrIpAddr = MainctrlComponent.CamCNV.Conv_202.SC_202.CamNS202Ext.get_sNtpServerAddress_202(257);
+				m_strNtpSvrIpAddr = MainctrlComponent.CamCNV.Conv_202.SC_202.CamNS202Ext.get_sNtpServerAddress_202(CAMINDEX);
 			}
 			else if ( ModelNo == 12 )
 			{
 				string camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 
 				// Model 12 reads the address through CamNT304Ext and get_sNtpServerAddressE_304,
 				// not through the Access304Struct path that its set branch uses.
-				m_strNtpSvrIpAddr = MainctrlComponent.CamCNV.Conv_304.SC_304.CamNT304Ext.get_sNtpServerAddressE_304(257);
+				m_strNtpSvrIpAddr = MainctrlComponent.CamCNV.Conv_304.SC_304.CamNT304Ext.get_sNtpServerAddressE_304(CAMINDEX);
 			}
 			else if ( ModelNo == 0 )
 			{
 				string camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, CAMINDEX );
 
-				m_strNtpSvrIpAddr = MainctrlComponent.CamCNV.Conv_984.SC_984.CamNF284Ext.get_sNtpServerAddress_284(257);
+				m_strNtpSvrIpAddr = MainctrlComponent.CamCNV.Conv_984.SC_984.CamNF284Ext.get_sNtpServerAddress_284(CAMINDEX);
 			}
 			else if ( ModelNo == 8 )
 			{
 				string camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 
-				m_strNtpSvrIpAddr = MainctrlComponent.CamCNV.Conv_302.SC_302.CamNF302Ext.get_sNtpServerAddress_302(257);
+				m_strNtpSvrIpAddr = MainctrlComponent.CamCNV.Conv_302.SC_302.CamNF302Ext.get_sNtpServerAddress_302(CAMINDEX);
 			}
 			else if ( ModelNo == 6 )
 			{
 				string camVersion = Version;
 				
-				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 
-				m_strNtpSvrIpAddr = MainctrlComponent.CamCNV.Conv_950.SC_950.CamNS950Ext.get_sNtpServerAddress_950(257);
+				m_strNtpSvrIpAddr = MainctrlComponent.CamCNV.Conv_950.SC_950.CamNS950Ext.get_sNtpServerAddress_950(CAMINDEX);
 			}
 			else
 			{
@@ -680,67 +680,67 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_244.SC_244.Access244Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_244.SC_244.Access244Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, CAMINDEX );
 
-				MainctrlComponent.CamCNV.Conv_244.SC_244.CamNS244Ext.put_sNtpServerAddress_244(257, m_strNtpSvrIpAddr);
+				MainctrlComponent.CamCNV.Conv_244.SC_244.CamNS244Ext.put_sNtpServerAddress_244(CAMINDEX, m_strNtpSvrIpAddr);
 				// 123 is the standard NTP port. For this model the port is stored together with
 				// the address, so saving a server address also resets the port to 123.
-				MainctrlComponent.CamCNV.Conv_244.SC_244.CamNS244Ext.put_ulPortNo_244(257, 123);
+				MainctrlComponent.CamCNV.Conv_244.SC_244.CamNS244Ext.put_ulPortNo_244(CAMINDEX, 123);
 
 				camVersion = Version;
 				
-				camType = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camType(257);
-				string camVersion2 = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camVersion(257);
-				MainctrlComponent.CamCNV.Conv_244.SC_244.Access244Struct.CopyFromBuff( ref SetupInf0, ref SetupInf1, 257 );
+				camType = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camType(CAMINDEX);
+				string camVersion2 = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camVersion(CAMINDEX);
+				MainctrlComponent.CamCNV.Conv_244.SC_244.Access244Struct.CopyFromBuff( ref SetupInf0, ref SetupInf1, CAMINDEX );
 			}
 			else if ( ModelNo == 2 )
 			{
 				camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, CAMINDEX );
 
-				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.CamNP1000Ext.put_bNtpSvrAdr_100(257, m_strNtpSvrIpAddr);
+				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.CamNP1000Ext.put_bNtpSvrAdr_100(CAMINDEX, m_strNtpSvrIpAddr);
 				// The same NTP port, 123, is stored here through this model's own port setter,
 				// put_usPortNum_100.
-				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.CamNP1000Ext.put_usPortNum_100(257, 123);
+				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.CamNP1000Ext.put_usPortNum_100(CAMINDEX, 123);
 
 				camVersion = Version;
 				
-				camType = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camType(257);
-				string camVersion2 = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camVersion(257);
-				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.CopyFromBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, 257 );
+				camType = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camType(CAMINDEX);
+				string camVersion2 = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camVersion(CAMINDEX);
+				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.CopyFromBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, CAMINDEX );
 			}
 			else if ( ModelNo == 3 )
 			{
 				camVersion = Version;
 				
-				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, ref SetupInf4, ref SetupInf5, 257 );
+				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, ref SetupInf4, ref SetupInf5, CAMINDEX );
 
-				MainctrlComponent.CamCNV.Conv_202.SC_202.CamNS202Ext.put_sNtpServerAddress_202(257, m_strNtpSvrIpAddr);
+				MainctrlComponent.CamCNV.Conv_202.SC_202.CamNS202Ext.put_sNtpServerAddress_202(CAMINDEX, m_strNtpSvrIpAddr);
 				// Model 3 also stores port 123 together with the address.
-				MainctrlComponent.CamCNV.Conv_202.SC_202.CamNS202Ext.put_ulPortNo_202(257, 123);
+				MainctrlComponent.CamCNV.Conv_202.SC_202.CamNS202Ext.put_ulPortNo_202(CAMINDEX, 123);
 
 				camVersion = Version;
 				
 				string camVersion2 = null;
-				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, ref SetupInf4, ref SetupInf5, 257 );
+				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, ref SetupInf4, ref SetupInf5, CAMINDEX );
 			}
 			else if ( ModelNo == 12 )
 			{
 				camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 
 				// For models 12, 0, 8 and 6, only the address is written here. No port value is
 				// set by this method for those models.
@@ -748,9 +748,9 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
 				camVersion = Version;
 				
-				camType = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camType(257);
-				string camVersion2 = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camVersion(257);
-				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.CopyFromBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				camType = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camType(CAMINDEX);
+				string camVersion2 = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camVersion(CAMINDEX);
+				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.CopyFromBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 			}
 			else if ( ModelNo == 0 )
 			{
@@ -758,40 +758,40 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				
 				// Model 0 loads with CopyToBuffAll in this method. In GetNtpSvrIpAddr it loads
 				// with separate type and version setters plus CopyToBuff.
-				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, 257 );
+				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, CAMINDEX );
 
 				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.put_sNtpServerAddress(m_strNtpSvrIpAddr);
 
 				camVersion = Version;
 				
 				string camVersion2 = null;
-				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, 257 );
+				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, CAMINDEX );
 			}
 			else if ( ModelNo == 8 )
 			{
 				camVersion = Version;
 				
-				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 
 				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.put_sNtpServerAddress(m_strNtpSvrIpAddr);
 
 				camVersion = Version;
 				
 				string camVersion2 = null;
-				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 			}
 			else if ( ModelNo == 6 )
 			{
 				camVersion = Version;
 				
-				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 
 				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.put_sNtpServerAddress(m_strNtpSvrIpAddr);
 
 				camVersion = Version;
 				
 				string camVersion2 = null;
-				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 			}
 			else
 			{
@@ -818,27 +818,27 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				string camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_244.SC_244.Access244Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_244.SC_244.Access244Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, CAMINDEX );
 
-				m_nFmtViewTime = MainctrlComponent.CamCNV.Conv_244.SC_244.CamNS244Ext.get_ucTimeDisp_244(257);
+				m_nFmtViewTime = MainctrlComponent.CamCNV.Conv_244.SC_244.CamNS244Ext.get_ucTimeDisp_244(CAMINDEX);
 			}
 			else if ( ModelNo == 2 )
 			{
 				string camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, CAMINDEX );
 
 				// Model 2 stores a different code set, which is mapped to 0, 1 or 2. For example,
 				// a stored 0x04 gives 0, 0x05 gives 1, and any other value, such as 0x06 or 0x00,
 				// gives 2.
-				if ( MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.CamNP1000Ext.get_ubTimeShow_100(257) == 0x04 )
+				if ( MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.CamNP1000Ext.get_ubTimeShow_100(CAMINDEX) == 0x04 )
 				{
 					m_nFmtViewTime = 0;
 				}
@@ -846,50 +846,50 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				{
 					// get_ubTimeShow_100 is called a second time here. Nothing is written to slot
 					// 257 between the two calls, so both read the same loaded value.
-					m_nFmtViewTime = MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.CamNP1000Ext.get_ubTimeShow_100(257) == 0x05 ? 1 : 2;
+					m_nFmtViewTime = MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.CamNP1000Ext.get_ubTimeShow_100(CAMINDEX) == 0x05 ? 1 : 2;
 				}
 			}
 			else if ( ModelNo == 3 )
 			{
 				string camVersion = Version;
 				
-				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, ref SetupInf4, ref SetupInf5, 257 );
+				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, ref SetupInf4, ref SetupInf5, CAMINDEX );
 
-				m_nFmtViewTime = MainctrlComponent.CamCNV.Conv_202.SC_202.CamNS202Ext.get_ucTimeDisp_202(257);
+				m_nFmtViewTime = MainctrlComponent.CamCNV.Conv_202.SC_202.CamNS202Ext.get_ucTimeDisp_202(CAMINDEX);
 			}
 			else if ( ModelNo == 12 )
 			{
 				string camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 
-				m_nFmtViewTime = MainctrlComponent.CamCNV.Conv_304.SC_304.CamNT304Ext.get_ucTimeDisp_304(257);
+				m_nFmtViewTime = MainctrlComponent.CamCNV.Conv_304.SC_304.CamNT304Ext.get_ucTimeDisp_304(CAMINDEX);
 			}
 			else if ( ModelNo == 0 )
 			{
 				string camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, CAMINDEX );
 
-				m_nFmtViewTime = MainctrlComponent.CamCNV.Conv_984.SC_984.CamNF284Ext.get_ucTimeDisp_284(257);
+				m_nFmtViewTime = MainctrlComponent.CamCNV.Conv_984.SC_984.CamNF284Ext.get_ucTimeDisp_284(CAMINDEX);
 			}
 			else if ( ModelNo == 8 )
 			{
 				string camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 
 				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.get_ucDisplayFormat( ref m_nFmtViewTime );
 			}
@@ -897,7 +897,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 			{
 				string camVersion = Version;
 				
-				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 
 				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.get_ucDisplayFormat( ref m_nFmtViewTime );
 			}
@@ -928,69 +928,69 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_244.SC_244.Access244Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_244.SC_244.Access244Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, CAMINDEX );
 
-				MainctrlComponent.CamCNV.Conv_244.SC_244.CamNS244Ext.put_ucTimeDisp_244(257, m_nFmtViewTime);
+				MainctrlComponent.CamCNV.Conv_244.SC_244.CamNS244Ext.put_ucTimeDisp_244(CAMINDEX, m_nFmtViewTime);
 
 				camVersion = Version;
 				
-				camType = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camType(257);
-				string camVersion2 = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camVersion(257);
-				MainctrlComponent.CamCNV.Conv_244.SC_244.Access244Struct.CopyFromBuff( ref SetupInf0, ref SetupInf1, 257 );
+				camType = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camType(CAMINDEX);
+				string camVersion2 = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camVersion(CAMINDEX);
+				MainctrlComponent.CamCNV.Conv_244.SC_244.Access244Struct.CopyFromBuff( ref SetupInf0, ref SetupInf1, CAMINDEX );
 			}
 			else if ( ModelNo == 2 )
 			{
 				camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, CAMINDEX );
 
 				// Model 2 stores the given value as is. No mapping from the 0, 1, 2 codes returned
 				// by GetFmtViewTime is applied here.
-				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.CamNP1000Ext.put_ubTimeShow_100(257, m_nFmtViewTime);
+				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.CamNP1000Ext.put_ubTimeShow_100(CAMINDEX, m_nFmtViewTime);
 
 				camVersion = Version;
 				
-				camType = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camType(257);
-				string camVersion2 = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camVersion(257);
-				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.CopyFromBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, 257 );
+				camType = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camType(CAMINDEX);
+				string camVersion2 = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camVersion(CAMINDEX);
+				MainctrlComponent.CamCNV.Conv_NP1000.SC_NP1000.Access100Struct.CopyFromBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, CAMINDEX );
 			}
 			else if ( ModelNo == 3 )
 			{
 				camVersion = Version;
 				
-				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, ref SetupInf4, ref SetupInf5, 257 );
+				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, ref SetupInf4, ref SetupInf5, CAMINDEX );
 
-				MainctrlComponent.CamCNV.Conv_202.SC_202.CamNS202Ext.put_ucTimeDisp_202(257, m_nFmtViewTime);
+				MainctrlComponent.CamCNV.Conv_202.SC_202.CamNS202Ext.put_ucTimeDisp_202(CAMINDEX, m_nFmtViewTime);
 
 				camVersion = Version;
 				
 				string camVersion2 = null;
-				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, ref SetupInf4, ref SetupInf5, 257 );
+				MainctrlComponent.CamCNV.Conv_202.SC_202.Access202Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, ref SetupInf2, ref SetupInf3, ref SetupInf4, ref SetupInf5, CAMINDEX );
 			}
 			else if ( ModelNo == 12 )
 			{
 				camVersion = Version;
 				
 				//カメラ形名設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(257, camType);
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
 				//カメラバージョン設定
-				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(257, camVersion);
-				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.SaCam.SaCamStdafx2.set_ss_camVersion(CAMINDEX, camVersion);
+				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.CopyToBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 
-				MainctrlComponent.CamCNV.Conv_304.SC_304.CamNT304Ext.put_ucTimeDisp_304(257, m_nFmtViewTime);
+				MainctrlComponent.CamCNV.Conv_304.SC_304.CamNT304Ext.put_ucTimeDisp_304(CAMINDEX, m_nFmtViewTime);
 
 				camVersion = Version;
 				
-				camType = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camType(257);
-				string camVersion2 = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camVersion(257);
-				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.CopyFromBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				camType = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camType(CAMINDEX);
+				string camVersion2 = MainctrlComponent.SaCam.SaCamStdafx2.get_ss_camVersion(CAMINDEX);
+				MainctrlComponent.CamCNV.Conv_304.SC_304.Access304Struct.CopyFromBuff( ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 			}
 			else if ( ModelNo == 0 )
 			{
@@ -998,40 +998,40 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				
 				// Model 0 loads through CopyToBuffAll and writes back through CopyFromBuffAll,
 				// which updates camType by ref.
-				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, 257 );
+				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, CAMINDEX );
 
-				MainctrlComponent.CamCNV.Conv_984.SC_984.CamNF284Ext.put_ucTimeDisp_284(257, m_nFmtViewTime);
+				MainctrlComponent.CamCNV.Conv_984.SC_984.CamNF284Ext.put_ucTimeDisp_284(CAMINDEX, m_nFmtViewTime);
 
 				camVersion = Version;
 				
 				string camVersion2 = null;
-				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, 257 );
+				MainctrlComponent.CamCNV.Conv_984.SC_984.Access282Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, CAMINDEX );
 			}
 			else if ( ModelNo == 8 )
 			{
 				camVersion = Version;
 				
-				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 
 				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.put_ucDisplayFormat( m_nFmtViewTime );
 
 				camVersion = Version;
 				
 				string camVersion2 = null;
-				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.CamCNV.Conv_302.SC_302.Access302Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 			}
 			else if ( ModelNo == 6 )
 			{
 				camVersion = Version;
 				
-				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.CopyToBuffAll(ref camType, ref camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 
 				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.put_ucDisplayFormat( m_nFmtViewTime );
 
 				camVersion = Version;
 				
 				string camVersion2 = null;
-				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, ref SetupInf2, 257 );
+				MainctrlComponent.CamCNV.Conv_950.SC_950.Access950Struct.CopyFromBuffAll(ref camType, ref camVersion2, ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX );
 			}
 			else
 			{
