@@ -73,7 +73,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             m_OptionsByModel[(AC.ModelCamera)ModelNo].Add(w.MpegQuality, new ReadOnlyCollection<int>(new List<int> { 0x000A, 0x000B, 0x000C }));
             m_OptionsByModel[(AC.ModelCamera)ModelNo].Add(w.MpegRefreshCycle, new ReadOnlyCollection<int>(new List<int> { 0x0000, 0x0001, 0x0002, 0x0003, 0x0004, 0x0005, 0x0006, 0x0007 }));
 
-            // NW対応 (PRODUCT-4125対応)
+            // NW対応
             m_OptionsByModel[(AC.ModelCamera)ModelNo].Add(w.MpegDeliveryType, new ReadOnlyCollection<int>(new List<int> { 0x0000, 0x0001, 0x0002 }));
             // Port bounds 0x0400 to 0xC350, that is 1024 to 50000. The same range is used for both
             // audio and multicast ports.

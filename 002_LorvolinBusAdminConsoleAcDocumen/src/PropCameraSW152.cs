@@ -42,7 +42,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         public PropCameraSW152( int c ) : base( c ){}
         public PropCameraSW152() : base(){}       
         
-        //Design No.4083:本装置の仕様変解：解像度FD時にフレームレート可変対応 Start
+        //本装置の仕様変解：解像度FD時にフレームレート可変対応 Start
         /// <summary>
         /// 初期化
         /// </summary>
@@ -158,7 +158,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             //EXZOOM対応
             CamEvrAddrSizeSet();
         }
-        //Design No.4083:本装置の仕様変解：解像度FD時にフレームレート可変対応 End
+        //本装置の仕様変解：解像度FD時にフレームレート可変対応 End
 
         /// <summary>
         /// プロパティの従属関係の処理<br/>
@@ -461,7 +461,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             return (false);
         }
 
-        //Design No.4083:本装置の仕様変解：解像度FD時にフレームレート可変対応 Start
+        //本装置の仕様変解：解像度FD時にフレームレート可変対応 Start
         /// <summary>
         /// プロパティオプション値の生成処理<br/>
         /// </summary>
@@ -751,8 +751,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                 m_OptionsByModel[(SystemAdmin.ModelCamera)ModelNo].Add(PropCamera.w.AudioSens, new ReadOnlyCollection<int>(valueOptions));
 
         }
-        //Design No.4083:本装置の仕様変解：解像度FD時にフレームレート可変対応 End
-        //Design No.4083:本装置の仕様変解：解像度FD時にフレームレート可変対応 Start
+        //本装置の仕様変解：解像度FD時にフレームレート可変対応 End
+        //本装置の仕様変解：解像度FD時にフレームレート可変対応 Start
         /// <summary>
         /// プロパティアトリビュートリストの生成処理<br/>
         /// </summary>
@@ -781,6 +781,6 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                 m_PropertyAttributeHash.Add((int)PropCamera.w.AlarmVmdArea, attributeArea);
 
         }
-        //Design No.4083:本装置の仕様変解：解像度FD時にフレームレート可変対応 End
+        //本装置の仕様変解：解像度FD時にフレームレート可変対応 End
     }
 }

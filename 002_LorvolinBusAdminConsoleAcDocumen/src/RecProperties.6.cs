@@ -50,7 +50,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 			m_fGetOption.Add( (int)PDXID.SYS_DATE_OUT_MINUTE,			new GetOptNone( GetOptSysDateOutMinute ));
 			// 録画設定
 			m_fGetOption.Add( (int)PDXID.REC_BAS_RECTYPE,				new GetOptNone( GetOptRecBasRecType ));
-			m_fGetOption.Add( (int)PDXID.REC_BAS_POWERMAN_REC,			new GetOptNone( GetOptRecBasPowerManRec ));											// #16044
+			m_fGetOption.Add( (int)PDXID.REC_BAS_POWERMAN_REC,			new GetOptNone( GetOptRecBasPowerManRec ));
 			// 緊急録画
 			m_fGetOption.Add( (int)PDXID.EME_REC_TIME,					new GetOptNone( GetOptEmeRecTime ));
 			// The table mixes delegate types (GetOptNone, GetOpt_Cond, GetOpt_dCond,
@@ -112,10 +112,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 			m_fGetOption.Add( (int)PDXID.CAM_NET_MODEL_COMPRESS,			new GetOptNone( GetOptCamNetModelCompress ));
 			// CAM_NET_MODEL uses GetOpt_dCond, while the neighbouring CAM_NET_COMPRESS uses
 			// GetOpt_Cond. Keep the delegate type of each key matched to how its lookup casts it.
-			m_fGetOption.Add( (int)PDXID.CAM_NET_MODEL,					new GetOpt_dCond( GetOptCamNetModel ));										// #16044
+			m_fGetOption.Add( (int)PDXID.CAM_NET_MODEL,					new GetOpt_dCond( GetOptCamNetModel ));
 			m_fGetOption.Add( (int)PDXID.CAM_NET_COMPRESS,				new GetOpt_Cond( GetOptCamNetCompress ));
 			m_fGetOption.Add( (int)PDXID.CAM_NET_GROUP,					new GetOptNone( GetOptCamNetGroup ));
-			m_fGetOption.Add( (int)PDXID.CAM_NET_TIMEZOME,				new GetOptNone( GetOptCamNetTimeZome ));										// #16044
+			m_fGetOption.Add( (int)PDXID.CAM_NET_TIMEZOME,				new GetOptNone( GetOptCamNetTimeZome ));
 			//ネットワーク接続カメラグループ
 			m_fGetOption.Add( (int)PDXID.CAM_SEQUENCE_MODE,				new GetOptNone( GetOptCamSequenceMode ));
 			m_fGetOption.Add( (int)PDXID.CAM_STEP_SCREEN_1SEQ,			new GetOptNone( GetOptCamStepScreen1seq ));

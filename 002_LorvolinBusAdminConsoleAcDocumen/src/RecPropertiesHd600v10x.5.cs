@@ -20,7 +20,6 @@ using Lorvolin.Bus.AdminConsole.AcCommon;
                 // may also come from the base class; a clash throws and skips every entry after
                 // it.
                 base.CreateConvCamModelComp();
-                //#30949
                 //ES090C
                 m_tblCamModelComp.Add(65537, 108);
                 // The +1 key (65537 = 1×65536+1) maps to the lower code of a pair (108), and the
