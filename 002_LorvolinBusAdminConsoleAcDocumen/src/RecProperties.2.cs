@@ -1773,7 +1773,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 			// Kind 53 with one condition goes through the single-condition int-array GetOption. A
 			// non-zero GetOption code is returned as it is, in the same value that carries 9, 10
 			// and 11.
-			returns = GetOption(53, camModel, ref camSetting);
+			returns = GetOption((int)PDXID.EME_CAM_REC_AUDIO, camModel, ref camSetting);
 			if (0 != returns)
 			{
 				return returns;
@@ -1824,7 +1824,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
 			// Kind 54 takes model and compression as two conditions, so it goes through the
 			// GetOpt_dCond overload, and the kind must be registered with that delegate type.
-			returns = GetOption(54, camModel, camCompress, ref camSetting);
+			returns = GetOption((int)PDXID.EME_CAM_REC_SD, camModel, camCompress, ref camSetting);
 			if (0 != returns)
 			{
 				return returns;
@@ -1868,7 +1868,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
 			// Kind 129 follows the same steps as IsSettableEmeAudio, with rateLive standing where
 			// the recording rate stands there.
-			returns = GetOption(129, camModel, ref camSetting);
+			returns = GetOption((int)PDXID.SCH_CAM_LIVE_AUDIO, camModel, ref camSetting);
 			if (0 != returns)
 			{
 				return returns;

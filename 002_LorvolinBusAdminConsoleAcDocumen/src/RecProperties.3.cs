@@ -29,7 +29,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             nAudioMd = null;
 
             // 制限値取得
-            nRet = GetOption(140, camModel, ref nAudioMd);
+            nRet = GetOption((int)PDXID.SCH_CAM_AUDIO, camModel, ref nAudioMd);
             // A non-zero result from GetOption is passed through unchanged, so callers receive the
             // lookup error code in place of a settability code.
             if (0 != nRet)
@@ -74,7 +74,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
             // 制限値取得
             nAudioMd = null;
-            nRet = GetOption(141, camModel, camCompress, ref nAudioMd);
+            nRet = GetOption((int)PDXID.SCH_CAM_SD, camModel, camCompress, ref nAudioMd);
             if (0 != nRet)
             {
                 return nRet;

@@ -253,9 +253,9 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             // get and set tables. Because it goes through SetValue, IsChanged can already be true
             // when InitFuncs returns if the stored value differed from the shared setting.
             if (SharedInstance.TelevisionEncodingType == SystemAdmin.TelevisionEncodingTypes.NTSC) {
-                SetValue(1, 1);	// 放送方式 = NTSC
+                SetValue((int)TerminalDataNumber.CmnTelevisionEncodingSystem, 1);	// 放送方式 = NTSC
             } else {
-                SetValue(1, 2);	// 放送方式 = PAL
+                SetValue((int)TerminalDataNumber.CmnTelevisionEncodingSystem, 2);	// 放送方式 = PAL
             }
         }
 
