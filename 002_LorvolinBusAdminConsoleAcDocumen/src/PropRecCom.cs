@@ -82,10 +82,9 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                 int j;
                 do
                 {
-                    int num1 = (i >= 16) ? 1 : 0;
-                    int num2 = num1;
+                    int half = (i >= 16) ? 1 : 0;
 
-                    Tag = ss.Replace("#1", Convert.ToString(num2 + 1));
+                    Tag = ss.Replace("#1", Convert.ToString(half + 1));
 
                     j = i + 1;
 
@@ -439,10 +438,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             bool flg = false;
 
             i = 0;
-            int num = tag.Length;
+            int tagLength = tag.Length;
 
             i3 = 0;
-            if (0 < num)
+            if (0 < tagLength)
             {
                 do
                 {
@@ -470,7 +469,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     }
                     i3 = i3 + 1;
 
-                } while (i3 < num);
+                } while (i3 < tagLength);
             }
             return null;
         }
