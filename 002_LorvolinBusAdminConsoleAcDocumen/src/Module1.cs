@@ -109,10 +109,10 @@ internal partial class Module1
             }
             while (*ptr != 0);
         }
-        uint num = (uint)(int)(ptr - pSrc);
-        if (num <= 65535u)
+        uint length = (uint)(int)(ptr - pSrc);
+        if (length <= 65535u)
         {
-            return (ushort)num;
+            return (ushort)length;
         }
         return 0;
     }
@@ -261,7 +261,7 @@ internal partial class Module1
     {
         int i;
         byte b;
-        int num = 0;
+        int count = 0;
         if (pStr == null)
         {
             return -1;
@@ -277,7 +277,7 @@ internal partial class Module1
                 {
                     i++;
                 }
-                num++;
+                count++;
             }
             else
             {
@@ -291,7 +291,7 @@ internal partial class Module1
                     {
                         return -1;
                     }
-                    num++;
+                    count++;
                     i++;
                 }
                 else
@@ -309,7 +309,7 @@ internal partial class Module1
                         {
                             return -1;
                         }
-                        num++;
+                        count++;
                         i += 2;
                     }
                     else
@@ -333,13 +333,13 @@ internal partial class Module1
                         {
                             return -1;
                         }
-                        num++;
+                        count++;
                         i += 3;
                     }
                 }
             }
         }
-        return (short)num;
+        return (short)count;
     }
 
     /// <summary>
@@ -403,10 +403,10 @@ internal partial class Module1
         {
             // Accepts 0 to 200 characters. The -1 error value also passes the first test, so it is
             // rejected separately.
-            short num = CountUtf8Chars(psVal);
-            if (num <= 200)
+            short count = CountUtf8Chars(psVal);
+            if (count <= 200)
             {
-                if (num == -1)
+                if (count == -1)
                 {
                     result = false;
                 }
@@ -432,7 +432,7 @@ internal partial class Module1
         sbyte* ptr;
         sbyte b;
         sbyte b2;
-        int num = 0;
+        int value = 0;
         ptr = *ppStr;
         for (b2 = *ptr; b2 != 0; b2 = *ptr)
         {
@@ -447,7 +447,7 @@ internal partial class Module1
         {
             while ((byte)(b - 48) <= 9u)
             {
-                num = (sbyte)(b - 48) + num * 10;
+                value = (sbyte)(b - 48) + value * 10;
                 ptr++;
                 b = *ptr;
                 if (0 == b)
@@ -457,7 +457,7 @@ internal partial class Module1
             }
         }
         *ppStr = ptr;
-        return num;
+        return value;
     }
 
     /// <summary>
@@ -469,7 +469,7 @@ internal partial class Module1
         sbyte* ptr;
         sbyte b;
         sbyte b2;
-        int num = 0;
+        int value = 0;
         ptr = *ppStr;
         for (b2 = *ptr; b2 != 0; b2 = *ptr)
         {
@@ -484,7 +484,7 @@ internal partial class Module1
         {
             while ((byte)(b - 48) <= 9u)
             {
-                num = (sbyte)(b - 48) + num * 10;
+                value = (sbyte)(b - 48) + value * 10;
                 ptr++;
                 b = *ptr;
                 if (0 == b)
@@ -495,7 +495,7 @@ internal partial class Module1
         }
         *ppStr = ptr;
         int n;
-        if (num <= 255)
+        if (value <= 255)
         {
             n = 1;
         }
@@ -517,14 +517,14 @@ internal partial class Module1
         {
             // Swaps the byte order so the first octet in memory lands in the top byte. Bytes 11 22
             // 33 44 become 0x11223344.
-            uint num = *(uint*)pInIpAddr;
-            uint num2 = (num & 16711680u | num >> 16) >> 8 | (num & 65280u | num << 16) << 8;
-            byte b;
-            byte b2 = (byte)num2;
-            b = (byte)(num2 >> 24);
+            uint raw = *(uint*)pInIpAddr;
+            uint hostOrder = (raw & 16711680u | raw >> 16) >> 8 | (raw & 65280u | raw << 16) << 8;
+            byte firstOctet;
+            byte lastOctet = (byte)hostOrder;
+            firstOctet = (byte)(hostOrder >> 24);
             // Accepts a first octet of 1 to 223 and a last octet other than 0 or 255, excluding
             // 127.0.0.1.
-            if (b < 224u && b != 0 && b2 != 0 && b2 != 255 && (b != 127 || (byte)(num2 >> 16) != 0 || (byte)(num2 >> 8) != 0 || b2 != 1))
+            if (firstOctet < 224u && firstOctet != 0 && lastOctet != 0 && lastOctet != 255 && (firstOctet != 127 || (byte)(hostOrder >> 16) != 0 || (byte)(hostOrder >> 8) != 0 || lastOctet != 1))
             {
                 result = true;
             }
@@ -675,9 +675,9 @@ internal partial class Module1
         {
             return 0;
         }
-        uint num = *(uint*)pInIpAddr;
-        uint num2 = (num & 16711680u | num >> 16) >> 8 | (num & 65280u | num << 16) << 8;
-        if ((byte)(num2 >> 24) == 0 && (byte)(num2 >> 16) == 0 && (byte)(num2 >> 8) == 0 && (byte)num2 == 0)
+        uint raw = *(uint*)pInIpAddr;
+        uint hostOrder = (raw & 16711680u | raw >> 16) >> 8 | (raw & 65280u | raw << 16) << 8;
+        if ((byte)(hostOrder >> 24) == 0 && (byte)(hostOrder >> 16) == 0 && (byte)(hostOrder >> 8) == 0 && (byte)hostOrder == 0)
         {
             return 1;
         }
@@ -848,20 +848,20 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CheckIPv6Duplicate(in6_addr* Addr, in6_addr* CompAddr)
     {
-        int num = 0;
+        int differs = 0;
         if (*(int*)Addr != *(int*)CompAddr)
         {
-            num = 1;
+            differs = 1;
         }
         if (*(int*)((long)Addr + 4L) != *(int*)((long)CompAddr + 4L))
         {
-            num = 1;
+            differs = 1;
         }
         if (*(int*)((long)Addr + 8L) != *(int*)((long)CompAddr + 8L))
         {
-            num = 1;
+            differs = 1;
         }
-        if (*(int*)((long)Addr + 12L) == *(int*)((long)CompAddr + 12L) && num == 0)
+        if (*(int*)((long)Addr + 12L) == *(int*)((long)CompAddr + 12L) && differs == 0)
         {
             return 8;
         }
@@ -874,25 +874,25 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int CheckIPv6SameSubnet(in6_addr* myaddr, in6_addr* dgwaddr, int prefix_len)
     {
-        int num = prefix_len / 8;
-        int num2;
-        byte b;
-        int num3 = prefix_len % 8;
+        int wholeBytes = prefix_len / 8;
+        int index;
+        byte mask;
+        int restBits = prefix_len % 8;
         byte* my = (byte*)myaddr;
         byte* gw = (byte*)dgwaddr;
-        for (num2 = 0; num2 < num; num2++)
+        for (index = 0; index < wholeBytes; index++)
         {
-            if (my[num2] != gw[num2])
+            if (my[index] != gw[index])
             {
                 return 9;
             }
         }
-        if (num3 > 0)
+        if (restBits > 0)
         {
             // The arithmetic shift of -128 fills in high bits. With a remainder of 3 the shift is
             // 2, giving 0xE0.
-            b = (byte)(-128 >> num3 - 1);
-            if ((byte)(my[num] & b) != (byte)(gw[num] & b))
+            mask = (byte)(-128 >> restBits - 1);
+            if ((byte)(my[wholeBytes] & mask) != (byte)(gw[wholeBytes] & mask))
             {
                 return 9;
             }
@@ -907,14 +907,14 @@ internal partial class Module1
     {
         sbyte b;
         sbyte* ptr;
-        uint num = 0u;
+        uint value = 0u;
         ptr = *ppStr;
         b = *ptr;
         if (0 != b)
         {
             while ((byte)(b - 48) <= 9u)
             {
-                num = (uint)(sbyte)(b - 48) + num * 10u;
+                value = (uint)(sbyte)(b - 48) + value * 10u;
                 ptr++;
                 b = *ptr;
                 if (0 == b)
@@ -924,7 +924,7 @@ internal partial class Module1
             }
         }
         *ppStr = ptr;
-        return num;
+        return value;
     }
 
     /// <summary>
@@ -935,7 +935,7 @@ internal partial class Module1
     {
         sbyte b;
         sbyte* ptr;
-        uint num = 0u;
+        uint value = 0u;
         ptr = *ppStr;
         b = *ptr;
         if (0 != b)
@@ -958,14 +958,14 @@ internal partial class Module1
                     }
                     b = (sbyte)(b - 87);
                 }
-                num = num * 16u + (uint)b;
+                value = value * 16u + (uint)b;
                 ptr++;
                 b = *ptr;
             }
             while (0 != b);
         }
         *ppStr = ptr;
-        return num;
+        return value;
     }
 
     /// <summary>
@@ -977,14 +977,14 @@ internal partial class Module1
     internal unsafe static int ParseIPv4(sbyte* str, uint* pIp)
     {
         sbyte b;
-        uint num;
+        uint part;
         int i;
         int j;
         byte* ptr = (byte*)pIp;
         i = 0;
         do
         {
-            num = 0u;
+            part = 0u;
             j = 0;
             b = *str;
             if (b < 48)
@@ -993,10 +993,10 @@ internal partial class Module1
             }
             while (b <= 57)
             {
-                num = (uint)b + num * 10u - 48u;
+                part = (uint)b + part * 10u - 48u;
                 // Rejects a part as soon as its running value passes 255, so "256" fails at its
                 // third digit.
-                if (num > 255u)
+                if (part > 255u)
                 {
                     return -1;
                 }
@@ -1012,7 +1012,7 @@ internal partial class Module1
             {
                 return -1;
             }
-            *ptr = (byte)num;
+            *ptr = (byte)part;
             ptr++;
             if (46 != *str)
             {
