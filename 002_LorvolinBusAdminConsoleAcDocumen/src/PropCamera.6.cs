@@ -526,26 +526,26 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         lenSysD100 = CamNF302Ext.len_sysD302();
       if (lenSysD100 < CamNS950Ext.len_sysD950())
         lenSysD100 = CamNS950Ext.len_sysD950();
-      int num1 = CamNP1000Ext.len_sy1I100();
-      if (num1 < CamNS202Ext.len_sys202E1())
-        num1 = CamNS202Ext.len_sys202E1();
-      if (num1 < CamNT304Ext.len_sys304E1())
-        num1 = CamNT304Ext.len_sys304E1();
-      if (num1 < CamNF302Ext.len_sys302E1())
-        num1 = CamNF302Ext.len_sys302E1();
-      if (num1 < CamNS950Ext.len_sys950E1())
-        num1 = CamNS950Ext.len_sys950E1();
-      int num2 = CamNS202Ext.len_sys202E2();
-      if (num2 < CamNP1000Ext.len_sy2I100())
-        num2 = CamNP1000Ext.len_sy2I100();
+      int lenSy1I100 = CamNP1000Ext.len_sy1I100();
+      if (lenSy1I100 < CamNS202Ext.len_sys202E1())
+        lenSy1I100 = CamNS202Ext.len_sys202E1();
+      if (lenSy1I100 < CamNT304Ext.len_sys304E1())
+        lenSy1I100 = CamNT304Ext.len_sys304E1();
+      if (lenSy1I100 < CamNF302Ext.len_sys302E1())
+        lenSy1I100 = CamNF302Ext.len_sys302E1();
+      if (lenSy1I100 < CamNS950Ext.len_sys950E1())
+        lenSy1I100 = CamNS950Ext.len_sys950E1();
+      int lenSy2I100 = CamNS202Ext.len_sys202E2();
+      if (lenSy2I100 < CamNP1000Ext.len_sy2I100())
+        lenSy2I100 = CamNP1000Ext.len_sy2I100();
       int len_sys202E3 = CamNS202Ext.len_sys202E3();
       int len_sys202E4 = CamNS202Ext.len_sys202E4();
       // Six setup buffers are allocated here. Buffers 0, 4 and 5 each take their size from a
       // single layout, while buffers 1 to 3 take the maximum computed above.
       this.SetupInf0 = new byte[lenSys100Z];
       this.SetupInf1 = new byte[lenSysD100];
-      this.SetupInf2 = new byte[num1];
-      this.SetupInf3 = new byte[num2];
+      this.SetupInf2 = new byte[lenSy1I100];
+      this.SetupInf3 = new byte[lenSy2I100];
       this.SetupInf4 = new byte[len_sys202E3];
       this.SetupInf5 = new byte[len_sys202E4];
       // Order matters here. Defaults are reset first, and only then are the model number and the
