@@ -776,13 +776,11 @@ public partial class CamNT304Ext
       }
       else if (!CamNT304Ext.chk_sMultiName_304(no, ss))
       {
-        string text3 = SaCamStrData.TXT_12210200;
-        SaCamStdafx2.errpr_log(no, text3.Replace("#n", Convert.ToString(x8 + 1)));
+        SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12210200.Replace("#n", Convert.ToString(x8 + 1)));
       }
       else
       {
-        string text4 = SaCamStrData.TXT_12210200;
-        SaCamStdafx2.errpr_log(no, text4.Replace("#n", Convert.ToString(x8 + 1)));
+        SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12210200.Replace("#n", Convert.ToString(x8 + 1)));
       }
     }
   }
@@ -1228,8 +1226,7 @@ public partial class CamNT304Ext
       v != 2 && 
       v != 1)
     {
-      string text = SaCamStrData.TXT_13351100;
-      SaCamStdafx2.errpr_log(no, text);
+      SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_13351100);
     }
   }
   
@@ -1352,8 +1349,7 @@ public partial class CamNT304Ext
     if (v != 1 && 
       v != 0)
     {
-      string text = SaCamStrData.TXT_12410100;
-      SaCamStdafx2.errpr_log(no, text);
+      SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12410100);
     }
   }
   
@@ -1378,8 +1374,7 @@ public partial class CamNT304Ext
     if (v != 1 && 
       v != 0)
     {
-      string text = SaCamStrData.TXT_12420100;
-      SaCamStdafx2.errpr_log(no, text);
+      SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12420100);
     }
   }
   
@@ -1409,8 +1404,7 @@ public partial class CamNT304Ext
       v != 2 && 
       v != 1)
     {
-      string text = SaCamStrData.TXT_12420300;
-      SaCamStdafx2.errpr_log(no, text.Replace("#n", Convert.ToString(h + 1)));
+      SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12420300.Replace("#n", Convert.ToString(h + 1)));
     }
   }
   
@@ -1434,14 +1428,12 @@ public partial class CamNT304Ext
     // Both branches log TXT_12510200, so any call writes a log entry.
     if (SaCamStdafx2.Del_Ck(no, ss))
     {
-      string text = SaCamStrData.TXT_12510200;
-      SaCamStdafx2.errpr_log(no, text);
+      SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12510200);
     }
     else
     {
       SaCamStdafx2.Del_K(no, ss);
-      string text2 = SaCamStrData.TXT_12510200;
-      SaCamStdafx2.errpr_log(no, text2);
+      SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12510200);
     }
   }
   
@@ -1456,8 +1448,7 @@ public partial class CamNT304Ext
       v != 1 && 
       v != 2)
     {
-      string text = SaCamStrData.TXT_12510300;
-      SaCamStdafx2.errpr_log(no, text);
+      SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12510300);
     }
   }
   
@@ -1478,14 +1469,12 @@ public partial class CamNT304Ext
   {
     if (SaCamStdafx2.Del_Ck(no, ss))
     {
-      string text = SaCamStrData.TXT_12510400;
-      SaCamStdafx2.errpr_log(no, text);
+      SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12510400);
     }
     else
     {
       SaCamStdafx2.Del_K(no, ss);
-      string text2 = SaCamStrData.TXT_12510400;
-      SaCamStdafx2.errpr_log(no, text2);
+      SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12510400);
     }
   }
   
@@ -1537,8 +1526,7 @@ public partial class CamNT304Ext
     if (v != 1 && 
       v != 0)
     {
-      string text = SaCamStrData.TXT_12520500;
-      SaCamStdafx2.errpr_log(no, text);
+      SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12520500);
     }
   }
   
@@ -1644,8 +1632,7 @@ public partial class CamNT304Ext
     if (v != 2 && 
       v != 3)
     {
-      string text = SaCamStrData.TXT_12610600;
-      SaCamStdafx2.errpr_log(no, text);
+      SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12610600);
     }
   }
   
@@ -1758,8 +1745,7 @@ public partial class CamNT304Ext
     if (v != 1 && 
       v != 0)
     {
-      string text = SaCamStrData.TXT_12611000;
-      SaCamStdafx2.errpr_log(no, text);
+      SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12611000);
     }
   }
   
@@ -1871,21 +1857,18 @@ public partial class CamNT304Ext
   {
     if (SaCamStdafx2.Del_Ck(no, ss))
     {
-      string text = SaCamStrData.TXT_12630300;
-      SaCamStdafx2.errpr_log(no, text);
+      SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12630300);
     }
     else
     {
       ss = SaCamStdafx2.Del_K(no, ss);
       if (!CamNT304Ext.chk_sSyslocation_304(no, ss))
       {
-        string text2 = SaCamStrData.TXT_12630300;
-        SaCamStdafx2.errpr_log(no, text2);
+        SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12630300);
       }
       else
       {
-        string text3 = SaCamStrData.TXT_12630300;
-        SaCamStdafx2.errpr_log(no, text3);
+        SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12630300);
       }
     }
   }
@@ -1925,8 +1908,7 @@ public partial class CamNT304Ext
     if (v != 1 && 
       v != 0)
     {
-      string text = SaCamStrData.TXT_12640400;
-      SaCamStdafx2.errpr_log(no, text);
+      SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12640400);
     }
   }
   
@@ -2017,8 +1999,7 @@ public partial class CamNT304Ext
   {
     if (SaCamStdafx2.Del_Ck(no, ss))
     {
-      string text = SaCamStrData.TXT_12640700;
-      SaCamStdafx2.errpr_log(no, text.Replace("#n", Convert.ToString(m + 1)));
+      SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12640700.Replace("#n", Convert.ToString(m + 1)));
     }
     else
     {
@@ -2040,8 +2021,7 @@ public partial class CamNT304Ext
         }
       }
       SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12640700);
-      string text = SaCamStrData.TXT_12640700;
-      SaCamStdafx2.errpr_log(no, text.Replace("#n", Convert.ToString(m + 1)));
+      SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12640700.Replace("#n", Convert.ToString(m + 1)));
     }
   }
   
@@ -2117,8 +2097,7 @@ public partial class CamNT304Ext
     if (v != 1 && 
       v != 2)
     {
-      string text = SaCamStrData.TXT_12641000;
-      SaCamStdafx2.errpr_log(no, text.Replace("#n", Convert.ToString(m + 1)));
+      SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12641000.Replace("#n", Convert.ToString(m + 1)));
     }
   }
   
@@ -2150,21 +2129,18 @@ public partial class CamNT304Ext
   {
     if (SaCamStdafx2.Del_Ck(no, ss))
     {
-      string text = SaCamStrData.TXT_12691110;
-      SaCamStdafx2.errpr_log(no, text);
+      SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12691110);
     }
     else
     {
       ss = SaCamStdafx2.Del_K(no, ss);
       if (!CamNT304Ext.chk_tblHttpAlm_sUrl_304(ss))
       {
-        string text2 = SaCamStrData.TXT_12691110;
-        SaCamStdafx2.errpr_log(no, text2);
+        SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12691110);
       }
       else
       {
-        string text3 = SaCamStrData.TXT_12691110;
-        SaCamStdafx2.errpr_log(no, text3);
+        SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12691110);
       }
     }
   }
@@ -2178,21 +2154,18 @@ public partial class CamNT304Ext
   {
     if (SaCamStdafx2.Del_Ck(no, ss))
     {
-      string text = SaCamStrData.TXT_12691200;
-      SaCamStdafx2.errpr_log(no, text);
+      SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12691200);
     }
     else
     {
       ss = SaCamStdafx2.Del_K(no, ss);
       if (!CamNT304Ext.chk_tblHttpAlm_sUserName_304(ss))
       {
-        string text2 = SaCamStrData.TXT_12691200;
-        SaCamStdafx2.errpr_log(no, text2);
+        SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12691200);
       }
       else
       {
-        string text3 = SaCamStrData.TXT_12691200;
-        SaCamStdafx2.errpr_log(no, text3);
+        SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12691200);
       }
     }
   }
