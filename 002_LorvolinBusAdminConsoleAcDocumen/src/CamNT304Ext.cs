@@ -1067,17 +1067,17 @@ public partial class CamNT304Ext
     else
     {
       // Expected form is "[x1,y1],[x2,y2]". Each search starts after the previous delimiter, so
-      // the pieces must appear in this order. For example "[0,0],[319,239]" gives usVal=0,
-      // usVal2=0, usVal3=319, uhVal=239.
-      int num = ss.IndexOf("[", 0);
-      int startIndex = ss.IndexOf(",", num + 1);
-      int startIndex2 = ss.IndexOf("],[", startIndex + 1);
-      int num2 = ss.IndexOf(",", startIndex2 + 3);
-      int num3 = ss.IndexOf("]", num2 + 1);
-      if (num >= 0 && startIndex >= 0 && startIndex2 >= 0 && num2 >= 0 && num3 >= 0)
+      // the pieces must appear in this order. For example "[0,0],[319,239]" gives qx1=0,
+      // qy1=0, qx2=319, qy2=239.
+      int com_pos_1 = ss.IndexOf("[", 0);
+      int com_pos_2 = ss.IndexOf(",", com_pos_1 + 1);
+      int com_pos_3 = ss.IndexOf("],[", com_pos_2 + 1);
+      int com_pos_4 = ss.IndexOf(",", com_pos_3 + 3);
+      int com_pos_5 = ss.IndexOf("]", com_pos_4 + 1);
+      if (com_pos_1 >= 0 && com_pos_2 >= 0 && com_pos_3 >= 0 && com_pos_4 >= 0 && com_pos_5 >= 0)
       {
-        string value = ss.Substring(num + 1, startIndex - num - 1);
-        if (!SaCamStdafx2.CheckStringNum(value))
+        string workx1 = ss.Substring(com_pos_1 + 1, com_pos_2 - com_pos_1 - 1);
+        if (!SaCamStdafx2.CheckStringNum(workx1))
         {
           result = false;
         }
@@ -1085,32 +1085,32 @@ public partial class CamNT304Ext
         {
           // Convert.ToUInt16 throws on values above 65535 even when CheckStringNum accepts the
           // digits. The range check only runs on values that convert.
-          int usVal = Convert.ToUInt16(value);
-          string value2 = ss.Substring(startIndex + 1, startIndex2 - startIndex - 1);
-          if (!SaCamStdafx2.CheckStringNum(value2))
+          int qx1 = Convert.ToUInt16(workx1);
+          string worky1 = ss.Substring(com_pos_2 + 1, com_pos_3 - com_pos_2 - 1);
+          if (!SaCamStdafx2.CheckStringNum(worky1))
           {
             result = false;
           }
           else
           {
-            int usVal2 = Convert.ToUInt16(value2);
-            string value3 = ss.Substring(startIndex2 + 3, num2 - startIndex2 - 3);
-            if (!SaCamStdafx2.CheckStringNum(value3))
+            int qy1 = Convert.ToUInt16(worky1);
+            string workx2 = ss.Substring(com_pos_3 + 3, com_pos_4 - com_pos_3 - 3);
+            if (!SaCamStdafx2.CheckStringNum(workx2))
             {
               result = false;
             }
             else
             {
-              int usVal3 = Convert.ToUInt16(value3);
-              string value4 = ss.Substring(num2 + 1, num3 - num2 - 1);
-              if (!SaCamStdafx2.CheckStringNum(value4))
+              int qx2 = Convert.ToUInt16(workx2);
+              string worky2 = ss.Substring(com_pos_4 + 1, com_pos_5 - com_pos_4 - 1);
+              if (!SaCamStdafx2.CheckStringNum(worky2))
               {
                 result = false;
               }
               else
               {
-                int uhVal = Convert.ToUInt16(value4);
-                result = (CamNT304Ext.chk_VmdArea_rect_304(usVal, usVal2, usVal3, uhVal));
+                int qy2 = Convert.ToUInt16(worky2);
+                result = (CamNT304Ext.chk_VmdArea_rect_304(qx1, qy1, qx2, qy2));
               }
             }
           }
