@@ -3623,8 +3623,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 		/// </summary>
 		public static unsafe string get_Ftp_Time_start_100(int no, int m)
 		{
-			long num = (long)m_pSysD100 + (no * 866 + m) * 12;
-			return SaCamStdafx2.Add_K(no, string.Concat(SaCamStdafx2.__z_box2(*(byte*)(num + 5527)), ":", SaCamStdafx2.__z_box2((int)*(byte*)(num + 5528))));
+			long entry = (long)m_pSysD100 + (no * 866 + m) * 12;
+			return SaCamStdafx2.Add_K(no, string.Concat(SaCamStdafx2.__z_box2(*(byte*)(entry + 5527)), ":", SaCamStdafx2.__z_box2((int)*(byte*)(entry + 5528))));
 		}
 
 		/// <summary>
@@ -3634,9 +3634,9 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 		/// </summary>
 		public static unsafe void put_Ftp_Time_start_100(int no, int m, string ss)
 		{
-			int num;
-			int num2;
-			int num3;
+			int colon;
+			int minute;
+			int hour;
 			int len;
 
 			if (SaCamStdafx2.Del_Ck(no, ss))
@@ -3647,22 +3647,22 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 			else
 			{
 				ss = SaCamStdafx2.Del_K(no, ss);
-				num = ss.IndexOf(":", 0);
-				if (num >= 0)
+				colon = ss.IndexOf(":", 0);
+				if (colon >= 0)
 				{
 					len = ss.Length;
-					string	s = ss.Substring(0, num);
-					string	s2 = ss.Substring(num + 1, len - num - 1);
+					string	s = ss.Substring(0, colon);
+					string	s2 = ss.Substring(colon + 1, len - colon - 1);
 					if (SaCamStdafx2.CheckStringNum(s) && SaCamStdafx2.CheckStringNum(s2))
 					{
 						// Convert.ToUInt16 throws OverflowException for a number above 65535.
-						num3 = Convert.ToUInt16(s);
-						num2 = Convert.ToUInt16(s2);
-						if (chk_Ftp_Time_start_100(num3, num2))
+						hour = Convert.ToUInt16(s);
+						minute = Convert.ToUInt16(s2);
+						if (chk_Ftp_Time_start_100(hour, minute))
 						{
-							long num4 = (long)m_pSysD100 + (no * 866 + m) * 12;
-							*(sbyte*)(num4 + 5527) = (sbyte)num3;
-							*(sbyte*)(num4 + 5528) = (sbyte)num2;
+							long entry = (long)m_pSysD100 + (no * 866 + m) * 12;
+							*(sbyte*)(entry + 5527) = (sbyte)hour;
+							*(sbyte*)(entry + 5528) = (sbyte)minute;
 							return;
 						}
 					}
@@ -3685,8 +3685,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
 		public static unsafe string get_Ftp_Time_end_100(int no, int m)
 		{
-			long num = (long)m_pSysD100 + (no * 866 + m) * 12;
-			return SaCamStdafx2.Add_K(no, string.Concat(SaCamStdafx2.__z_box2(*(byte*)(num + 5529)), ":", SaCamStdafx2.__z_box2((int)*(byte*)(num + 5530))));
+			long entry = (long)m_pSysD100 + (no * 866 + m) * 12;
+			return SaCamStdafx2.Add_K(no, string.Concat(SaCamStdafx2.__z_box2(*(byte*)(entry + 5529)), ":", SaCamStdafx2.__z_box2((int)*(byte*)(entry + 5530))));
 		}
 
 		/// <summary>
@@ -3694,9 +3694,9 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 		/// </summary>
 		public static unsafe void put_Ftp_Time_end_100(int no, int m, string ss)
 		{
-			int num;
-			int num2;
-			int num3;
+			int colon;
+			int minute;
+			int hour;
 			int len;
 
 			if (SaCamStdafx2.Del_Ck(no, ss))
@@ -3707,21 +3707,21 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 			else
 			{
 				ss = SaCamStdafx2.Del_K(no, ss);
-				num = ss.IndexOf(":", 0);
-				if (num >= 0)
+				colon = ss.IndexOf(":", 0);
+				if (colon >= 0)
 				{
 					len = ss.Length;
-					string	s = ss.Substring(0, num);
-					string	s2 = ss.Substring(num + 1, len - num - 1);
+					string	s = ss.Substring(0, colon);
+					string	s2 = ss.Substring(colon + 1, len - colon - 1);
 					if (SaCamStdafx2.CheckStringNum(s) && SaCamStdafx2.CheckStringNum(s2))
 					{
-						num3 = Convert.ToUInt16(s);
-						num2 = Convert.ToUInt16(s2);
-						if (chk_Ftp_Time_end_100(num3, num2))
+						hour = Convert.ToUInt16(s);
+						minute = Convert.ToUInt16(s2);
+						if (chk_Ftp_Time_end_100(hour, minute))
 						{
-							long num4 = (long)m_pSysD100 + (no * 866 + m) * 12;
-							*(sbyte*)(num4 + 5529) = (sbyte)num3;
-							*(sbyte*)(num4 + 5530) = (sbyte)num2;
+							long entry = (long)m_pSysD100 + (no * 866 + m) * 12;
+							*(sbyte*)(entry + 5529) = (sbyte)hour;
+							*(sbyte*)(entry + 5530) = (sbyte)minute;
 							return;
 						}
 					}
