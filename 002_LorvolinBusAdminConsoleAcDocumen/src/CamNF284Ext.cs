@@ -929,27 +929,27 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 		/// </summary>
 		public static bool chk_sIpAddress_s_addr_284(uint addr)
 		{
-			byte num = (byte)(addr & 0xff);
-			byte num2 = (byte)(addr >> 0x18);
-			return ((((num < 0xe0) && (num != 0)) && ((num2 != 0) && (num2 != 0xff))) && ((num != 0x7f) || (((byte)((addr >> 8) & 0xff)) != 0) || (((byte)((addr >> 0x10) & 0xff)) != 0) || (num2 != 1)));
+			byte octet1 = (byte)(addr & 0xff);
+			byte octet4 = (byte)(addr >> 0x18);
+			return ((((octet1 < 0xe0) && (octet1 != 0)) && ((octet4 != 0) && (octet4 != 0xff))) && ((octet1 != 0x7f) || (((byte)((addr >> 8) & 0xff)) != 0) || (((byte)((addr >> 0x10) & 0xff)) != 0) || (octet4 != 1)));
 		}
 
 		public static bool chk_sSubnetMask_s_addr_284(uint addr)
 		{
-			byte num = (byte)(addr & 0xff);
-			byte num2 = (byte)((addr >> 8) & 0xff);
-			byte num3 = (byte)((addr >> 0x10) & 0xff);
-			byte num4 = (byte)(addr >> 0x18);
+			byte octet1 = (byte)(addr & 0xff);
+			byte octet2 = (byte)((addr >> 8) & 0xff);
+			byte octet3 = (byte)((addr >> 0x10) & 0xff);
+			byte octet4 = (byte)(addr >> 0x18);
 			// The mask is rejected when all four bytes are zero, or when they match the 0x7F,0,0,1
 			// pattern. No check is made that the set bits are contiguous.
-			return ((num != 0) || ((num2 != 0) || ((num3 != 0) || (num4 != 0)))) && ((num != 0x7f) || ((num2 != 0) || ((num3 != 0) || (num4 != 1))) );
+			return ((octet1 != 0) || ((octet2 != 0) || ((octet3 != 0) || (octet4 != 0)))) && ((octet1 != 0x7f) || ((octet2 != 0) || ((octet3 != 0) || (octet4 != 1))) );
 		}
 
 		public static bool chk_sDefaultGateway_s_addr_284(uint addr)
 		{
-			byte num = (byte)(addr & 0xff);
-			byte num2 = (byte)(addr >> 0x18);
-			return ((((num < 0xe0) && (num != 0)) && ((num2 != 0) && (num2 != 0xff))) && ((num != 0x7f) || (((byte)((addr >> 8) & 0xff)) != 0) || (((byte)((addr >> 0x10) & 0xff)) != 0) || (num2 != 1)));
+			byte octet1 = (byte)(addr & 0xff);
+			byte octet4 = (byte)(addr >> 0x18);
+			return ((((octet1 < 0xe0) && (octet1 != 0)) && ((octet4 != 0) && (octet4 != 0xff))) && ((octet1 != 0x7f) || (((byte)((addr >> 8) & 0xff)) != 0) || (((byte)((addr >> 0x10) & 0xff)) != 0) || (octet4 != 1)));
 		}
 
 		public static bool chk_ucDns_284(int ucVal)
@@ -964,31 +964,31 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
 		public static bool chk_sPrimaryServer_s_addr_284(uint addr)
 		{
-			byte num = (byte)(addr & 0xff);
-			byte num2 = (byte)(addr >> 0x18);
-			byte num3 = (byte)((addr >> 8) & 0xff);
-			byte num4 = (byte)((addr >> 0x10) & 0xff);
+			byte octet1 = (byte)(addr & 0xff);
+			byte octet4 = (byte)(addr >> 0x18);
+			byte octet2 = (byte)((addr >> 8) & 0xff);
+			byte octet3 = (byte)((addr >> 0x10) & 0xff);
 			// An all-zero address is accepted here, so the server may be left unset. A zero low
 			// byte combined with any other non-zero byte is rejected. Any other address gets the
 			// same checks as the IP address.
-			if (num == 0)
+			if (octet1 == 0)
 			{
-				return ((num3 == 0) && (num4 == 0) && (num2 == 0));
+				return ((octet2 == 0) && (octet3 == 0) && (octet4 == 0));
 			}
-			return ((num < 0xe0) && (num2 != 0) && (num2 != 0xff) && ((num != 0x7f) || (num3 != 0) || (num4 != 0) || (num2 != 1)));
+			return ((octet1 < 0xe0) && (octet4 != 0) && (octet4 != 0xff) && ((octet1 != 0x7f) || (octet2 != 0) || (octet3 != 0) || (octet4 != 1)));
 		}
 
 		public static bool chk_sSecondServer_s_addr_284(uint addr)
 		{
-			byte num = (byte)(addr & 0xff);
-			byte num2 = (byte)(addr >> 0x18);
-			byte num3 = (byte)((addr >> 8) & 0xff);
-			byte num4 = (byte)((addr >> 0x10) & 0xff);
-			if (num == 0)
+			byte octet1 = (byte)(addr & 0xff);
+			byte octet4 = (byte)(addr >> 0x18);
+			byte octet2 = (byte)((addr >> 8) & 0xff);
+			byte octet3 = (byte)((addr >> 0x10) & 0xff);
+			if (octet1 == 0)
 			{
-				return ((num3 == 0) && (num4 == 0) && (num2 == 0));
+				return ((octet2 == 0) && (octet3 == 0) && (octet4 == 0));
 			}
-			return ((num < 0xe0) && (num2 != 0) && (num2 != 0xff) && ((num != 0x7f) || (num3 != 0) || (num4 != 0) || (num2 != 1)));
+			return ((octet1 < 0xe0) && (octet4 != 0) && (octet4 != 0xff) && ((octet1 != 0x7f) || (octet2 != 0) || (octet3 != 0) || (octet4 != 1)));
 		}
 
 		public static bool chk_ucCrspSpeed_284(int ucVal)
