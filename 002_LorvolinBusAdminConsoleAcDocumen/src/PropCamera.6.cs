@@ -554,53 +554,53 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
       this.DefaultInitial();
       this.ModelNo = modelNo;
       this.ChangeAH(modelNo);
-      this.SetValue(0, (object) this.ModelNo);
+      this.SetValue(0, this.ModelNo);
       this.DeviceStatus = SADeviceProperty.DeviceStates.New;
       this.CreatePropertyOptions();
       // The initialized flag is cleared while the factory defaults below are written. It is set
       // again before AdjustProperties runs, so that the dependent options are reconciled once,
       // after every default is in place.
       this.m_bInitialized = false;
-      this.SetValue(1, (object) "Camera");
-      this.SetValue(4, (object) false);
-      this.SetValue(5, (object) SDMemoryNoticeFreeCapacity.fourview);
-      this.SetValue(6, (object) new InfoIpAddr());
+      this.SetValue(1, "Camera");
+      this.SetValue(4, false);
+      this.SetValue(5, SDMemoryNoticeFreeCapacity.fourview);
+      this.SetValue(6, new InfoIpAddr());
       DateTime now = DateTime.Now;
-      this.SetValue(10, (object) now);
+      this.SetValue(10, now);
       if (SharedInstance.Language == WordingCtrl.LanguageType.English)
-        this.SetValue(11, (object) SADeviceProperty.eDefaultValue.eTimeZoneOTHERS);
+        this.SetValue(11, SADeviceProperty.eDefaultValue.eTimeZoneOTHERS);
       else
-        this.SetValue(11, (object) SADeviceProperty.eDefaultValue.eTimeZoneOTHERS);
-      this.SetValue(12, (object) eSaCamTimeAdjustKinds.AUTO);
-      this.SetValue(13, (object) string.Empty);
-      this.SetValue(14, (object) 123);
-      this.SetValue(15, (object) SADeviceProperty.eDefaultValue.eNtpPollingTime);
-      this.SetValue(16, (object) SADeviceProperty.eDefaultValue.eFmtViewDate);
-      this.SetValue(17, (object) SADeviceProperty.eDefaultValue.eFmtViewTime);
-      this.SetValue(18, (object) eSaJpegInterval.Sec5);
-      this.SetValue(19, (object) eSaImageCaptureSizeKinds.VGA);
-      this.SetValue(20, (object) eSaImageQualityKinds.NORMAL);
-      this.SetValue(24, (object) eSaOnOffKinds.OFF);
-      this.SetValue(23, (object) eSaOnOffKinds.ON);
-      this.SetValue(25, (object) 554);
-      this.SetValue(26, (object) eSaMpeg4MaxBitRateKinds.Normal);
-      this.SetValue(27, (object) eSaImageCaptureSizeKinds.VGA);
-      this.SetValue(28, (object) eSaImageQualityKinds.Standard);
-      this.SetValue(31, (object) eSaMpegRefreshCycles.Day5);
-      this.SetValue(32, (object) eSaMpegDeliveryTypes.SET_Mpeg4);
-      this.SetValue(34, (object) 32004);
-      this.SetValue(35, (object) 33004);
+        this.SetValue(11, SADeviceProperty.eDefaultValue.eTimeZoneOTHERS);
+      this.SetValue(12, eSaCamTimeAdjustKinds.AUTO);
+      this.SetValue(13, string.Empty);
+      this.SetValue(14, 123);
+      this.SetValue(15, SADeviceProperty.eDefaultValue.eNtpPollingTime);
+      this.SetValue(16, SADeviceProperty.eDefaultValue.eFmtViewDate);
+      this.SetValue(17, SADeviceProperty.eDefaultValue.eFmtViewTime);
+      this.SetValue(18, eSaJpegInterval.Sec5);
+      this.SetValue(19, eSaImageCaptureSizeKinds.VGA);
+      this.SetValue(20, eSaImageQualityKinds.NORMAL);
+      this.SetValue(24, eSaOnOffKinds.OFF);
+      this.SetValue(23, eSaOnOffKinds.ON);
+      this.SetValue(25, 554);
+      this.SetValue(26, eSaMpeg4MaxBitRateKinds.Normal);
+      this.SetValue(27, eSaImageCaptureSizeKinds.VGA);
+      this.SetValue(28, eSaImageQualityKinds.Standard);
+      this.SetValue(31, eSaMpegRefreshCycles.Day5);
+      this.SetValue(32, eSaMpegDeliveryTypes.SET_Mpeg4);
+      this.SetValue(34, 32004);
+      this.SetValue(35, 33004);
       // This is the default multicast destination for MPEG streaming. It is paired with the port
       // and TTL set below it.
-      this.SetValue(36, (object) new IPAddress(ConvertIp.ToByteArray("239.192.0.20")));
-      this.SetValue(37, (object) 37004);
-      this.SetValue(38, (object) 16);
-      this.SetValue(53, (object) 0);
-      this.SetValue(55, (object) eSaLiveAudioKinds.TcpVoice);
-      this.SetValue(56, (object) eSaVoiceBitRateKinds.KBPS32);
-      this.SetValue(57, (object) eSaMicInputVolumeKinds.INPUT10);
-      this.SetValue(58, (object) eSaMicInputIntervalKinds.SEC1);
-      this.SetValue(59, (object) false);
+      this.SetValue(36, new IPAddress(ConvertIp.ToByteArray("239.192.0.20")));
+      this.SetValue(37, 37004);
+      this.SetValue(38, 16);
+      this.SetValue(53, 0);
+      this.SetValue(55, eSaLiveAudioKinds.TcpVoice);
+      this.SetValue(56, eSaVoiceBitRateKinds.KBPS32);
+      this.SetValue(57, eSaMicInputVolumeKinds.INPUT10);
+      this.SetValue(58, eSaMicInputIntervalKinds.SEC1);
+      this.SetValue(59, false);
       // There are four motion-detection areas. Each starts disabled, with proportion-type alarms
       // and a zero-sized rectangle at the origin.
       bool[] flagArray = new bool[4];
@@ -614,7 +614,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         }
         while (index1 < flagArray.Length);
       }
-      this.SetValue(60, (object) flagArray);
+      this.SetValue(60, flagArray);
       int index2 = 0;
       eSaVmdAlarmTypeKinds[] saVmdAlarmTypeKindsArray = new eSaVmdAlarmTypeKinds[4];
       if (0 < saVmdAlarmTypeKindsArray.Length)
@@ -626,7 +626,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         }
         while (index2 < saVmdAlarmTypeKindsArray.Length);
       }
-      this.SetValue(62, (object) saVmdAlarmTypeKindsArray);
+      this.SetValue(62, saVmdAlarmTypeKindsArray);
       int index3 = 0;
       AlarmVmdArea[] alarmVmdAreaArray = new AlarmVmdArea[4];
       if (0 < alarmVmdAreaArray.Length)
@@ -640,7 +640,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         }
         while (index3 < alarmVmdAreaArray.Length);
       }
-      this.SetValue(63, (object) alarmVmdAreaArray);
+      this.SetValue(63, alarmVmdAreaArray);
       int index4 = 0;
       eSaDetectSensitiveKinds[] saDetectSensitiveKindsArray = new eSaDetectSensitiveKinds[4];
       if (0 < alarmVmdAreaArray.Length)
@@ -653,11 +653,11 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         while (index4 < alarmVmdAreaArray.Length);
       }
       // The sensitivity array is filled for the same four areas as the area array above.
-      this.SetValue(61, (object) saDetectSensitiveKindsArray);
-      this.SetValue(64, (object) false);
-      this.SetValue(68, (object) true);
-      this.SetValue(69, (object) 1818);
-      this.SetValue(70, (object) 2);
+      this.SetValue(61, saDetectSensitiveKindsArray);
+      this.SetValue(64, false);
+      this.SetValue(68, true);
+      this.SetValue(69, 1818);
+      this.SetValue(70, 2);
       int index5 = 0;
       // Eight alarm notice slots are created, each holding fresh default information.
       AlarmNoticeInformation[] noticeInformationArray = new AlarmNoticeInformation[8];
@@ -670,22 +670,22 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         }
         while (index5 < noticeInformationArray.Length);
       }
-      this.SetValue(71, (object) noticeInformationArray);
-      this.SetValue(8, (object) SADeviceProperty.eDefaultValue.eFmtViewDate);
-      this.SetValue(9, (object) IPEasyValidTime.NoLimit);
+      this.SetValue(71, noticeInformationArray);
+      this.SetValue(8, SADeviceProperty.eDefaultValue.eFmtViewDate);
+      this.SetValue(9, IPEasyValidTime.NoLimit);
       // The default admin login depends on whether the model belongs to the BB family. This is
       // checked against the modelNo argument, which is the same value just assigned to ModelNo.
       if (flag == DeviceInfoBasic.IsModelCameraBB((ModelCamera) modelNo))
       {
-        this.SetValue(72, (object) SharedInstance.DefaultAdminUserNameCamBB);
-        this.SetValue(73, (object) SharedInstance.DefaultAdminPasswordCamBB);
+        this.SetValue(72, SharedInstance.DefaultAdminUserNameCamBB);
+        this.SetValue(73, SharedInstance.DefaultAdminPasswordCamBB);
       }
       else
       {
-        this.SetValue(72, (object) SharedInstance.DefaultAdminUserNameCamGARSAVIK);
-        this.SetValue(73, (object) SharedInstance.DefaultAdminPasswordCamGARSAVIK);
+        this.SetValue(72, SharedInstance.DefaultAdminUserNameCamGARSAVIK);
+        this.SetValue(73, SharedInstance.DefaultAdminPasswordCamGARSAVIK);
       }
-      this.SetValue(74, (object) new RegistUserInformation());
+      this.SetValue(74, new RegistUserInformation());
       this.m_bInitialized = true;
       // This runs after all defaults are written so that the delivery-type options can be derived
       // from the final RTSP setting (property 24). Any delivery type that is no longer allowed is
@@ -731,14 +731,14 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             // The current model must already have an entry in the option table. Only the
             // delivery-type key is added or replaced.
             if (flag == this.m_OptionsByModel[(ModelCamera) this.ModelNo].ContainsKey(PropCamera.w.MpegDeliveryType))
-              this.m_OptionsByModel[(ModelCamera) this.ModelNo][PropCamera.w.MpegDeliveryType] = new ReadOnlyCollection<int>((IList<int>) intList);
+              this.m_OptionsByModel[(ModelCamera) this.ModelNo][PropCamera.w.MpegDeliveryType] = new ReadOnlyCollection<int>(intList);
             else
-              this.m_OptionsByModel[(ModelCamera) this.ModelNo].Add(PropCamera.w.MpegDeliveryType, new ReadOnlyCollection<int>((IList<int>) intList));
+              this.m_OptionsByModel[(ModelCamera) this.ModelNo].Add(PropCamera.w.MpegDeliveryType, new ReadOnlyCollection<int>(intList));
             // If the stored delivery type is not in the list just built, it falls back to
             // SET_Mpeg4. A null value is left unchanged.
             object obj2 = this.GetValue(32);
             if (null != obj2 && !this.IsValidPropertyValue(32, (int) obj2))
-              this.SetValue(32, (object) eSaMpegDeliveryTypes.SET_Mpeg4);
+              this.SetValue(32, eSaMpegDeliveryTypes.SET_Mpeg4);
           }
         }
         if (flag == this.IsSupportProperty(60) && flag == this.IsSupportProperty(59))
@@ -771,7 +771,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
       if (!this.m_OptionsByModel[(ModelCamera) modelNo].ContainsKey((PropCamera.w) propertyType))
         return MakeDllRetCode(19002, 19004);
       // The caller receives a new read-only wrapper around the stored option list.
-      op = new ReadOnlyCollection<int>((IList<int>) this.m_OptionsByModel[(ModelCamera) modelNo][(PropCamera.w) propertyType]);
+      op = new ReadOnlyCollection<int>(this.m_OptionsByModel[(ModelCamera) modelNo][(PropCamera.w) propertyType]);
       return MakeDllRetCode(19000, 19000);
     }
   }
