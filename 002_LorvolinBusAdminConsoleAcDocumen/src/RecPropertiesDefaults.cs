@@ -55,7 +55,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
         /// <summary>
         /// Check defaults: a value is checked against the item's option list or text property
-        /// as the new-item checks in RecProperties.10.cs do; an item with neither is not provided (49).
+        /// as the new-item checks in RecProperties.CheckValueHandlers.cs do; an item with neither is not provided (49).
         /// </summary>
         protected virtual int ChkValCamGroupTitle(string value) { int ret = ChkStrings((int)TerminalDataNumber.CamGroupTitle, value); return (ERR_CD_STRINGS_SKIP == ret) ? 0 : ret; }
         protected virtual int ChkValCamIfNo(int value) { return CheckOption((int)TerminalDataNumber.CamIfNo, value); }
@@ -274,7 +274,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         protected virtual int ChkValUsrUserStartMoni(int value) { return CheckOption((int)TerminalDataNumber.UsrUserStartMoni, value); }
 
         /// <summary>
-        /// Setters of the fields that the getters in RecProperties.8.cs/.9.cs read.
+        /// Setters of the fields that the getters in RecProperties.GetValueHandlers.cs and SetValueHandlers.cs read.
         /// </summary>
         protected virtual int SetValConfEncrypt(int value) { m_confEncrypt = (byte)value; return 0; }
         protected virtual int SetValConfEncryptPass(string value) { m_confEncryptPass = value; return 0; }
@@ -318,7 +318,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         protected virtual int SetValUsrBaseAuthUser(bool value) { m_athUserAuth = (byte)(value ? 1 : 0); return 0; }
 
         /// <summary>
-        /// Setter defaults: the item is not provided by the base (49), as RecProperties.9.cs.
+        /// Setter defaults: the item is not provided by the base (49), as RecProperties.SetValueHandlers.cs.
         /// </summary>
         protected virtual int SetValMntDiskDelAuto(int value) { return 49; }
         protected virtual int SetValMntDiskEnd(int value) { return 49; }
@@ -386,7 +386,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         protected virtual int SetValUsrUserStartMoni(int index, int value) { return 49; }
 
         /// <summary>
-        /// Table and option defaults: no data in the base, as RecProperties.11.cs.
+        /// Table and option defaults: no data in the base, as RecProperties.OptionTextHandlers.cs.
         /// </summary>
         protected virtual int EraseCamNetworkTbl(int index) { return (int)ERR_VALUE.ERR_DI_DATA_NO_EXISTENT; }
         protected virtual int EraseCamStep1seqTbl(int index) { return (int)ERR_VALUE.ERR_DI_DATA_NO_EXISTENT; }
