@@ -10,7 +10,7 @@ using Xunit;
 namespace Lib.Tests
 {
     /// <summary>
-    /// 005 licence activation against the key server stand-in on loopback, which always refuses.
+    /// AcApplicationCtrl licence activation against the key server stand-in on loopback, which always refuses.
     /// </summary>
     public class AcApplicationCtrlTests : IDisposable
     {

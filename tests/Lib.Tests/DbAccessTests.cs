@@ -7,7 +7,7 @@ using Xunit;
 namespace Lib.Tests
 {
     /// <summary>
-    /// 009 dbAccess against a real SQLite file in a temporary folder.
+    /// dbAccess against a real SQLite file in a temporary folder.
     /// </summary>
     public class DbAccessTests : IDisposable
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace Lib.Tests
 {
     /// <summary>
-    /// 007's plain-logic classes: the input checks of its forms and the camera hand-over data.
+    /// AcWpfControl's plain-logic classes: the input checks of its forms and the camera hand-over data.
     /// </summary>
     public class InputCheckTests
     {
