@@ -751,7 +751,6 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
         private bool IpAddrOverlapAll0Check()
         {
             bool returnFlg = false;
-            int idx = 0;
             //バージョンアップ対象機器
             foreach (TargetDeviceInfo srcdevInfo in TargetDeviceInfos)
             {
@@ -777,13 +776,8 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                 if (0 != CheckParam.IpValid(ConvertIp.ToInt(srcdevInfo.IpAddress.GetAddressBytes()), 0, 0, 1))
                 {
                     returnFlg = true;
-                    int nInvalidIp = ConvertIp.ToInt(srcdevInfo.IpAddress.GetAddressBytes());
-                    if (m_IPv4ListItemHash.ContainsKey(nInvalidIp))
-                    {
-                        ((ListViewItem)m_IPv4ListItemHash[nInvalidIp]).Checked = false;
-                    }
+                    m_IPv4ListItemHash[ConvertIp.ToInt(srcdevInfo.IpAddress)].Checked = false;
                 }
-                idx++;
             }
 
             // 全選択、バージョンアップを無効としたデバイスが存在するなら
@@ -803,7 +797,6 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
         private bool IpAddrOverlapAll0_AllDeviceCheck()
         {
             bool returnFlg = false;
-            int idx = 0;
             //バージョンアップ対象機器
             int tmpSize = lstVwDevices.Items.Count;
             // Here the clash check compares against every listed row, not only against the
@@ -836,13 +829,8 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                 if (0 != CheckParam.IpValid(ConvertIp.ToInt(srcdevInfo.IpAddress.GetAddressBytes()), 0, 0, 1))
                 {
                     returnFlg = true;
-                    int nInvalidIp = ConvertIp.ToInt(srcdevInfo.IpAddress.GetAddressBytes());
-                    if (m_IPv4ListItemHash.ContainsKey(nInvalidIp))
-                    {
-                        ((ListViewItem)m_IPv4ListItemHash[nInvalidIp]).Checked = false;
-                    }
+                    m_IPv4ListItemHash[ConvertIp.ToInt(srcdevInfo.IpAddress)].Checked = false;
                 }
-                idx++;
             }
 
             // 全選択、バージョンアップを無効としたデバイスが存在するなら

@@ -786,42 +786,42 @@ namespace Lorvolin.Bus.AdminConsole.FirmVerUp
                                         else
                                         {
                                             FirmVerUpInfo firm999 = (FirmVerUpInfo)m_DecTypeMaxVersion[j];
-                                            string dastVer = string.Empty;
-                                            int sou1 = 0;
-                                            int sou2 = 0;
-                                            int sou3 = 0;
-                                            int sou4 = 0;
-                                            dastVer = firm999.m_Version;
-                                            if (0 < dastVer.Length)
+                                            string version = string.Empty;
+                                            int selMajor = 0;
+                                            int selMinor = 0;
+                                            int fileMajor = 0;
+                                            int fileMinor = 0;
+                                            version = firm999.m_Version;
+                                            if (0 < version.Length)
                                             {
-                                                DeviceCtrl.SplitVersion(dastVer, ref sou1, ref sou2);
+                                                DeviceCtrl.SplitVersion(version, ref selMajor, ref selMinor);
                                             }
-                                            dastVer = item.m_Version;
-                                            if (0 < dastVer.Length)
+                                            version = item.m_Version;
+                                            if (0 < version.Length)
                                             {
-                                                DeviceCtrl.SplitVersion(dastVer, ref sou3, ref sou4);
+                                                DeviceCtrl.SplitVersion(version, ref fileMajor, ref fileMinor);
                                             }
                                             // Unlike the camera and recorder tables, a decoder
                                             // file with version 0.0 (empty or unparsable) always
                                             // replaces the current pick. A higher major also
                                             // replaces it, as does a higher minor with an equal
                                             // major.
-                                            if (sou3 == 0 && sou4 == 0)
+                                            if (fileMajor == 0 && fileMinor == 0)
                                             {
                                                 m_DecTypeMaxVersion[j] = item;
                                             }
-                                            else if (sou1 < sou3)
+                                            else if (selMajor < fileMajor)
                                             {
                                                 m_DecTypeMaxVersion[j] = item;
                                             }
-                                            else if (sou1 == sou3 && sou2 < sou4)
+                                            else if (selMajor == fileMajor && selMinor < fileMinor)
                                             {
                                                 m_DecTypeMaxVersion[j] = item;
                                             }
                                             // This is a separate if, not an else-if. It still runs
                                             // after the replacement above, and it compares against
                                             // firm999, the earlier pick, not the new one.
-                                            if (sou1 == sou3 && sou2 == sou4 && firm999.m_fileName == item.m_fileName)
+                                            if (selMajor == fileMajor && selMinor == fileMinor && firm999.m_fileName == item.m_fileName)
                                             {
                                                 DateTime dtfirm999 = File.GetLastWriteTime(firm999.m_fullPath);
                                                 DateTime dtitem = File.GetLastWriteTime(item.m_fullPath);
