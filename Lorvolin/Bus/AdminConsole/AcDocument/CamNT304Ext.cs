@@ -2006,15 +2006,15 @@ public partial class CamNT304Ext
       ss = SaCamStdafx2.Del_K(no, ss);
       // A string without ':' makes IndexOf return -1 and is logged as invalid. Only "h:m"
       // input reaches the range check.
-      int num = ss.IndexOf(":", 0);
+      int colon = ss.IndexOf(":", 0);
       int length = ss.Length;
-      string value = num < 0 ? "" : ss.Substring(0, num);
-      string value2 = ss.Substring(num + 1, length - num - 1);
-      if (num >= 0 && SaCamStdafx2.CheckStringNum(value) && SaCamStdafx2.CheckStringNum(value2))
+      string hourText = colon < 0 ? "" : ss.Substring(0, colon);
+      string minuteText = ss.Substring(colon + 1, length - colon - 1);
+      if (colon >= 0 && SaCamStdafx2.CheckStringNum(hourText) && SaCamStdafx2.CheckStringNum(minuteText))
       {
         // Hours are 0..23 and minutes are 0..59. A valid time returns with no log entry.
-        ushort hour = Convert.ToUInt16(value);
-        int min = Convert.ToUInt16(value2);
+        ushort hour = Convert.ToUInt16(hourText);
+        int min = Convert.ToUInt16(minuteText);
         if (CamNT304Ext.chk_Ftp_Time_start_304((int)hour, min))
         {
           return;
@@ -2047,27 +2047,25 @@ public partial class CamNT304Ext
   {
     if (SaCamStdafx2.Del_Ck(no, ss))
     {
-      string o = SaCamStrData.TXT_12640800;
-      SaCamStdafx2.errpr_log(no, o.Replace("#n", Convert.ToString(m + 1)));
+      SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12640800.Replace("#n", Convert.ToString(m + 1)));
     }
     else
     {
       ss = SaCamStdafx2.Del_K(no, ss);
-      int num = ss.IndexOf(":", 0);
+      int colon = ss.IndexOf(":", 0);
       int length = ss.Length;
-      string value = num < 0 ? "" : ss.Substring(0, num);
-      string value2 = ss.Substring(num + 1, length - num - 1);
-      if (num >= 0 && SaCamStdafx2.CheckStringNum(value) && SaCamStdafx2.CheckStringNum(value2))
+      string hourText = colon < 0 ? "" : ss.Substring(0, colon);
+      string minuteText = ss.Substring(colon + 1, length - colon - 1);
+      if (colon >= 0 && SaCamStdafx2.CheckStringNum(hourText) && SaCamStdafx2.CheckStringNum(minuteText))
       {
-        ushort hour = Convert.ToUInt16(value);
-        int min = Convert.ToUInt16(value2);
+        ushort hour = Convert.ToUInt16(hourText);
+        int min = Convert.ToUInt16(minuteText);
         if (CamNT304Ext.chk_Ftp_Time_end_304((int)hour, min))
         {
           return;
         }
       }
-      string o2 = SaCamStrData.TXT_12640800;
-      SaCamStdafx2.errpr_log(no, o2.Replace("#n", Convert.ToString(m + 1)));
+      SaCamStdafx2.errpr_log(no, SaCamStrData.TXT_12640800.Replace("#n", Convert.ToString(m + 1)));
     }
   }
   

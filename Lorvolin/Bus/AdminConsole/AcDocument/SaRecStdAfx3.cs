@@ -81,10 +81,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
          int byteCount = encoding.GetByteCount(ss);
          // Two bytes are held back from max for the two terminator bytes, and a truncated copy is
          // kept to whole UTF-16 code units.
-         int num2 = (max - 2) & ~1;
-         if (byteCount > num2)
+         int maxTextBytes = (max - 2) & ~1;
+         if (byteCount > maxTextBytes)
          {
-            byteCount = num2;
+            byteCount = maxTextBytes;
          }
          byte[] bytes = encoding.GetBytes(ss);
          int index = 0;
@@ -139,12 +139,12 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
       {
          UTF8Encoding encoding = new UTF8Encoding();
          int byteCount = encoding.GetByteCount(ss);
-         int num2 = max - 2;
+         int maxTextBytes = max - 2;
          // The cut is by byte count and then moved back to the start of a character, so a
          // multi-byte UTF-8 character is not split at the limit.
-         if (byteCount > num2)
+         if (byteCount > maxTextBytes)
          {
-            byteCount = num2;
+            byteCount = maxTextBytes;
          }
          byte[] bytes = encoding.GetBytes(ss);
          while ((byteCount > 0) && (byteCount < bytes.Length) && ((bytes[byteCount] & 0xC0) == 0x80))
