@@ -9,11 +9,7 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin
         Dummy = 0x00000000,
         PP_ALL = 0xFFFFFFFF,
         PP_SITE_ALARM_PORT_NUM = 0x01000000,
-        /// <summary>
-        /// This value sets bit 0 as well as bit 23. Bit 0 is also PP_REC_PROGRAM, so a mask holding
-        /// this value also tests true for PP_REC_PROGRAM.
-        /// </summary>
-        PP_ENABLE_SITE_ALARM = 0x00800001,
+        PP_ENABLE_SITE_ALARM = 0x00800000,
         PP_ALARM_RETRY_CNT = 0x00400000,
         PP_ALARM_PORT_NUM = 0x00200000,
         PP_ENABLE_RECORDING = 0x00100000,
