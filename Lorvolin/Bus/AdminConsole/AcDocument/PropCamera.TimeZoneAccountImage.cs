@@ -8,8 +8,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
     {
         /// <summary>
         /// Loads this camera's stored setup into the model-specific work buffer and reads the time
-        /// zone back. The value goes into m_nTimeZone for five models only. Returns 0 for a known
-        /// model and -1 for any other, leaving the ref argument untouched in that case.
+        /// zone back into m_nTimeZone. Returns 0 for a known model and -1 for any other, leaving
+        /// the ref argument untouched in that case.
         /// </summary>
         public int GetTimeZone(ref int m_nTimeZone)
         {
@@ -68,13 +68,13 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                 SaCamStdafx2.set_ss_camType(CAMINDEX, camType);
                 SaCamStdafx2.set_ss_camVersion(CAMINDEX, ss_camVersion);
                 Access302Struct.CopyToBuff(ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX);
-                m_nFmtViewTime = CamNF302Ext.get_ucTimeDisp_302(CAMINDEX);
+                m_nTimeZone = CamNF302Ext.get_ucTimeZone_302(CAMINDEX) - 1;
             }
             else if (this.ModelNo == (int)ModelNoType.ModelNoNS950)
             {
                 string ss_camVersion = this.Version;
                 Access950Struct.CopyToBuffAll(ref camType, ref ss_camVersion, ref SetupInf0, ref SetupInf1, ref SetupInf2, CAMINDEX);
-                m_nFmtViewTime = CamNS950Ext.get_ucTimeDisp_950(CAMINDEX);
+                m_nTimeZone = CamNS950Ext.get_ucTimeZone_950(CAMINDEX) - 1;
             }
             else
             {
