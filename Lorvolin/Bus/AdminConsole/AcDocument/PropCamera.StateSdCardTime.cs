@@ -79,10 +79,8 @@ public partial class PropCamera : RegistCameraInfo
 
 	//        接続元アプリケーションの同一依存を示す情報(他の機器同一ネットワークのIP) 
 	public override InfoIpAddr SameSubnet{
-		// This uses the same property slot as IpAddrInfo, so a value set here is what IpAddrInfo
-		// returns, and the other way round.
-		get{ return (InfoIpAddr) GetValue( ( (int) ePropId.IpAddrInfo ) ); }
-		set{ SetValue( ((int)ePropId.IpAddrInfo), value ); }
+		get{ return (InfoIpAddr) GetValue( ( (int) ePropId.SameSubnet ) ); }
+		set{ SetValue( ((int)ePropId.SameSubnet), value ); }
 	}
 	
 	
