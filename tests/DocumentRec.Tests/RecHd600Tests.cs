@@ -54,6 +54,28 @@ namespace DocumentRec.Tests
             Assert.Equal(18, p.ConvertCamIfNo(125));
         }
 
+        private class SpecialDayDoc : RecPropertiesHd600v10x
+        {
+            public SpecialDayDoc()
+            {
+                m_schTimeTable = new TimeTableEvt[,] { { new TimeTableEvt(), new TimeTableEvt { StartHour = 99, StartMin = 99, StopHour = 99, StopMin = 99 } } };
+                m_schSpDay = new[] { new SpecialDay { Month = 5, Day = 3, Date = 1 } };
+            }
+            public SpecialDay Day { get { return m_schSpDay[0]; } }
+            public TimeTableEvt Period { get { return m_schTimeTable[0, 0]; } }
+        }
+
+        [Fact]
+        public void Hd600SpecialDayIsDroppedOnlyWhenAllItsTimePeriodsAreEmpty()
+        {
+            SpecialDayDoc p = new SpecialDayDoc();
+            Assert.Equal(0, p.AdjustSpDaySetting(0));
+            Assert.Equal(5, p.Day.Month);
+            p.Period.StartHour = p.Period.StartMin = p.Period.StopHour = p.Period.StopMin = 99;
+            p.AdjustSpDaySetting(0);
+            Assert.Equal(99, p.Day.Month);
+        }
+
         [Fact]
         public void Hd700MaxRecRateFollowsTheStandardAndResolution()
         {

@@ -359,10 +359,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 			// runs and isAllZero stays false, so nothing is erased.
 			for( listIndex=0;listIndex<m_schTimeTable.GetLength(1);listIndex++){
 				// The method fills isAllZero for one time table of this special day. The search
-				// stops at the first table reported empty, so isAllZero keeps that empty result.
-				// If none is empty, isAllZero keeps the value from the last table checked.
+				// stops at the first table that still holds a period, so isAllZero stays false.
+				// If every table is empty, isAllZero keeps the true from the last table checked.
 				this.IsEmptySchTimePeriodTblDisp(index, listIndex, ref isAllZero);
-				if( result == isAllZero ){
+				if( result != isAllZero ){
 					break;
 				}
 			}
