@@ -20,6 +20,14 @@ namespace DocumentB.Tests
         }
 
         [Fact]
+        public void NumberedTokenIsReplacedInPlaceAndAMissingOneLeavesTheText()
+        {
+            Assert.Equal("a,x,c", SaRecStdAfx3.set_Item_ss3("a,b,c", 2, ",", "x"));
+            Assert.Equal("a,b,xy", SaRecStdAfx3.set_Item_ss3("a,b,c", 3, ",", "xy"));
+            Assert.Equal("a,b,c", SaRecStdAfx3.set_Item_ss3("a,b,c", 4, ",", "x"));
+        }
+
+        [Fact]
         public unsafe void DottedAddressConvertsInBothByteOrdersAndRejectsBadParts()
         {
             uint addr = 1;

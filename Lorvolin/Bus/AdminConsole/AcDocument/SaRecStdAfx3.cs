@@ -426,8 +426,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
       }
 
       /// <summary>
-      /// The returned string keeps the LF added below, so it is one character longer than ss plus
-      /// the length change from val.
+      /// The LF added below only ends the last token; the result is ss with the token replaced, or
+      /// ss unchanged when there are fewer tokens.
       /// </summary>
       public static string set_Item_ss3(string ss, int ct, string pa, string val)
       {
@@ -464,12 +464,12 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             {
                if (tokenCount == ct)
                {
-                  return text.Remove(startIndex, index - startIndex).Insert(startIndex, val);
+                  return ss.Remove(startIndex, index - startIndex).Insert(startIndex, val);
                }
                inToken = false;
             }
          }
-         return "";
+         return ss;
       }
 
       [return: MarshalAs(UnmanagedType.U1)]
