@@ -45,7 +45,8 @@ namespace Lib.Tests
                 "INSERT INTO t_db_info VALUES (1, '1.02');",
                 "CREATE TABLE t_models (id INTEGER,",
                 "  name TEXT);",
-                "INSERT INTO t_models VALUES (1, 'NX400');"));
+                "INSERT INTO t_models VALUES (1, 'NX400');",
+                "INSERT INTO t_models VALUES (NULL, 'NX500');"));
 
             Assert.Equal(0, ret);
             Assert.Equal("1.02", db.getDBInfo());
@@ -53,6 +54,7 @@ namespace Lib.Tests
             db.SelectDB(dt, "SELECT * FROM t_models");
             Assert.Equal(new[] { "id", "name" }, new[] { dt.Columns[0].ColumnName, dt.Columns[1].ColumnName });
             Assert.Equal("NX400", dt.Rows[0]["name"]);
+            Assert.Equal(DBNull.Value, dt.Rows[1]["id"]);
         }
 
         [Fact]
