@@ -92,10 +92,14 @@ namespace Lib.Tests
             int ret = db.ExecFromFile(Script(
                 "CREATE TABLE t_db_info (id_info",
                 "INTEGER, info_data TEXT);",
-                "INSERT INTO t_db_info VALUES (1, '2.00');"));
+                "INSERT INTO t_db_info VALUES (1, '2.00');",
+                "INSERT INTO t_db_info VALUES (NULL, 'draft');"));
 
             Assert.Equal(0, ret);
             Assert.Equal("2.00", db.getDBInfo());
+            DataTable dt = new DataTable();
+            db.SelectDB(dt, "SELECT id_info FROM t_db_info");
+            Assert.Equal(DBNull.Value, dt.Rows[1]["id_info"]);
         }
     }
 }

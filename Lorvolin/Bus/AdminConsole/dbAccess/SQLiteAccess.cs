@@ -547,7 +547,7 @@ namespace Lorvolin.Bus.AdminConsole.dbAccess
 
                     for (int l = 0; l < dataReader.FieldCount; l++)
                     {
-                        dataRow[l] = dataReader[l].ToString();
+                        dataRow[l] = dataReader[l];
                     }
 
                     dataTable.Rows.Add(dataRow);
