@@ -77,6 +77,20 @@ namespace Lib.Tests
         }
 
         [Fact]
+        public void RowThatCannotBeReadIsReportedAndLeavesTheDatabaseWritable()
+        {
+            SQLiteAccess.CreateDatabase(m_db);
+            DBAccess db = new DBAccess(m_db, null);
+            Assert.Equal(0, db.ExecFromFile(Script(
+                "CREATE TABLE t_item_data (id INTEGER, val);",
+                "INSERT INTO t_item_data VALUES (1, 10);",
+                "INSERT INTO t_item_data VALUES (2, 'auto');")));
+
+            Assert.ThrowsAny<Exception>(() => db.SelectDB(new DataTable(), "SELECT val FROM t_item_data"));
+            Assert.Equal(0, db.Exec("INSERT INTO t_item_data VALUES (3, 30)"));
+        }
+
+        [Fact]
         public void MissingDatabaseFileIsReported()
         {
             DBDataFile db = new DBDataFile(Path.Combine(m_dir, "none.db"), null);
@@ -100,6 +114,8 @@ namespace Lib.Tests
             DataTable dt = new DataTable();
             db.SelectDB(dt, "SELECT id_info FROM t_db_info");
             Assert.Equal(DBNull.Value, dt.Rows[1]["id_info"]);
+            Assert.ThrowsAny<Exception>(() => db.SelectDB(dt, "SELECT 10 UNION ALL SELECT 'auto'"));
+            Assert.Equal("2.00", db.getDBInfo());
         }
     }
 }

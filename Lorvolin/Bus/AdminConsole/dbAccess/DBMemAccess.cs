@@ -93,11 +93,7 @@ namespace Lorvolin.Bus.AdminConsole.dbAccess
                     }
                     catch (System.Exception)
                     {
-                        // innerDBClose does nothing here, and innerDBOpenReadOnly builds a
-                        // read-only connection from the empty file name. The error is swallowed
-                        // without a trace.
-                        this.innerDBClose();
-                        this.innerDBOpenReadOnly();
+                        throw;
 
                     }
                 }
