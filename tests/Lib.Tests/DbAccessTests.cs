@@ -88,6 +88,16 @@ namespace Lib.Tests
 
             Assert.ThrowsAny<Exception>(() => db.SelectDB(new DataTable(), "SELECT val FROM t_item_data"));
             Assert.Equal(0, db.Exec("INSERT INTO t_item_data VALUES (3, 30)"));
+
+            db.innerDBOpen();
+            db.innerBeginTransaction();
+            Assert.Equal(0, db.Exec("INSERT INTO t_item_data VALUES (4, 40)"));
+            Assert.ThrowsAny<Exception>(() => db.SelectDB(new DataTable(), "SELECT val FROM t_item_data"));
+            db.innerCommit();
+            db.innerDBClose();
+            DataTable dt = new DataTable();
+            db.SelectDB(dt, "SELECT id FROM t_item_data WHERE id >= 3");
+            Assert.Equal(2, dt.Rows.Count);
         }
 
         [Fact]

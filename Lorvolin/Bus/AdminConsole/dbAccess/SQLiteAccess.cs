@@ -433,8 +433,7 @@ namespace Lorvolin.Bus.AdminConsole.dbAccess
                     catch (Exception ex)
                     {
                         System.Diagnostics.Debug.Print(ex.ToString());
-                        this.innerDBClose();
-                        this.innerDBOpenReadOnly();
+                        throw;
 
                     }
                 }
