@@ -55,6 +55,8 @@ namespace Lib.Tests
             Assert.Equal(new[] { "id", "name" }, new[] { dt.Columns[0].ColumnName, dt.Columns[1].ColumnName });
             Assert.Equal("NX400", dt.Rows[0]["name"]);
             Assert.Equal(DBNull.Value, dt.Rows[1]["id"]);
+            db.SelectDB(dt, "SELECT name FROM t_models WHERE id = 1");
+            Assert.Equal("NX400", dt.Rows[0]["name"]);
         }
 
         [Fact]

@@ -240,6 +240,7 @@ namespace Lorvolin.Bus.AdminConsole.dbAccess
                             try
                             {
                                 _objDt.Clear();
+                                _objDt.Columns.Clear();
 
                                 DataTable objDtBuff;
                                 objDtBuff = this.readerToDataTable(objReader);
@@ -413,6 +414,7 @@ namespace Lorvolin.Bus.AdminConsole.dbAccess
                     try
                     {
                         _objDt.Clear();
+                        _objDt.Columns.Clear();
 
                         DataTable objDtBuff;
                         objDtBuff = this.readerToDataTable(objReader);
